@@ -25,9 +25,9 @@ namespace QUAVARO
         private void InitializeComponent()
         {
             this.grpAutoBuffCal = new System.Windows.Forms.GroupBox();
-            this.dtgLblBuffTyp = new ABB.DTM500.Library.DTGLabel();
-            this.dtgLblCalNewVal = new ABB.DTM500.Library.DTGLabel();
-            this.dtgLblCalBuffer2 = new ABB.DTM500.Library.DTGLabel();
+            this.dtgLblBuffTyp = new DRAVEVIO.DTM500.Library.DTGLabel();
+            this.dtgLblCalNewVal = new DRAVEVIO.DTM500.Library.DTGLabel();
+            this.dtgLblCalBuffer2 = new DRAVEVIO.DTM500.Library.DTGLabel();
             this.lblImmerseMsg = new System.Windows.Forms.Label();
             this.btnAbort = new System.Windows.Forms.Button();
             this.btnContinue = new System.Windows.Forms.Button();
@@ -140,8 +140,8 @@ namespace QUAVARO
         private System.Windows.Forms.Label lblImmerseMsg;
         private System.Windows.Forms.Button btnAbort;
         private System.Windows.Forms.Button btnContinue;
-        private ABB.DTM500.Library.DTGLabel dtgLblCalNewVal;
-        private ABB.DTM500.Library.DTGLabel dtgLblCalBuffer2;
-        private ABB.DTM500.Library.DTGLabel dtgLblBuffTyp;
+        private DRAVEVIO.DTM500.Library.DTGLabel dtgLblCalNewVal;
+        private DRAVEVIO.DTM500.Library.DTGLabel dtgLblCalBuffer2;
+        private DRAVEVIO.DTM500.Library.DTGLabel dtgLblBuffTyp;
     }
 }

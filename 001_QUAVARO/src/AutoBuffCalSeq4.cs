@@ -4,7 +4,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 #endregion
 
@@ -155,10 +155,10 @@ namespace QUAVARO
             catch (NullReferenceException ex)
             {
                 if (objDlg == null)
-                    objDlg = ABB.DTM500.Library.Dlg.GetInstance;
+                    objDlg = DRAVEVIO.DTM500.Library.Dlg.GetInstance;
 
                 objDlg.DTGErrorMsg(strComponentName, 
-                                    ABB.DTM500.Library.SeverityLevel.Error, 
+                                    DRAVEVIO.DTM500.Library.SeverityLevel.Error, 
                                     ex.Message + ex.StackTrace);
                 return ViewResult.Error;
             }
@@ -203,7 +203,7 @@ namespace QUAVARO
                 blnSuccess = true;
 
 
-                objDlg = ABB.DTM500.Library.Dlg.GetInstance;
+                objDlg = DRAVEVIO.DTM500.Library.Dlg.GetInstance;
 
                 // Only a failed Connect or CommunicationActive registration makes this method
                 // return Error. UserLevel and Fdt Locked failures are only logged, and the three
@@ -214,7 +214,7 @@ namespace QUAVARO
                     blnSuccess = false;
                 }
 
-                if (DTGItems.Register( ABB.DTM500.Library.DataTypeId.VT_BOOLEAN, "&&private&&CommunicationActive", false, DTGSVItemType.DTGSVT_PRIVATE) == null)
+                if (DTGItems.Register( DRAVEVIO.DTM500.Library.DataTypeId.VT_BOOLEAN, "&&private&&CommunicationActive", false, DTGSVItemType.DTGSVT_PRIVATE) == null)
                 {
                     DebugTrace.LogError(strComponentName, "Failed to Register SVD Object&&private&&CommunicationActive");
                     blnSuccess = false;
@@ -271,10 +271,10 @@ namespace QUAVARO
             catch (NullReferenceException ex)
             {
                 if (objDlg == null)
-                    objDlg = ABB.DTM500.Library.Dlg.GetInstance;
+                    objDlg = DRAVEVIO.DTM500.Library.Dlg.GetInstance;
 
                 objDlg.DTGErrorMsg(strComponentName, 
-                                    ABB.DTM500.Library.SeverityLevel.Error, 
+                                    DRAVEVIO.DTM500.Library.SeverityLevel.Error, 
                                     ex.Message + ex.StackTrace);
                 return ViewResult.Error;
             }
@@ -393,17 +393,17 @@ namespace QUAVARO
                     // in every case.
                     if (enumRetVal == GeneralCodes.ValueChangedFromExternal)
                     {
-                        objDlg.DTGErrorMsg(strComponentName, ABB.DTM500.Library.SeverityLevel.Info,
+                        objDlg.DTGErrorMsg(strComponentName, DRAVEVIO.DTM500.Library.SeverityLevel.Info,
                                                     "There is no change in the values, Sequence is no needed!");
                     }
                     else if (enumRetVal == GeneralCodes.ScanAlreadyRunning)
                     {
-                        objDlg.DTGErrorMsg(strComponentName, ABB.DTM500.Library.SeverityLevel.Info,
+                        objDlg.DTGErrorMsg(strComponentName, DRAVEVIO.DTM500.Library.SeverityLevel.Info,
                                                     "Sequence is running in background, Please Wait!");
                     }
                     else//Sequence Failed Error
                     {
-                        objDlg.DTGErrorMsg(strComponentName, ABB.DTM500.Library.SeverityLevel.Warning, 
+                        objDlg.DTGErrorMsg(strComponentName, DRAVEVIO.DTM500.Library.SeverityLevel.Warning, 
                                             "Error in Starting Sequence");
                     }
                 }

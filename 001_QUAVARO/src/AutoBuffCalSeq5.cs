@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Drawing;
 
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace QUAVARO
 {

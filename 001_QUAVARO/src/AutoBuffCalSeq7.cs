@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Threading;
 
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace QUAVARO
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Globalization;
 
 namespace QUAVARO
@@ -74,17 +74,17 @@ namespace QUAVARO
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.GroupBox grpAutoBufferSetup;
         private System.Windows.Forms.Button btnUserDefSoln1;
-        private ABB.DTM500.Library.DTGLblCmbUnit dtgLblCboBuff1Val;
-        private ABB.DTM500.Library.DTGLblCmbUnit dtgLblCboBuff2Val;
+        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit dtgLblCboBuff1Val;
+        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit dtgLblCboBuff2Val;
         private System.Windows.Forms.Button btnUserDefSoln2;
         private System.Windows.Forms.DataGridView grdUserDefSoln1;
         private System.Windows.Forms.GroupBox grpAutoBuffCal;
         private System.Windows.Forms.Button btnSend2Device;
-        private ABB.DTM500.Library.DTGLabel dtgLblStartCal;
+        private DRAVEVIO.DTM500.Library.DTGLabel dtgLblStartCal;
         private System.Windows.Forms.Button btnStartCal;
         private System.Windows.Forms.DataGridView grdUserDefSoln2;
-        private ABB.DTM500.Library.DTGLabel dtgLblGridTitle;
-        internal ABB.DTM500.Library.DTGLblCmbUnit dtgLblCboBuffTyp;
+        private DRAVEVIO.DTM500.Library.DTGLabel dtgLblGridTitle;
+        internal DRAVEVIO.DTM500.Library.DTGLblCmbUnit dtgLblCboBuffTyp;
         #endregion
 
         #region Constructor
@@ -1787,16 +1787,16 @@ namespace QUAVARO
             this.grpAutoBufferSetup = new System.Windows.Forms.GroupBox();
             this.btnSend2Device = new System.Windows.Forms.Button();
             this.btnUserDefSoln2 = new System.Windows.Forms.Button();
-            this.dtgLblCboBuffTyp = new ABB.DTM500.Library.DTGLblCmbUnit();
+            this.dtgLblCboBuffTyp = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
             this.btnUserDefSoln1 = new System.Windows.Forms.Button();
-            this.dtgLblCboBuff1Val = new ABB.DTM500.Library.DTGLblCmbUnit();
-            this.dtgLblCboBuff2Val = new ABB.DTM500.Library.DTGLblCmbUnit();
+            this.dtgLblCboBuff1Val = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+            this.dtgLblCboBuff2Val = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
             this.grdUserDefSoln1 = new System.Windows.Forms.DataGridView();
             this.grpAutoBuffCal = new System.Windows.Forms.GroupBox();
-            this.dtgLblStartCal = new ABB.DTM500.Library.DTGLabel();
+            this.dtgLblStartCal = new DRAVEVIO.DTM500.Library.DTGLabel();
             this.btnStartCal = new System.Windows.Forms.Button();
             this.grdUserDefSoln2 = new System.Windows.Forms.DataGridView();
-            this.dtgLblGridTitle = new ABB.DTM500.Library.DTGLabel();
+            this.dtgLblGridTitle = new DRAVEVIO.DTM500.Library.DTGLabel();
             this.grpAutoBufferSetup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdUserDefSoln1)).BeginInit();
             this.grpAutoBuffCal.SuspendLayout();
@@ -1876,7 +1876,7 @@ namespace QUAVARO
             this.dtgLblCboBuffTyp.SelectedIndex = -1;
             this.dtgLblCboBuffTyp.SelectedItem = null;
             this.dtgLblCboBuffTyp.SelectedValue = null;
-            this.dtgLblCboBuffTyp.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Editable;
+            this.dtgLblCboBuffTyp.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Editable;
             this.dtgLblCboBuffTyp.ShowIcon = true;
             this.dtgLblCboBuffTyp.Size = new System.Drawing.Size(286, 21);
             this.dtgLblCboBuffTyp.Sorted = false;
@@ -1939,7 +1939,7 @@ namespace QUAVARO
             this.dtgLblCboBuff1Val.SelectedIndex = -1;
             this.dtgLblCboBuff1Val.SelectedItem = null;
             this.dtgLblCboBuff1Val.SelectedValue = null;
-            this.dtgLblCboBuff1Val.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Editable;
+            this.dtgLblCboBuff1Val.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Editable;
             this.dtgLblCboBuff1Val.ShowIcon = true;
             this.dtgLblCboBuff1Val.Size = new System.Drawing.Size(286, 21);
             this.dtgLblCboBuff1Val.Sorted = false;
@@ -1991,7 +1991,7 @@ namespace QUAVARO
             this.dtgLblCboBuff2Val.SelectedIndex = -1;
             this.dtgLblCboBuff2Val.SelectedItem = null;
             this.dtgLblCboBuff2Val.SelectedValue = null;
-            this.dtgLblCboBuff2Val.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Editable;
+            this.dtgLblCboBuff2Val.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Editable;
             this.dtgLblCboBuff2Val.ShowIcon = true;
             this.dtgLblCboBuff2Val.Size = new System.Drawing.Size(286, 21);
             this.dtgLblCboBuff2Val.Sorted = false;

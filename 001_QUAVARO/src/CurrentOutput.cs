@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using QUAVAROSAV;
+using DTGSequenceState = DRAVEVIO.DTM500.Library.Sequence;
 
 namespace QUAVARO
 {

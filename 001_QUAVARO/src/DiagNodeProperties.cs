@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using DRAVEVIO.DTM500.Library;
 using System.Globalization;

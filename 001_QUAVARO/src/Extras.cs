@@ -6,7 +6,7 @@ using System.Globalization;
 using System.Diagnostics;
 using System.Threading;
 using System.Security.Permissions;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace QUAVARO
 {
@@ -16,7 +16,7 @@ namespace QUAVARO
     using System.Runtime.InteropServices;
     using Telerik.WinControls.UI;
 
-    using _tagappletItems = ABB.DTM500.Library.DTGSVItem;
+    using _tagappletItems = DRAVEVIO.DTM500.Library.DTGSVItem;
     using QUAVARO.Properties;
 
     /// <summary>
@@ -32,7 +32,7 @@ namespace QUAVARO
     /// <summary>
     /// This Activex is used to Execute the sequence to Reset the Device. 
     /// </summary>
-    public sealed class Extras : UserControl, Jigfdt.Fdt100.IDtmActiveXControl, ABB.DTM500.Library.IView, ABB.DTM500.Library.IResource, ABB.DTM500.Library.IContextHelp
+    public sealed class Extras : UserControl, Jigfdt.Fdt100.IDtmActiveXControl, DRAVEVIO.DTM500.Library.IView, DRAVEVIO.DTM500.Library.IResource, DRAVEVIO.DTM500.Library.IContextHelp
     {
         #region Member Declaration
 
@@ -54,11 +54,11 @@ namespace QUAVARO
         /// <summary>
         /// This control can be handled by FDT
         /// </summary>
-        private ABB.DTM500.Library.DTGSVItems svItems;
+        private DRAVEVIO.DTM500.Library.DTGSVItems svItems;
         /// <summary>
         /// It's a reference for FDT to talk with the ActiveX.
         /// </summary>
-        private ABB.DTM500.Library.IFDTManagerCallback objFDTManagerRef;
+        private DRAVEVIO.DTM500.Library.IFDTManagerCallback objFDTManagerRef;
         /// <summary>
         /// Reference to the global View
         /// </summary>
@@ -66,11 +66,11 @@ namespace QUAVARO
         /// <summary>
         /// This interface is used to Show the Message Box.
         /// </summary>
-        private ABB.DTM500.Library.IDlg objDlg;
+        private DRAVEVIO.DTM500.Library.IDlg objDlg;
         /// <summary>
         /// This is for supporting Context Sensitive help.
         /// </summary>
-        private ABB.DTM500.Library.IDlgHelp objHelp;
+        private DRAVEVIO.DTM500.Library.IDlgHelp objHelp;
 
         /// <summary>
         /// Name of the Component
@@ -83,7 +83,7 @@ namespace QUAVARO
         /// <summary>
         /// Applet Manager Reference
         /// </summary>
-        private ABB.DTM500.Library.IAppletItemManager objAppManager;
+        private DRAVEVIO.DTM500.Library.IAppletItemManager objAppManager;
         /// <summary>
         /// flag to detect redundancy call of Dispose
         /// </summary>
@@ -125,20 +125,20 @@ namespace QUAVARO
         /// <summary>
         /// This particular sequence is used to register the multiple sequence
         /// </summary>
-        private ABB.DTM500.Library.DTGSequence seqCurrSequence;
+        private DRAVEVIO.DTM500.Library.DTGSequence seqCurrSequence;
         /// <summary>
         /// It is used to write the value to the registers in the device
         /// </summary>
-        private ABB.DTM500.Library.DTGSequenceManager sequenceManager;
+        private DRAVEVIO.DTM500.Library.DTGSequenceManager sequenceManager;
         /// <summary>
         /// object to CultureInfo
         /// </summary>
         internal CultureInfo objCurrentCultureInfo;
-        ABB.DTM500.Library.DTGSequence seqRstConfDefault;
-        ABB.DTM500.Library.DTGSequence seqRstConfDefault1;
-        ABB.DTM500.Library.DTGSequence seqRstConfDefault2;
-        ABB.DTM500.Library.DTGSequence seqConfChanged;
-        ABB.DTM500.Library.IView objIView;
+        DRAVEVIO.DTM500.Library.DTGSequence seqRstConfDefault;
+        DRAVEVIO.DTM500.Library.DTGSequence seqRstConfDefault1;
+        DRAVEVIO.DTM500.Library.DTGSequence seqRstConfDefault2;
+        DRAVEVIO.DTM500.Library.DTGSequence seqConfChanged;
+        DRAVEVIO.DTM500.Library.IView objIView;
         #endregion Sequence Initial
 
         /// <summary>
@@ -163,15 +163,15 @@ namespace QUAVARO
 
         #region Controls
         private System.ComponentModel.IContainer components = null;
-        internal ABB.DTM500.Library.DTGCtrlItemHandler dtgCtrlItemHandler1;
-        private ABB.DTM500.Library.DTGHeaderBar dtgHeaderBar1;
-        private ABB.DTM500.Library.DTGStatusBar dtgStatusBar1;
+        internal DRAVEVIO.DTM500.Library.DTGCtrlItemHandler dtgCtrlItemHandler1;
+        private DRAVEVIO.DTM500.Library.DTGHeaderBar dtgHeaderBar1;
+        private DRAVEVIO.DTM500.Library.DTGStatusBar dtgStatusBar1;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.Panel panel1;
         private Telerik.WinControls.UI.RadTreeView radTreeView1;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.Panel panel2;
-        private ABB.DTM500.Library.DTGButtonControl dtgButtonControl1;
+        private DRAVEVIO.DTM500.Library.DTGButtonControl dtgButtonControl1;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Button btnRstDevice;
         private System.Windows.Forms.Label lblRstDev;
@@ -541,7 +541,7 @@ namespace QUAVARO
                 }
                 // The handler is attached before Force so that a state change raised while
                 // starting is not missed.
-                seqRstConfDefault.SequenceStateChanged += new EventHandler<ABB.DTM500.Library.SequenceStateEventArgs>(seqRstConfDefault_SequenceStateChanged);
+                seqRstConfDefault.SequenceStateChanged += new EventHandler<DRAVEVIO.DTM500.Library.SequenceStateEventArgs>(seqRstConfDefault_SequenceStateChanged);
                 //Perform the Action in The sequence - Force, Discard, Adjust, Verify
                 hResult = seqRstConfDefault.Force();
                 if (hResult != GeneralCodes.S_OK)
@@ -567,7 +567,7 @@ namespace QUAVARO
         /// Advances the factory configuration chain. A READY counts only after a WRITE, so the
         /// initial READY does not start the next step.
         /// </summary>
-        private void seqRstConfDefault_SequenceStateChanged(object sender, ABB.DTM500.Library.SequenceStateEventArgs e)
+        private void seqRstConfDefault_SequenceStateChanged(object sender, DRAVEVIO.DTM500.Library.SequenceStateEventArgs e)
         {
             try
             {
@@ -624,7 +624,7 @@ namespace QUAVARO
                 {
                     return hResult;
                 }
-                seqRstConfDefault1.SequenceStateChanged += new EventHandler<ABB.DTM500.Library.SequenceStateEventArgs>(seqRstConfDefault1_SequenceStateChanged);
+                seqRstConfDefault1.SequenceStateChanged += new EventHandler<DRAVEVIO.DTM500.Library.SequenceStateEventArgs>(seqRstConfDefault1_SequenceStateChanged);
                 //Perform the Action in The sequence - Force, Discard, Adjust, Verify
                 hResult = seqRstConfDefault1.Force();
                 if (hResult != GeneralCodes.S_OK)
@@ -646,7 +646,7 @@ namespace QUAVARO
         /// Moves on to the password reset step once ResetToFactoryDefault has written and returned
         /// to READY.
         /// </summary>
-        private void seqRstConfDefault1_SequenceStateChanged(object sender, ABB.DTM500.Library.SequenceStateEventArgs e)
+        private void seqRstConfDefault1_SequenceStateChanged(object sender, DRAVEVIO.DTM500.Library.SequenceStateEventArgs e)
         {
             try
             {
@@ -708,7 +708,7 @@ namespace QUAVARO
                 {
                     return hResult;
                 }
-                seqRstConfDefault2.SequenceStateChanged += new EventHandler<ABB.DTM500.Library.SequenceStateEventArgs>(seqRstConfDefault2_SequenceStateChanged);
+                seqRstConfDefault2.SequenceStateChanged += new EventHandler<DRAVEVIO.DTM500.Library.SequenceStateEventArgs>(seqRstConfDefault2_SequenceStateChanged);
                 //Perform the Action in The sequence - Force, Discard, Adjust, Verify
                 hResult = seqRstConfDefault2.Force();
                 if (hResult != GeneralCodes.S_OK)
@@ -731,7 +731,7 @@ namespace QUAVARO
         /// Ends the factory configuration chain. It then clears the communication flag and starts
         /// the UPLOAD sequence.
         /// </summary>
-        private void seqRstConfDefault2_SequenceStateChanged(object sender, ABB.DTM500.Library.SequenceStateEventArgs e)
+        private void seqRstConfDefault2_SequenceStateChanged(object sender, DRAVEVIO.DTM500.Library.SequenceStateEventArgs e)
         {
             try
             {
@@ -789,7 +789,7 @@ namespace QUAVARO
                 {
                     return hResult;
                 }
-                seqConfChanged.SequenceStateChanged += new EventHandler<ABB.DTM500.Library.SequenceStateEventArgs>(seqConfChanged_SequenceStateChanged);
+                seqConfChanged.SequenceStateChanged += new EventHandler<DRAVEVIO.DTM500.Library.SequenceStateEventArgs>(seqConfChanged_SequenceStateChanged);
                 //Perform the Action in The sequence - Force, Discard, Adjust, Verify
                 hResult = seqConfChanged.Force();
                 if (hResult != GeneralCodes.S_OK)
@@ -807,7 +807,7 @@ namespace QUAVARO
             return hResult;
         }
 
-        private void seqConfChanged_SequenceStateChanged(object sender, ABB.DTM500.Library.SequenceStateEventArgs e)
+        private void seqConfChanged_SequenceStateChanged(object sender, DRAVEVIO.DTM500.Library.SequenceStateEventArgs e)
         {
             try
             {
@@ -882,7 +882,7 @@ namespace QUAVARO
                     return hResult;
                 }
 
-                seqCurrSequence.SequenceStateChanged += new EventHandler<ABB.DTM500.Library.SequenceStateEventArgs>(seqCurrSequence_SequenceStateChanged);
+                seqCurrSequence.SequenceStateChanged += new EventHandler<DRAVEVIO.DTM500.Library.SequenceStateEventArgs>(seqCurrSequence_SequenceStateChanged);
 
                 //Perform the Action in The sequence - Force, Discard, Adjust, Verify
                 hResult = seqCurrSequence.Force();
@@ -903,7 +903,7 @@ namespace QUAVARO
         /// Tracks the master reset sequence. On the READY that follows a WRITE, it waits and
         /// reconnects if needed. On the READY that follows a READ, it calls Adjust.
         /// </summary>
-        private void seqCurrSequence_SequenceStateChanged(object sender, ABB.DTM500.Library.SequenceStateEventArgs e)
+        private void seqCurrSequence_SequenceStateChanged(object sender, DRAVEVIO.DTM500.Library.SequenceStateEventArgs e)
         {
             try
             {
@@ -1254,7 +1254,7 @@ namespace QUAVARO
         /// This Method is used to destroy the view and release its resources
         /// </summary>
         /// <returns>ViewResult.OK</returns>
-        ABB.DTM500.Library.ViewResult ABB.DTM500.Library.IView.Destroy()
+        DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Destroy()
         {
             this.Cleanup();
             return ViewResult.OK;
@@ -1264,7 +1264,7 @@ namespace QUAVARO
         /// This function is used to Hide the Interface
         /// </summary>
         /// <returns>hResult.OK</returns>
-        ABB.DTM500.Library.ViewResult ABB.DTM500.Library.IView.Hide()
+        DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Hide()
         {
             return ViewResult.OK;
         }
@@ -1277,7 +1277,7 @@ namespace QUAVARO
         /// <param name="lStateInfo">lStateInfo</param>
         /// <param name="lUserlong">lUserlong</param>
         /// <returns>hResult</returns>
-        ABB.DTM500.Library.ViewResult ABB.DTM500.Library.IView.NotifyChanged(Int32 lAppletItemHandle, bool bShadowValue, Int32 lStateInfo, Int32 lUserlong)
+        DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.NotifyChanged(Int32 lAppletItemHandle, bool bShadowValue, Int32 lStateInfo, Int32 lUserlong)
         {
             try
             {
@@ -1387,9 +1387,9 @@ namespace QUAVARO
         /// <param name="lViewHandle">Reference Handle Id</param>
         /// <param name="clsAppletItemManager">Reference to the Applet Item Manager that has to be set</param>
         /// <returns>hResult</returns>
-        ABB.DTM500.Library.ViewResult ABB.DTM500.Library.IView.SetAppletItemManagRef(Int32 lViewHandle, ABB.DTM500.Library.IAppletItemManager clsAppletItemManager)
+        DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.SetAppletItemManagRef(Int32 lViewHandle, DRAVEVIO.DTM500.Library.IAppletItemManager clsAppletItemManager)
         {
-            ABB.DTM500.Library.ViewResult functionReturnValue = ViewResult.E_FAIL;
+            DRAVEVIO.DTM500.Library.ViewResult functionReturnValue = ViewResult.E_FAIL;
             //Instantiate a DTGSVItems
             svItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
@@ -1472,7 +1472,7 @@ namespace QUAVARO
         /// This Method is used to show the Interface
         /// </summary>
         /// <returns>ViewReslut.OK</returns>
-        ABB.DTM500.Library.ViewResult ABB.DTM500.Library.IView.Show()
+        DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Show()
         {
             return ViewResult.OK;
         }
@@ -1603,7 +1603,7 @@ namespace QUAVARO
                 if (dtm == null) { return false; }
                 // Kept hidden until MakeTree has built the tree.
                 this.Visible = false;
-                objFDTManagerRef = dtm as ABB.DTM500.Library.IFDTManagerCallback;
+                objFDTManagerRef = dtm as DRAVEVIO.DTM500.Library.IFDTManagerCallback;
                 bool Status = false;
                 IDTMStartAlwaysCallback FDTAlwaysView = null;
 
@@ -1626,10 +1626,10 @@ namespace QUAVARO
                 //Retrieve appletitems manager from FDT
                 objAppManager = objFDTManagerRef.FetchAppletItemmanager();
 
-                ABB.DTM500.Library.GeneralCodes fncRetValue;
+                DRAVEVIO.DTM500.Library.GeneralCodes fncRetValue;
                 //Always View Notification -> Extras View Notification -> Applet Manager View Initialize
                 fncRetValue = objAppManager.fncStartFormbyRef(ref objIView, "QUAVARO.Extras");
-                if (fncRetValue != ABB.DTM500.Library.GeneralCodes.OK)
+                if (fncRetValue != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
                     return false;
 
                 this.strInvokeID = invokeId;
@@ -1837,13 +1837,13 @@ namespace QUAVARO
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Extras));
-            this.dtgCtrlItemHandler1 = new ABB.DTM500.Library.DTGCtrlItemHandler();
-            this.dtgHeaderBar1 = new ABB.DTM500.Library.DTGHeaderBar();
-            this.dtgStatusBar1 = new ABB.DTM500.Library.DTGStatusBar();
+            this.dtgCtrlItemHandler1 = new DRAVEVIO.DTM500.Library.DTGCtrlItemHandler();
+            this.dtgHeaderBar1 = new DRAVEVIO.DTM500.Library.DTGHeaderBar();
+            this.dtgStatusBar1 = new DRAVEVIO.DTM500.Library.DTGStatusBar();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.panel1 = new System.Windows.Forms.Panel();
             this.radTreeView1 = new Telerik.WinControls.UI.RadTreeView();
-            this.dtgButtonControl1 = new ABB.DTM500.Library.DTGButtonControl();
+            this.dtgButtonControl1 = new DRAVEVIO.DTM500.Library.DTGButtonControl();
             this.panel3 = new System.Windows.Forms.Panel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.button2 = new System.Windows.Forms.Button();
@@ -1966,13 +1966,13 @@ namespace QUAVARO
             this.dtgStatusBar1.ChangeDirectOnDevice = false;
             this.dtgStatusBar1.CommunicationActive = false;
             this.dtgStatusBar1.CommunicationInProgress = false;
-            this.dtgStatusBar1.ConnectionState = ABB.DTM500.Library.ConnectionState.Disconnected;
+            this.dtgStatusBar1.ConnectionState = DRAVEVIO.DTM500.Library.ConnectionState.Disconnected;
             this.dtgStatusBar1.CustomSequenceRegiser = false;
-            this.dtgStatusBar1.DataSetSource = ABB.DTM500.Library.DataSource.Device;
-            this.dtgStatusBar1.DeviceDiagnosisStatus = ABB.DTM500.Library.DeviceDiagnosisStatus.Ok;
+            this.dtgStatusBar1.DataSetSource = DRAVEVIO.DTM500.Library.DataSource.Device;
+            this.dtgStatusBar1.DeviceDiagnosisStatus = DRAVEVIO.DTM500.Library.DeviceDiagnosisStatus.Ok;
             this.dtgStatusBar1.DirectMode = false;
             this.dtgStatusBar1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.dtgStatusBar1.InstanceDataSet = ABB.DTM500.Library.InstanceDataSet.Unknown;
+            this.dtgStatusBar1.InstanceDataSet = DRAVEVIO.DTM500.Library.InstanceDataSet.Unknown;
             this.dtgStatusBar1.IsCommunicationSet = false;
             this.dtgStatusBar1.Location = new System.Drawing.Point(0, 622);
             this.dtgStatusBar1.Margin = new System.Windows.Forms.Padding(0);

@@ -3,10 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Diagnostics;
 using System.Globalization;
-using QUAVAROSAV;
 namespace QUAVARO
 {
     public sealed partial class InputOutput : UserControl, IView

@@ -5,8 +5,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using System.Reflection;
-using DRAVEVIO.DTM500.CtrlItemHandler;
-using DRAVEVIO.DTM500.Helper;
 
 
 namespace QUAVARO

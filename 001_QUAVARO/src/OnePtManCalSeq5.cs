@@ -1,6 +1,6 @@
 namespace QUAVARO
 {
-    using ABB.DTM500.Library;
+    using DRAVEVIO.DTM500.Library;
     using System;
     using System.Drawing;
     using System.Globalization;
@@ -97,7 +97,7 @@ namespace QUAVARO
             return ViewResult.OK;
         }
 
-        ViewResult ABB.DTM500.Library.IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+        ViewResult DRAVEVIO.DTM500.Library.IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
             ViewResult result;
             try
@@ -153,7 +153,7 @@ namespace QUAVARO
             return result;
         }
 
-        ViewResult ABB.DTM500.Library.IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
+        ViewResult DRAVEVIO.DTM500.Library.IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
         {
             try
             {

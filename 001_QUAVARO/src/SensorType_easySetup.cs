@@ -4,9 +4,7 @@ using System.Reflection;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Drawing;
-using ABB.DTM500.Library;
-using ABB.DTM500.Library.BaseControls;
-using ABB.DTM500.Library.CustomControls;
+using DRAVEVIO.DTM500.Library;
 using Jigfdt.Fdt100;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
@@ -17,7 +15,7 @@ namespace QUAVARO
     /// <summary>
     /// Easy setup page for the sensor type and the temperature sensor settings.
     /// </summary>
-    public sealed class SensorType_easySetup : UserControl, IView, IResource, IDtmActiveXControl, ABB.DTM500.Library.IContextHelp
+    public sealed class SensorType_easySetup : UserControl, IView, IResource, IDtmActiveXControl, DRAVEVIO.DTM500.Library.IContextHelp
     {
         #region "Variable Declaration"
         private string strComponentName = "EasySetup_SensnorType-temperature";
@@ -1216,7 +1214,7 @@ namespace QUAVARO
         /// Gets the context help ID of the easy setup sensor page.
         /// </summary>
         /// <value> The context help ID used to launch the help from the host. </value>
-        int ABB.DTM500.Library.IContextHelp.ContextHelpID
+        int DRAVEVIO.DTM500.Library.IContextHelp.ContextHelpID
         {
             get
             {

@@ -15,7 +15,7 @@ using DRAVEVIO.DTM500.Library;
 namespace QUAVARO
 {
 	[Guid("58AE65E8-CDAB-4d40-9C22-AF50A1E40F61")]
-	[ProgId("BELTEREX.Simulation")]
+	[ProgId("QUAVARO.Simulation")]
 	[ComVisible(true)]
 	[ClassInterface(ClassInterfaceType.AutoDispatch)]
 	public sealed class Simulation : UserControl, IDtmActiveXControl, IView, IResource, IContextHelp

@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using QUAVAROSAV;
 
 #endregion
 

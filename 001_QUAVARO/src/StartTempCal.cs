@@ -6,8 +6,6 @@ using System.Diagnostics;
 using System.Globalization;
 
 using DRAVEVIO.DTM500.Library;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.UI;
 
 namespace QUAVARO
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using QUAVAROSAV;
 
 namespace QUAVARO
 {

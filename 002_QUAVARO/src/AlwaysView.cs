@@ -710,6 +710,13 @@ namespace QUAVARO
                     DebugTrace.LogError(COMPONENT_NAME, "Failed to Register Tag name for DTM");
                     blnRegSucceeded = false;
                 }
+                // The descriptor is kept in step with the frame like the tag.
+                if (dtgItems.Register(DataTypeId.PACKED_ASCII, "descriptor", false, DTGSVItemType.SV_DTGSVITEM) == null
+                    || dtgItems.Register(DataTypeId.ASCII, "&&private_PM&&Descriptor", false, DTGSVItemType.SV_DTGSVITEM) == null)
+                {
+                    DebugTrace.LogError(COMPONENT_NAME, "Failed to Register descriptor");
+                    blnRegSucceeded = false;
+                }
                 if (dtgItems.Register(DataTypeId.INTEGER8, "linearity", false, DTGSVItemType.SV_DTGSVITEM) == null)
                 {
                     DebugTrace.LogError(COMPONENT_NAME, "Failed to register : linearity");

@@ -1,5 +1,5 @@
 using System;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Globalization;
 
 namespace QUAVARO
@@ -79,6 +79,24 @@ namespace QUAVARO
         HID_CalibrationGtPVCalAlarmLimits = 1058,
         HID_CalibrationGtPVCalTrend = 1059,
         HID_CalibrationGtAnalogOutputTrim = 1060,
+
+        // The names the views ask for, on the topics above.
+        SIMULATION_HELP = HID_DiagnosticsOverviewSimulation,
+        HELP_EXTRAS = HID_Extras,
+        EASYSETUP_SENSOR = HID_EasySetUp,
+        MSG_DISABLED = HID_ParameterizeGtOverview,
+        M_CONFIGURATION = HID_ParaGtDeviSetUpGtSensType,
+        INPUTOUTPUT = HID_ParameterizeGtInputOutput,
+        COMMUNICATION = HID_ParameterizeGtCommunication,
+        MSG_SOFTWAREWRITELOCK = HID_ParameterizeGtGeneral,
+        DTM_PV_MANUAL_CAL = HID_CalibrationGtPVManualCal,
+        AUTO_BUFF_CAL = HID_CaliGtAutoBuffCali,
+        DTM_TEMP_CAL = HID_CaliGtTempCali,
+        EDIT_PV_TEMP_CAL = HID_CalibrationGtEditPVTempCal,
+        RST_PV_TEMP_CAL = HID_CalibrationGtResetPVTempCal,
+        PV_CAL_ALARM_LIMIT = HID_CalibrationGtPVCalAlarmLimits,
+        PV_CAL_TREND = HID_CalibrationGtPVCalTrend,
+        ANALOG_OP_TRIM = HID_CalibrationGtAnalogOutputTrim,
     }
 
     /// <summary>
@@ -305,6 +323,8 @@ namespace QUAVARO
         INPUT_SIMULATION_ACTIVE = 0,
         LOOP_TEST = 1,
         BOTH = 2,
-        NONE = 3
+        NONE = 3,
+        /// <summary>No simulation: a download goes ahead without the simulation warning.</summary>
+        WriteProtected = NONE
     }
 }

@@ -2,10 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Linq;
 
-using PHHARTSAV_Common.Interfaces;
-using PHHARTSAV_Common.Structures;
-using PHHARTSAV_Common;
-using static PHHARTSAV_Common.Enums;
 
 namespace QUAVARO
 {

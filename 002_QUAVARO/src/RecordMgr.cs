@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Windows.Forms;
-using ABB.DTM500.Library.Properties;
 
 namespace QUAVARO
 {

@@ -1,0 +1,49 @@
+using System.Linq;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace QUAVARO.Tests
+{
+    /// <summary>J14: the resets of the Extras view.</summary>
+    public class ExtrasTests
+    {
+        [Fact]
+        public void ConfigurationChangedFlagAndFactoryResetReachTheDevice()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Extras");
+                RadTreeView tree = Dtm.Field<RadTreeView>(view, "radTreeView1");
+                Assert.Equal("Resets", tree.Nodes[0].Text);
+                Assert.Equal("Reset", tree.Nodes[0].Nodes[0].Text);
+
+                dtm.Device["configChanged"] = 1;
+                dtm.Click(Dtm.Field<Button>(view, "button2"));
+                Assert.Equal(0, dtm.Device["configChanged"]);
+
+                dtm.Device["damping"] = 7.5;
+                dtm.Click(Dtm.Field<Button>(view, "button1"));
+                Assert.Equal(new[] { "WriteServicePassword", "ResetToFactoryDefault", "WriteServicePassword" },
+                    dtm.Device.Log.Select(l => l.Key).Skip(1).ToArray());
+                Assert.Equal(1.0, dtm.Device["damping"]);
+                Assert.Equal(" ", dtm.Device["servicePassword"]);
+                Assert.Equal(1.0, dtm["damping"]);
+            }
+        }
+
+        [Fact]
+        public void MasterResetRestartsTheDeviceAndReconnects()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Extras");
+                dtm.Device["fixedOutputValue"] = 12.0;
+                dtm.Click(Dtm.Field<Button>(view, "btnRstDevice"));
+                Assert.Equal("MasterReset", dtm.Device.Log.Last().Key);
+                Assert.Equal(0.0, dtm.Device["fixedOutputValue"]);
+                Assert.True(dtm.Device.Connected);
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Xunit;
+
+namespace QUAVARO.Tests
+{
+    /// <summary>J1: the DTM comes up, its menus follow the connection, tag and descriptor stay in step.</summary>
+    public class StartTests
+    {
+        [Fact]
+        public void MenusFollowTheConnectionAndTheDeviceIdShows()
+        {
+            using (Dtm dtm = new Dtm(connect: false))
+            {
+                Assert.Equal(3, dtm["&&Menu_State&&Connect"]);
+                Assert.Equal(1, dtm["&&Menu_State&&Disconnect"]);
+                Assert.Equal("0x1A5", dtm["DEVICE_ID_DISPLAY"]);
+                dtm.Object.Connect();
+                dtm.Pump();
+                Assert.Equal(1, dtm["&&Menu_State&&Connect"]);
+                Assert.Equal(3, dtm["&&Menu_State&&Disconnect"]);
+                Assert.True(((IAlwaysView)dtm.AlwaysView).IsConnected);
+                dtm.Object.Disconnect();
+                dtm.Pump();
+                Assert.Equal(3, dtm["&&Menu_State&&Connect"]);
+            }
+        }
+
+        [Fact]
+        public void TagAndDescriptorAreKeptInStepWithTheFrame()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                dtm["tag"] = "TIC-101";
+                Assert.Equal("TIC-101", dtm["&&private_PM&&TagName"]);
+                Assert.Equal("TIC-101", dtm["Paramtag"]);
+                dtm["&&private_PM&&TagName"] = "loop12-analyser";
+                Assert.Equal("LOOP12-A", dtm["tag"]);
+                dtm["descriptor"] = "Boiler feed";
+                Assert.Equal("Boiler feed", dtm["&&private_PM&&Descriptor"]);
+            }
+        }
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+
+namespace QUAVARO.Tests
+{
+    /// <summary>The DTM started as the example starts it, and ways to drive its views as a user would.</summary>
+    public sealed class Dtm : IDisposable
+    {
+        public readonly SimulatedDevice Device = new SimulatedDevice();
+        public readonly DtmObject Object;
+        public readonly AlwaysView AlwaysView = new AlwaysView();
+        private Form form;
+
+        public Dtm(bool connect = true)
+        {
+            Dlg.Shown.Clear();
+            Dlg.Answer = (text, buttons) => buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+            Object = new DtmObject(AlwaysView, Device);
+            if (connect)
+                Object.Connect();
+            Pump();
+        }
+
+        /// <summary>Opens the view as the frame does and returns it.</summary>
+        public Control Open(string name)
+        {
+            form = Program.Open(Object, "QUAVARO." + name);
+            Pump();
+            return form.Controls[0];
+        }
+
+        /// <summary>Lets the DTM and the views handle everything pending.</summary>
+        public void Pump()
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                Object.Items.Drain();
+            }
+        }
+
+        public object this[string item] { get { return Object.Items.Get(item); } set { Object.Items.Set(item, value); Pump(); } }
+
+        public void Dispose()
+        {
+            Dlg.Answer = null;
+            if (form != null)
+                form.Dispose();
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static T Inner<T>(Control owner, int index = 0) where T : Control
+        {
+            return All(owner).OfType<T>().ElementAt(index);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control owner)
+        {
+            foreach (Control c in owner.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                    yield return d;
+            }
+        }
+
+        /// <summary>Types text into a data-bound text box and leaves it.</summary>
+        public void Type(DTGLabelTextUnit box, string text)
+        {
+            TextBox t = Inner<TextBox>(box);
+            t.Focus();
+            t.Text = text;
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(t, new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(t, new object[] { new System.ComponentModel.CancelEventArgs() });
+            Pump();
+        }
+
+        public void Click(Control button)
+        {
+            if (button is Button)
+                ((Button)button).PerformClick();
+            else
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+            Pump();
+        }
+
+        /// <summary>Clicks button n (1..4) of a view's button bar.</summary>
+        public void Press(DTGButtonControl bar, int n)
+        {
+            Click(Field<Button[]>(bar, "buttons")[n - 1]);
+        }
+    }
+}
