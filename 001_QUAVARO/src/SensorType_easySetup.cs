@@ -292,39 +292,39 @@ namespace QUAVARO
                         DebugTrace.LogError(strComponentName, "Failed to Register SVD_TEMPUNIT");
                     }
 
-                if (dtgItems.Register(DataTypeId.SVD, Variables.SVD_DISPPRIMARYVALUEUNIT, false, DTGSVItemType.SVItem) == null)
+                if (dtgItems.Register(DataTypeId.SVD, Constants.SVD_DISPPVUNIT, false, DTGSVItemType.SVItem) == null)
                     {
-                        DebugTrace.LogError(strComponentName, "Failed to register : " + Variables.SVD_DISPPRIMARYVALUEUNIT);
+                        DebugTrace.LogError(strComponentName, "Failed to register : " + Constants.SVD_DISPPVUNIT);
                     }
 
-                if (dtgItems.Register(DataTypeId.SVD, Variables.SVD_PRIMARYVALUEUNIT, false, DTGSVItemType.SVItem) == null)
+                if (dtgItems.Register(DataTypeId.SVD, Constants.SVD_PVUNIT, false, DTGSVItemType.SVItem) == null)
                     {
-                        DebugTrace.LogError(strComponentName, "Failed to register : " + Variables.SVD_PRIMARYVALUEUNIT);
+                        DebugTrace.LogError(strComponentName, "Failed to register : " + Constants.SVD_PVUNIT);
                     }
 
-                if (dtgItems.Register(DataTypeId.SVD, Variables.SVD_PVRANDEG_UNIT, false, DTGSVItemType.SVItem) == null)
+                if (dtgItems.Register(DataTypeId.SVD, Constants.SVD_PVRANGEUNIT, false, DTGSVItemType.SVItem) == null)
                     {
-                        DebugTrace.LogError(strComponentName, "Failed to register : " + Variables.SVD_PVRANDEG_UNIT);
+                        DebugTrace.LogError(strComponentName, "Failed to register : " + Constants.SVD_PVRANGEUNIT);
                     }
 
-                if (dtgItems.Register(DataTypeId.ISA_Double, Variables.SVD_PVRANDEG_LOWLIM, false, DTGSVItemType.SVItem) == null)
+                if (dtgItems.Register(DataTypeId.ISA_Double, Constants.SVD_PVRANGELOWLIMIT, false, DTGSVItemType.SVItem) == null)
                     {
-                        DebugTrace.LogError(strComponentName, "Failed to register : " + Variables.SVD_PVRANDEG_LOWLIM);
+                        DebugTrace.LogError(strComponentName, "Failed to register : " + Constants.SVD_PVRANGELOWLIMIT);
                     }
 
-                if (dtgItems.Register(DataTypeId.ISA_Double, Variables.SVD_PVRANDEG_HIGHLIM, false, DTGSVItemType.SVItem) == null)
+                if (dtgItems.Register(DataTypeId.ISA_Double, Constants.SVD_PVRANGEHILIMIT, false, DTGSVItemType.SVItem) == null)
                     {
-                        DebugTrace.LogError(strComponentName, "Failed to register : " + Variables.SVD_PVRANDEG_HIGHLIM);
+                        DebugTrace.LogError(strComponentName, "Failed to register : " + Constants.SVD_PVRANGEHILIMIT);
                     }
 
-                if (dtgItems.Register(DataTypeId.SVD, Variables.SVD_ENDMAG, false, DTGSVItemType.SVItem) == null)
+                if (dtgItems.Register(DataTypeId.SVD, Constants.SVD_ENDMAG, false, DTGSVItemType.SVItem) == null)
                     {
-                        DebugTrace.LogError(strComponentName, "Failed to register : " + Variables.SVD_ENDMAG);
+                        DebugTrace.LogError(strComponentName, "Failed to register : " + Constants.SVD_ENDMAG);
                     }
 
-                if (dtgItems.Register(DataTypeId.SVD, Variables.SVD_MAGNITUDE, false, DTGSVItemType.SVItem) == null)
+                if (dtgItems.Register(DataTypeId.SVD, Constants.SVD_MAGNITUDES, false, DTGSVItemType.SVItem) == null)
                     {
-                        DebugTrace.LogError(strComponentName, "Failed to register : " + Variables.SVD_MAGNITUDE);
+                        DebugTrace.LogError(strComponentName, "Failed to register : " + Constants.SVD_MAGNITUDES);
                     }
               
                 // Snapshot of the unit at registration. It is the baseline the first unit-change
@@ -351,7 +351,7 @@ namespace QUAVARO
                 {
                     switch (dtgItem.ItemName)
                     {
-                        case Variables.SVD_MAGNITUDE:                            
+                        case Constants.SVD_MAGNITUDES:                            
                             {
                                 // The analyzer type is read without the second flag, unlike the
                                 // reads below, and it is passed to the ion business logic whenever
@@ -376,7 +376,7 @@ namespace QUAVARO
                                 }
                             }
                             break;  
-                        case Variables.SVD_ENDMAG:
+                        case Constants.SVD_ENDMAG:
                             {
                                 int nDevAnalyserType = Convert.ToInt32(dtgItems.GetItemCurrentValue("analyzerType", false), objAlwaysView.CurrentFrameCulture);
 
@@ -563,7 +563,7 @@ namespace QUAVARO
                         }
                         break;
 
-                    case Variables.SVD_PRIMARYVALUEUNIT:
+                    case Constants.SVD_PVUNIT:
 
                         dblTmp = Convert.ToInt32(dtgItems.GetItemCurrentValue("analyzerType"), objCultureInfo.NumberFormat);
                         
@@ -646,8 +646,8 @@ namespace QUAVARO
         /// </summary>
         private void UpdatePVUnit(int dblTmp,object objValue)
         {
-            dtgItems.PutItemValue(Variables.SVD_DISPPRIMARYVALUEUNIT, objValue);
-            dtgItems.PutItemValue(Variables.SVD_PVRANDEG_UNIT, objValue);
+            dtgItems.PutItemValue(Constants.SVD_DISPPVUNIT, objValue);
+            dtgItems.PutItemValue(Constants.SVD_PVRANGEUNIT, objValue);
         }
 
         Icon IResource.GetIconFromResource(string ResourceId)
@@ -943,17 +943,17 @@ namespace QUAVARO
             switch (intAnalyzerType)
             {
                 case (int)BrainBoard.AnalyzerType.pH:
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_LOWLIM, 0);
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_HIGHLIM, 14);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGELOWLIMIT, 0);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGEHILIMIT, 14);
                     break;
                 case (int)BrainBoard.AnalyzerType.ORP:
                 case (int)BrainBoard.AnalyzerType.ORP_ISFET:
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_LOWLIM, -1500);
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_HIGHLIM, 1500);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGELOWLIMIT, -1500);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGEHILIMIT, 1500);
                     break;
                 case (int)BrainBoard.AnalyzerType.Ion:
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_LOWLIM, 1);
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_HIGHLIM, 100);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGELOWLIMIT, 1);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGEHILIMIT, 100);
                     break;
                 case (int)BrainBoard.AnalyzerType.Conductivity:
                 case (int)BrainBoard.AnalyzerType.Conductivity_Towroidal:
@@ -1296,17 +1296,17 @@ namespace QUAVARO
             switch (intAnalyzerType)
             {
                 case (int)BrainBoard.AnalyzerType.pH:
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_LOWLIM, 0);
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_HIGHLIM, 14);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGELOWLIMIT, 0);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGEHILIMIT, 14);
                     break;
                 case (int)BrainBoard.AnalyzerType.ORP:
                 case (int)BrainBoard.AnalyzerType.ORP_ISFET:
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_LOWLIM, -1500);
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_HIGHLIM, 1500);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGELOWLIMIT, -1500);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGEHILIMIT, 1500);
                     break;
                 case (int)BrainBoard.AnalyzerType.Ion:
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_LOWLIM, 1);
-                    this.dtgItems.PutItemValue(Variables.SVD_PVRANDEG_HIGHLIM, 100);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGELOWLIMIT, 1);
+                    this.dtgItems.PutItemValue(Constants.SVD_PVRANGEHILIMIT, 100);
                     break;
                 case (int)BrainBoard.AnalyzerType.Conductivity:
                 case (int)BrainBoard.AnalyzerType.Conductivity_Towroidal:

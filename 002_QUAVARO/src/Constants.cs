@@ -103,6 +103,7 @@ namespace QUAVARO
         public const string SVD_TEMPCOMPENSATIONTYPE = "tempCompType";
         public const string SVD_PVRANGELOWLIMIT = "pvRange_loLim";
         public const string SVD_PVRANGEHILIMIT = "pvRange_hiLim";
+        public const string SVD_PVRANGEUNIT = "pvRange_unit";
 
         /// <summary>
         /// The constant name is spelled LINERITY, but the value is the correctly spelled variable

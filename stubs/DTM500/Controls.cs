@@ -854,11 +854,11 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         // --- captions ---
-        /// <summary>The caption text (the project reads it as a resource id and sets the translation).</summary>
+        /// <summary>The text in the box, as the user typed it or as shown (SensorType parses the manual set point from it).</summary>
         public override string Text
         {
-            get { return lblCaption != null ? lblCaption.Text : base.Text; }
-            set { if (lblCaption != null) lblCaption.Text = value; else base.Text = value; }
+            get { return txt != null ? txt.Text : base.Text; }
+            set { if (txt != null) { settingText = true; txt.Text = value; settingText = false; } else base.Text = value; }
         }
 
         public string CaptionLabel { get { return captionLabel; } set { captionLabel = value ?? ""; lblCaption.Text = bind.Text(captionLabel); } }
@@ -1346,6 +1346,7 @@ namespace DRAVEVIO.DTM500.Library
         };
         private readonly FlowLayoutPanel commands = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 32, FlowDirection = FlowDirection.RightToLeft };
         private readonly Button btnWrite = new Button { Text = "Write", Width = 90 }, btnRead = new Button { Text = "Read", Width = 90 };
+        private readonly ContextMenuStrip menu = new ContextMenuStrip();   // the table's own Read/Write commands, there also when the command buttons are hidden or disabled
         private readonly ItemBinding bind;
         private readonly List<double> xs = new List<double>(), ys = new List<double>();
         private List<double> originalX, originalY;
@@ -1364,13 +1365,18 @@ namespace DRAVEVIO.DTM500.Library
                 c.SortMode = DataGridViewColumnSortMode.NotSortable;
             grid.CellValidating += OnCellValidating;
             grid.CellEndEdit += (s, e) => ShowPoints();   // re-formats the edited (or refused) cell
-            btnRead.Click += (s, e) => ReadUserCurve?.Invoke(this, EventArgs.Empty);
-            btnWrite.Click += (s, e) =>
+            EventHandler read = (s, e) => ReadUserCurve?.Invoke(this, EventArgs.Empty);
+            EventHandler write = (s, e) =>
             {
                 grid.EndEdit();
                 WritePoints();
                 WriteUserCurve?.Invoke(this, EventArgs.Empty);
             };
+            btnRead.Click += read;
+            btnWrite.Click += write;
+            menu.Items.Add("Read from device", null, read);
+            menu.Items.Add("Write to device", null, write);
+            grid.ContextMenuStrip = menu;
             commands.Controls.Add(btnWrite);
             commands.Controls.Add(btnRead);
             Controls.Add(grid);

@@ -8,10 +8,30 @@ using System.Linq;
 
 namespace DRAVEVIO.DTM500.Library
 {
-    public class SimulatedDevice
+    public partial class SimulatedDevice
     {
         private readonly Dictionary<string, object> factory;
-        private readonly Dictionary<string, KeyValuePair<int, string>[]> enums = new Dictionary<string, KeyValuePair<int, string>[]>();
+
+        /// <summary>The device description's enumerations: by parameter or enumeration name, the values and their texts.</summary>
+        private static readonly Dictionary<string, KeyValuePair<int, string>[]> enums = new Dictionary<string, KeyValuePair<int, string>[]>();
+
+        static SimulatedDevice()
+        {
+            AddParameterEnumerations();
+            AddDiagnosisEnumerations();
+        }
+
+        static partial void AddParameterEnumerations();
+
+        static partial void AddDiagnosisEnumerations();
+
+        private static void Enumeration(string name, params object[] valuesAndTexts)
+        {
+            KeyValuePair<int, string>[] entries = new KeyValuePair<int, string>[valuesAndTexts.Length / 2];
+            for (int i = 0; i < entries.Length; i++)
+                entries[i] = new KeyValuePair<int, string>((int)valuesAndTexts[2 * i], (string)valuesAndTexts[2 * i + 1]);
+            enums[name] = entries;
+        }
         private AppletItemManager link;
 
         public SimulatedDevice()
@@ -27,6 +47,9 @@ namespace DRAVEVIO.DTM500.Library
                 { "TempSensorARTrigger", 0 }, { "pHSolnCoeff", 0.0 }, { "mVSolnCoeff", 0.0 }, { "isopotentialPt", 7.0 },
                 { "asymmetricPot", 0.0 }, { "valence", 1 }, { "magnitudes", 0 }, { "endMag", 0 }, { "endMv", 0.0 },
                 { "sensorDiag", 0 }, { "refImpedanceLimit", 100.0 },
+                { "Paramtag", "PH-1" }, { "swWriteProtection", 0 }, { "hwWriteProtection", 0 }, { "funcGenTable_Count", 5 },
+                { "funcGenTableX_00", 0.0 }, { "funcGenTableX_01", 25.0 }, { "funcGenTableX_02", 50.0 }, { "funcGenTableX_03", 75.0 }, { "funcGenTableX_04", 100.0 },
+                { "funcGenTableY_00", 0.0 }, { "funcGenTableY_01", 25.0 }, { "funcGenTableY_02", 50.0 }, { "funcGenTableY_03", 75.0 }, { "funcGenTableY_04", 100.0 },
                 { "primaryValue", 7.0 }, { "temperature", 25.0 }, { "actualOutputValue", 12.0 }, { "fixedOutputValue", 0.0 },
                 { "trimDacLowerEndpoint", 4.0 }, { "trimDacUpperEndpoint", 20.0 },
                 { "calibrationStatus", 0 }, { "calibrationMode", 0 }, { "calibrationErrorValue", 0 }, { "calibrationProgressTimer", 0 },
@@ -35,8 +58,10 @@ namespace DRAVEVIO.DTM500.Library
                 { "bufferType", 1 }, { "bufferValue1", 7.0 }, { "bufferValue2", 4.0 },
                 { "bufferTempCal2Pt", 25.0 }, { "bufferValue1Cal2Pt", 7.0 }, { "bufferValue2Cal2Pt", 4.0 },
                 { "servicePassword", " " }, { "ALARM_BELL_ENABLE", false },
-                { "diagnosisDeviceStatus", new int[6] }, { "diagnosisMasking", new int[6] }, { "configChanged", 0 },
+                { "sensorSlope", 98.0 }, { "sensorOffset", -3.0 }, { "processValue", 7.0 }, { "sensorTemperature", 25.0 },
+                { "diagnosisDeviceStatus", new int[6] }, { "diagnosisMasking", new int[6] }, { "diagnosisMaskingWrite", new int[6] }, { "configChanged", 0 },
             };
+            Measure();
             factory = new Dictionary<string, object>(Values);
         }
 
@@ -110,6 +135,9 @@ namespace DRAVEVIO.DTM500.Library
                     break;
                 case "ResetConfigurationChangedFlag":
                     Publish("configChanged", 0);
+                    break;
+                default:
+                    Calibrate(sequence, written);
                     break;
             }
         }

@@ -1,0 +1,142 @@
+// Stand-in for the device behind the DTM500 framework library: how the simulated transmitter
+// calibrates. Not a real device.
+using System;
+using System.Collections.Generic;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    /// <summary>
+    /// The sensor: a pH electrode with its own slope (% of 59.16 mV/pH) and offset (mV at pH 7),
+    /// "sensorSlope" and "sensorOffset", dipped in a liquid of pH "processValue" at
+    /// "sensorTemperature". The device shows primaryValue from the electrode's mV through its
+    /// calibration pvSlope / pvOffset, and temperature through tempSlope / tempOffset_value.
+    /// A calibration takes the buffer the user names as the liquid the sensor is in.
+    /// calibrationStatus: 0 idle; 2 one-point calibration running; 4 / 6 automatic buffer 1 / 2
+    /// being recognised (calibrationProgressTimer 0..100), 5 buffer 1 done; 14 two-point
+    /// calibration started, 16 / 19 buffer 1 / 2 value given, 17 buffer 1 measured; 7 calibration
+    /// done, 8 failed (calibrationErrorValue: 6 / 7 offset too high / low, 8 / 9 slope too high / low).
+    /// </summary>
+    public partial class SimulatedDevice
+    {
+        private const double Nernst = 59.16;
+        private double bufferMv1;
+
+        private double Millivolts(double ph)
+        {
+            return Number("sensorOffset") - (ph - 7) * Nernst * Number("sensorSlope") / 100;
+        }
+
+        /// <summary>Shows the liquid's pH and temperature as the device measures them now.</summary>
+        public void Measure()
+        {
+            double mv = Millivolts(Number("processValue"));
+            Publish("primaryValue", Math.Round(7 - (mv - Number("pvOffset")) / (Nernst * Number("pvSlope") / 100), 3));
+            Publish("temperature", Math.Round(Number("sensorTemperature") * Number("tempSlope") + Number("tempOffset_value"), 2));
+        }
+
+        private void Calibrate(string sequence, Dictionary<string, object> written)
+        {
+            int status = (int)Number("calibrationStatus");
+            switch (sequence)
+            {
+                case "WriteCalModeStatus":
+                    if (status == 0)
+                        Publish("calibrationMode", 0);
+                    else if (status == 2)
+                        Publish("calibrationNewValue", Number("primaryValue"));
+                    else if (status == 16)
+                    {
+                        Values["processValue"] = Number("bufferValue1Cal2Pt");
+                        bufferMv1 = Millivolts(Number("bufferValue1Cal2Pt"));
+                        Publish("calibrationStatus", 17);
+                    }
+                    else if (status == 19)
+                    {
+                        Values["processValue"] = Number("bufferValue2Cal2Pt");
+                        Result(Number("bufferValue1Cal2Pt"), bufferMv1, Number("bufferValue2Cal2Pt"), Millivolts(Number("bufferValue2Cal2Pt")));
+                    }
+                    else if (status == 4 || status == 6)
+                        link.Post(() => Recognise(status, 0));
+                    break;
+                case "WriteNewCalValue":
+                    // One point: the offset moves so that the device shows the value given.
+                    double given = Number("calibrationNewValue");
+                    Values["processValue"] = given;
+                    double offset = Millivolts(given) - (7 - given) * Nernst * Number("pvSlope") / 100;
+                    Result(offset, Number("pvSlope"));
+                    break;
+                case "ResetPVTempCal":
+                    Publish("pvSlope", 100.0);
+                    Publish("pvOffset", 0.0);
+                    Publish("tempSlope", 1.0);
+                    Publish("tempOffset_value", 0.0);
+                    break;
+            }
+            Measure();
+        }
+
+        /// <summary>Automatic buffer recognition: the progress runs up, then the buffer counts as measured.</summary>
+        private void Recognise(int status, int progress)
+        {
+            if ((int)Number("calibrationStatus") != status || link == null)
+                return;
+            Publish("calibrationProgressTimer", progress);
+            if (progress < 100)
+            {
+                link.Post(() => Recognise(status, progress + 25));
+                return;
+            }
+            if (status == 4)
+            {
+                Values["processValue"] = Number("bufferValue1");
+                bufferMv1 = Millivolts(Number("bufferValue1"));
+                Publish("calibrationStatus", 5);
+            }
+            else
+            {
+                Values["processValue"] = Number("bufferValue2");
+                Result(Number("bufferValue1"), bufferMv1, Number("bufferValue2"), Millivolts(Number("bufferValue2")));
+            }
+            Measure();
+        }
+
+        /// <summary>Two points: slope and offset from the mV measured in two buffers.</summary>
+        private void Result(double ph1, double mv1, double ph2, double mv2)
+        {
+            if (ph1 == ph2)
+            {
+                Fail(1);
+                return;
+            }
+            double slope = (mv1 - mv2) / ((ph2 - ph1) * Nernst) * 100;
+            Result(mv1 + (ph1 - 7) * Nernst * slope / 100, slope);
+        }
+
+        /// <summary>Takes the new calibration if it is within the alarm limits, else fails with the reason.</summary>
+        private void Result(double offset, double slope)
+        {
+            double limit = Number("pvOffsetAlarmLimit");
+            if (offset > limit)
+                Fail(6);
+            else if (offset < -limit)
+                Fail(7);
+            else if (slope > Number("pvSlopeAlarmLimitHi"))
+                Fail(8);
+            else if (slope < Number("pvSlopeAlarmLimitLo"))
+                Fail(9);
+            else
+            {
+                Publish("pvSlope", Math.Round(slope, 2));
+                Publish("pvOffset", Math.Round(offset, 2));
+                Publish("calibrationErrorValue", 0);
+                Publish("calibrationStatus", 7);
+            }
+        }
+
+        private void Fail(int reason)
+        {
+            Publish("calibrationErrorValue", reason);
+            Publish("calibrationStatus", 8);
+        }
+    }
+}
