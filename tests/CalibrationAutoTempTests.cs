@@ -8,7 +8,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J5 automatic buffer calibration and J6 temperature calibration of the Calibration view.</summary>
+    /// <summary>J5 automatic two-buffer calibration and J6 temperature calibration in the Calibration view.</summary>
     public class CalibrationAutoTempTests
     {
         private static void Show(Dtm dtm, Control view, string key)
@@ -20,72 +20,182 @@ namespace QUAVARO.Tests
             dtm.Pump();
         }
 
-        private static string Shown(Control view)
+        private static void Choose(Dtm dtm, DTGLblCmbUnit combo, string text)
         {
-            return string.Join(",", Dtm.Field<Panel>(view, "pnlMain").Controls.Cast<Control>().Where(c => c.Visible).Select(c => c.Name));
+            ComboBox box = Dtm.Inner<ComboBox>(combo);
+            box.SelectedIndex = box.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(text);
+            Assert.NotEqual(-1, box.SelectedIndex);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            dtm.Pump();
+        }
+
+        /// <summary>The pages of the Calibration view shown now.</summary>
+        private static string[] Shown(Control view)
+        {
+            return Dtm.Field<Panel>(view, "pnlMain").Controls.Cast<Control>().Where(c => c.Visible && c.Name != "calWarning1").Select(c => c.Name).ToArray();
+        }
+
+        private static string Value(Control box)
+        {
+            return Dtm.Inner<TextBox>(box).Text;
+        }
+
+        private static Button Button(Control view, string page, string button)
+        {
+            return Dtm.Field<Button>(Dtm.Field<Control>(view, page), button);
+        }
+
+        /// <summary>Opens the temperature calibration and starts it: the first step page shows.</summary>
+        private static Control StartTemperatureCalibration(Dtm dtm)
+        {
+            Control view = dtm.Open("Calibration");
+            Show(dtm, view, "DTM_TEMP_CAL");
+            dtm.Click(Button(view, "startTempCal1", "btnStartTempCal"));
+            return view;
         }
 
         [Fact]
-        public void ExploreAuto()
+        public void TemperatureCalibrationRunsFromTheTreeToTheSuccessPage()
         {
             using (Dtm dtm = new Dtm())
             {
-                Control view = dtm.Open("Calibration");
-                Show(dtm, view, "DTM_PERFORM_AUTO_BUFF_CAL");
-                Console.WriteLine("1 " + Shown(view));
-                Control setup = Dtm.Field<Control>(view, "auto_buffer_setup1");
-                dtm.Click(Dtm.Field<Button>(setup, "btnStartCal"));
-                Console.WriteLine("2 " + Shown(view));
-                Control hac = Dtm.Field<Control>(view, "autoBuffCal_HAC1");
-                ComboBox box = Dtm.Inner<ComboBox>(Dtm.Field<DTGLblCmbUnit>(hac, "dtgLblCmbUnit_HoldAnalogOp"));
-                Console.WriteLine("entries " + string.Join(",", box.Items.Cast<object>()));
-                dtm["HoldAnalogOp"] = 1;
-                dtm.Click(Dtm.Field<Button>(hac, "button1"));
-                Console.WriteLine("3 " + Shown(view));
-                Control seq1 = Dtm.Field<Control>(view, "autoBuffCal_Seq11");
-                Console.WriteLine("buf " + Dtm.Field<Control>(seq1, "dtgLblBuffTyp").Text + " " + Dtm.Field<Control>(seq1, "dtgLblBuffVal1").Text + " " + Dtm.Field<Control>(seq1, "dtgLblBuffVal2").Text);
-                dtm.Click(Dtm.Field<Button>(seq1, "btnContinue"));
-                Console.WriteLine("4 " + Shown(view));
-                dtm.Click(Dtm.Field<Button>(Dtm.Field<Control>(view, "autoBuffCal_Seq21"), "btnContinue"));
-                Console.WriteLine("5 " + Shown(view));
-                for (int i = 0; i < 10; i++) dtm.Pump();
-                Console.WriteLine("6 " + Shown(view));
-                Control seq4 = Dtm.Field<Control>(view, "autoBuffCal_Seq41");
-                dtm.Click(Dtm.Field<Button>(seq4, "btnContinue"));
-                for (int i = 0; i < 10; i++) dtm.Pump();
-                Console.WriteLine("7 " + Shown(view));
-                Control seq6 = Dtm.Field<Control>(view, "autoBuffCal_Seq61");
-                dtm.Click(Dtm.Field<Button>(seq6, "btnOk"));
-                Console.WriteLine("8 " + Shown(view));
-                foreach (var l in dtm.Device.Log)
-                    Console.WriteLine(l.Key + ": " + string.Join(" ", l.Value.Select(p => p.Key + "=" + p.Value)));
-                Console.WriteLine(string.Join(" | ", Dlg.Shown));
+                Control view = StartTemperatureCalibration(dtm);
+                Control seq1 = Dtm.Field<Control>(view, "tempCal_Seq11");
+                Assert.Equal(new[] { "tempCal_Seq11" }, Shown(view));
+                Assert.Equal("25.00", Value(Dtm.Field<DTGLabelTextUnit>(seq1, "dtgLblTxtTemp")));
+
+                // The device's part at the start of a temperature calibration: it reports the temperature it measures.
+                dtm.Device["calibrationNewValue"] = 25.0;
+                dtm.Click(Button(view, "tempCal_Seq11", "btnContinue"));
+                Assert.Equal(new[] { "tempCal_Seq21" }, Shown(view));
+                DTGLabelTextUnit actual = Dtm.Field<DTGLabelTextUnit>(Dtm.Field<Control>(view, "tempCal_Seq21"), "dtgLblTxtNewTemp");
+                Assert.Equal("25.00", Value(actual));
+
+                dtm.Type(actual, "26.5");
+                dtm.Click(Button(view, "tempCal_Seq21", "btnContinue"));
+                Assert.Equal(new[] { "tempCal_Seq31" }, Shown(view));
+                Assert.Equal(new[] { "WriteCalModeStatus", "WriteNewCalValue", "WriteCalModeStatus" }, dtm.Device.Log.Select(l => l.Key).ToArray());
+                Assert.Equal(3, dtm.Device.Log[0].Value["calibrationStatus"]);
+                Assert.Equal(26.5, dtm.Device.Log[1].Value["calibrationNewValue"]);
+                Assert.Equal(0, dtm.Device["calibrationStatus"]);
+                Assert.Equal(0, dtm.Device["calibrationMode"]);
+
+                dtm.Click(Button(view, "tempCal_Seq31", "btnOk"));
+                Assert.Equal(new[] { "startTempCal1" }, Shown(view));
             }
         }
 
         [Fact]
-        public void Explore()
+        public void TemperatureCalibrationDoesNotStartWhileAnotherCalibrationRuns()
         {
             using (Dtm dtm = new Dtm())
             {
+                dtm.Device["calibrationStatus"] = 4;
+                Control view = StartTemperatureCalibration(dtm);
+                Assert.Equal(new[] { "tempCal_Seq_NoSecSeq1" }, Shown(view));
+                Assert.Empty(dtm.Device.Log);
+
+                dtm.Click(Button(view, "tempCal_Seq_NoSecSeq1", "btnNoSecSeqOk"));
+                Assert.Equal(new[] { "startTempCal1" }, Shown(view));
+            }
+        }
+
+        [Fact]
+        public void RefusedTemperatureCalibrationShowsTheFailurePageAndEndsTheCalibration()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = StartTemperatureCalibration(dtm);
+                dtm.Click(Button(view, "tempCal_Seq11", "btnContinue"));
+                dtm.Type(Dtm.Field<DTGLabelTextUnit>(Dtm.Field<Control>(view, "tempCal_Seq21"), "dtgLblTxtNewTemp"), "80");
+                dtm.Click(Button(view, "tempCal_Seq21", "btnContinue"));
+
+                Assert.Equal(new[] { "tempCal_Seq41" }, Shown(view));
+                Assert.Equal("WriteCalModeStatus", dtm.Device.Log.Last().Key);
+                Assert.Equal(0, dtm.Device["calibrationStatus"]);
+                Assert.Equal("The temperature calibration failed.", Dtm.Field<Label>(Dtm.Field<Control>(view, "tempCal_Seq41"), "lblCalFailedMsg").Text);
+
+                dtm.Click(Button(view, "tempCal_Seq41", "btnOk"));
+                Assert.Equal(new[] { "startTempCal1" }, Shown(view));
+            }
+        }
+
+        /// <summary>Opens the auto buffer calibration, starts it and answers the hold question.</summary>
+        private static Control StartAutomaticCalibration(Dtm dtm, string hold)
+        {
+            Control view = dtm.Open("Calibration");
+            Show(dtm, view, "DTM_PERFORM_AUTO_BUFF_CAL");
+            dtm.Click(Button(view, "auto_buffer_setup1", "btnStartCal"));
+            Assert.Equal(new[] { "autoBuffCal_HAC1" }, Shown(view));
+            Choose(dtm, Dtm.Field<DTGLblCmbUnit>(Dtm.Field<Control>(view, "autoBuffCal_HAC1"), "dtgLblCmbUnit_HoldAnalogOp"), hold);
+            dtm.Click(Button(view, "autoBuffCal_HAC1", "button1"));
+            return view;
+        }
+
+        [Fact]
+        public void AutomaticCalibrationWithHeldOutputRunsThroughBothBuffersToTheSuccessPage()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = StartAutomaticCalibration(dtm, "Yes");
+                Assert.Equal(12.0, dtm.Device["fixedOutputValue"]);
+                Assert.Equal(true, dtm["dummy_HoldAnalogOp"]);
+                Control seq1 = Dtm.Field<Control>(view, "autoBuffCal_Seq11");
+                Assert.Equal(new[] { "autoBuffCal_Seq11" }, Shown(view));
+                Assert.Equal("NIST", Dtm.Field<Control>(seq1, "dtgLblBuffTyp").Text);
+                Assert.Equal("7.00", Dtm.Field<Control>(seq1, "dtgLblBuffVal1").Text);
+                Assert.Equal("4.00", Dtm.Field<Control>(seq1, "dtgLblBuffVal2").Text);
+
+                dtm.Click(Button(view, "autoBuffCal_Seq11", "btnContinue"));
+                Assert.Equal(new[] { "autoBuffCal_Seq21" }, Shown(view));
+                dtm.Click(Button(view, "autoBuffCal_Seq21", "btnContinue"));
+                Assert.Equal(new[] { "autoBuffCal_Seq41" }, Shown(view));
+                dtm.Click(Button(view, "autoBuffCal_Seq41", "btnContinue"));
+                Assert.Equal(new[] { "autoBuffCal_Seq61" }, Shown(view));
+                Control seq6 = Dtm.Field<Control>(view, "autoBuffCal_Seq61");
+                Assert.Equal(Convert.ToDouble(dtm.Device["pvSlope"]).ToString("F2"), Value(Dtm.Field<DTGLabelTextUnit>(seq6, "dtgLblTxtPrimValSlp")));
+                Assert.Equal(Convert.ToDouble(dtm.Device["pvOffset"]).ToString("F2"), Value(Dtm.Field<DTGLabelTextUnit>(seq6, "dtgLblTxtPrimValOffSet")));
+                Assert.Equal(98.0, dtm.Device["pvSlope"]);
+                Assert.Equal(0, dtm.Device["calibrationStatus"]);
+
+                dtm.Click(Button(view, "autoBuffCal_Seq61", "btnOk"));
+                Assert.Equal(new[] { "autoBuffCal_RAC1" }, Shown(view));
+                dtm.Click(Button(view, "autoBuffCal_RAC1", "btnContinue"));
+                Assert.Equal(new[] { "auto_buffer_setup1" }, Shown(view));
+                Assert.Equal(0.0, Convert.ToDouble(dtm.Device["fixedOutputValue"]));
+                Assert.Equal(new[] { "fixed_Output_value_Write", "WriteCalModeStatus", "WriteCalModeStatus", "WriteCalModeStatus", "WriteCalModeStatus", "WriteCalModeStatus", "fixed_Output_value_Write" },
+                    dtm.Device.Log.Select(l => l.Key).ToArray());
+            }
+        }
+
+        [Fact]
+        public void AutomaticCalibrationWithoutHoldLeavesTheOutputAndReturnsToTheSetupPage()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = StartAutomaticCalibration(dtm, "No");
+                Assert.Equal(new[] { "autoBuffCal_Seq11" }, Shown(view));
+                Assert.Empty(dtm.Device.Log);
+
+                dtm.Click(Button(view, "autoBuffCal_Seq11", "btnAbort"));
+                Assert.Equal(new[] { "auto_buffer_setup1" }, Shown(view));
+                Assert.Equal(0.0, dtm.Device["fixedOutputValue"]);
+            }
+        }
+
+        /// <summary>A calibration may start after the last one ended, failed included, but not while one runs.</summary>
+        [Theory]
+        [InlineData(8, "autoBuffCal_HAC1")]
+        [InlineData(5, "autoBuffCal_NoSecSeq1")]
+        public void AutomaticCalibrationStartsOnlyWhenNoCalibrationRuns(int status, string page)
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                dtm.Device["calibrationStatus"] = status;
                 Control view = dtm.Open("Calibration");
-                Show(dtm, view, "DTM_TEMP_CAL");
-                Console.WriteLine("1 " + Shown(view));
-                dtm.Click(Dtm.Field<Button>(Dtm.Field<Control>(view, "startTempCal1"), "btnStartTempCal"));
-                Console.WriteLine("2 " + Shown(view));
-                Control seq1 = Dtm.Field<Control>(view, "tempCal_Seq11");
-                Console.WriteLine("temp " + Dtm.Inner<TextBox>(Dtm.Field<DTGLabelTextUnit>(seq1, "dtgLblTxtTemp")).Text);
-                dtm.Click(Dtm.Field<Button>(seq1, "btnContinue"));
-                Console.WriteLine("3 " + Shown(view));
-                Control seq2 = Dtm.Field<Control>(view, "tempCal_Seq21");
-                DTGLabelTextUnit f = Dtm.Field<DTGLabelTextUnit>(seq2, "dtgLblTxtNewTemp");
-                Console.WriteLine("new " + Dtm.Inner<TextBox>(f).Text + " / " + f.Text);
-                dtm.Type(f, "26.5");
-                dtm.Click(Dtm.Field<Button>(seq2, "btnContinue"));
-                Console.WriteLine("4 " + Shown(view));
-                foreach (var l in dtm.Device.Log)
-                    Console.WriteLine(l.Key + ": " + string.Join(" ", l.Value.Select(p => p.Key + "=" + p.Value)));
-                Console.WriteLine(string.Join(" | ", Dlg.Shown));
+                Show(dtm, view, "DTM_PERFORM_AUTO_BUFF_CAL");
+                dtm.Click(Button(view, "auto_buffer_setup1", "btnStartCal"));
+                Assert.Equal(new[] { page }, Shown(view));
             }
         }
     }

@@ -91,6 +91,32 @@ namespace QUAVARO.Tests
             Pump();
         }
 
+        /// <summary>Picks the entry with this text in a data-bound combo box, as a user does.</summary>
+        public void Choose(DTGLblCmbUnit box, string text)
+        {
+            ComboBox c = Inner<ComboBox>(box);
+            c.SelectedIndex = c.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf(text);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            Pump();
+        }
+
+        /// <summary>The entries a data-bound combo box offers.</summary>
+        public static string[] Entries(DTGLblCmbUnit box)
+        {
+            return Inner<ComboBox>(box).Items.Cast<object>().Select(i => i.ToString()).ToArray();
+        }
+
+        /// <summary>Clicks the node of the view's navigation tree that shows this text.</summary>
+        public void ClickNode(Control view, string text)
+        {
+            Telerik.WinControls.UI.RadTreeView tree = Field<Telerik.WinControls.UI.RadTreeView>(view, "radTreeView1");
+            TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().Concat(tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()))
+                .First(n => n.Text == text);
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+            Pump();
+        }
+
         /// <summary>Clicks button n (1..4) of a view's button bar.</summary>
         public void Press(DTGButtonControl bar, int n)
         {

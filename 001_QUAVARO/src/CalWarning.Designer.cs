@@ -39,9 +39,9 @@ namespace QUAVARO
             // 
             this.grpCalWarning.Controls.Add(this.picCalWarning);
             this.grpCalWarning.Controls.Add(this.lblCalWarningMsg);
-            this.grpCalWarning.Location = new System.Drawing.Point(17, 12);
+            this.grpCalWarning.Location = new System.Drawing.Point(10, 5);
             this.grpCalWarning.Name = "grpCalWarning";
-            this.grpCalWarning.Size = new System.Drawing.Size(540, 62);
+            this.grpCalWarning.Size = new System.Drawing.Size(480, 62);
             this.grpCalWarning.TabIndex = 0;
             this.grpCalWarning.TabStop = false;
             this.grpCalWarning.Text = "DTM_CAL_WARNING";
@@ -59,7 +59,7 @@ namespace QUAVARO
             // 
             this.lblCalWarningMsg.Location = new System.Drawing.Point(50, 18);
             this.lblCalWarningMsg.Name = "lblCalWarningMsg";
-            this.lblCalWarningMsg.Size = new System.Drawing.Size(480, 38);
+            this.lblCalWarningMsg.Size = new System.Drawing.Size(420, 38);
             this.lblCalWarningMsg.TabIndex = 1;
             this.lblCalWarningMsg.Text = "DTM_CAL_WARNING_MSG";
             // 

@@ -44,9 +44,9 @@ namespace QUAVARO
             this.grpEditPVTempCal.Controls.Add(this.dtgLblTxtTempSlope);
             this.grpEditPVTempCal.Controls.Add(this.dtgLblTxtTempOffset);
             this.grpEditPVTempCal.Controls.Add(this.btnSendToDevice);
-            this.grpEditPVTempCal.Location = new System.Drawing.Point(17, 12);
+            this.grpEditPVTempCal.Location = new System.Drawing.Point(10, 10);
             this.grpEditPVTempCal.Name = "grpEditPVTempCal";
-            this.grpEditPVTempCal.Size = new System.Drawing.Size(390, 200);
+            this.grpEditPVTempCal.Size = new System.Drawing.Size(335, 200);
             this.grpEditPVTempCal.TabIndex = 0;
             this.grpEditPVTempCal.TabStop = false;
             this.grpEditPVTempCal.Text = "DTM_EDIT_PV_TEMP_CAL";
@@ -141,7 +141,7 @@ namespace QUAVARO
             // 
             // btnSendToDevice
             // 
-            this.btnSendToDevice.Location = new System.Drawing.Point(270, 160);
+            this.btnSendToDevice.Location = new System.Drawing.Point(215, 160);
             this.btnSendToDevice.Name = "btnSendToDevice";
             this.btnSendToDevice.Size = new System.Drawing.Size(110, 23);
             this.btnSendToDevice.TabIndex = 10;

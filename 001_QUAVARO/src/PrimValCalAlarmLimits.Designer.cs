@@ -44,7 +44,7 @@ namespace QUAVARO
             this.grpPvCalAlarmLimits.Controls.Add(this.dtgLblTxtPvOffsetAlarm);
             this.grpPvCalAlarmLimits.Controls.Add(this.lblAlarmLimitsMsg);
             this.grpPvCalAlarmLimits.Controls.Add(this.btnSendToDevice);
-            this.grpPvCalAlarmLimits.Location = new System.Drawing.Point(17, 12);
+            this.grpPvCalAlarmLimits.Location = new System.Drawing.Point(10, 10);
             this.grpPvCalAlarmLimits.Name = "grpPvCalAlarmLimits";
             this.grpPvCalAlarmLimits.Size = new System.Drawing.Size(390, 200);
             this.grpPvCalAlarmLimits.TabIndex = 0;

@@ -43,9 +43,9 @@ namespace QUAVARO
             // 
             this.grpPvCalTrend.Controls.Add(this.dgvTrend);
             this.grpPvCalTrend.Controls.Add(this.lblTotalWorkingTime);
-            this.grpPvCalTrend.Location = new System.Drawing.Point(17, 12);
+            this.grpPvCalTrend.Location = new System.Drawing.Point(10, 10);
             this.grpPvCalTrend.Name = "grpPvCalTrend";
-            this.grpPvCalTrend.Size = new System.Drawing.Size(510, 250);
+            this.grpPvCalTrend.Size = new System.Drawing.Size(450, 250);
             this.grpPvCalTrend.TabIndex = 0;
             this.grpPvCalTrend.TabStop = false;
             this.grpPvCalTrend.Text = "DTM_PV_CAL_TREND1";
@@ -64,7 +64,7 @@ namespace QUAVARO
             this.dgvTrend.Name = "dgvTrend";
             this.dgvTrend.ReadOnly = true;
             this.dgvTrend.RowHeadersVisible = false;
-            this.dgvTrend.Size = new System.Drawing.Size(490, 180);
+            this.dgvTrend.Size = new System.Drawing.Size(430, 180);
             this.dgvTrend.TabIndex = 0;
             // 
             // colNo
@@ -96,7 +96,7 @@ namespace QUAVARO
             // 
             this.lblTotalWorkingTime.Location = new System.Drawing.Point(10, 210);
             this.lblTotalWorkingTime.Name = "lblTotalWorkingTime";
-            this.lblTotalWorkingTime.Size = new System.Drawing.Size(490, 20);
+            this.lblTotalWorkingTime.Size = new System.Drawing.Size(430, 20);
             this.lblTotalWorkingTime.TabIndex = 1;
             // 
             // PrimValCalTrend

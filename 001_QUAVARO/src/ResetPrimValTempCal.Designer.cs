@@ -46,9 +46,9 @@ namespace QUAVARO
             this.grpResetPVTempCal.Controls.Add(this.dtgLblTxtTempOffset);
             this.grpResetPVTempCal.Controls.Add(this.lblResetMsg);
             this.grpResetPVTempCal.Controls.Add(this.btnReset);
-            this.grpResetPVTempCal.Location = new System.Drawing.Point(17, 12);
+            this.grpResetPVTempCal.Location = new System.Drawing.Point(10, 5);
             this.grpResetPVTempCal.Name = "grpResetPVTempCal";
-            this.grpResetPVTempCal.Size = new System.Drawing.Size(540, 150);
+            this.grpResetPVTempCal.Size = new System.Drawing.Size(470, 140);
             this.grpResetPVTempCal.TabIndex = 0;
             this.grpResetPVTempCal.TabStop = false;
             this.grpResetPVTempCal.Text = "DTM_RST_PV_TEMP_CAL";
@@ -58,12 +58,12 @@ namespace QUAVARO
             this.dtgLblTxtPvSlope.CaptionLabel = "DTM_CAL_1_PT_MAN_CAL_PV_SLP";
             this.dtgLblTxtPvSlope.CaptionUnit = "%";
             this.dtgLblTxtPvSlope.LeftLabel = 0;
-            this.dtgLblTxtPvSlope.WidthLabel = 150;
-            this.dtgLblTxtPvSlope.LeftText = 155;
-            this.dtgLblTxtPvSlope.TextWidth = 60;
-            this.dtgLblTxtPvSlope.LeftUnit = 220;
+            this.dtgLblTxtPvSlope.WidthLabel = 120;
+            this.dtgLblTxtPvSlope.LeftText = 125;
+            this.dtgLblTxtPvSlope.TextWidth = 55;
+            this.dtgLblTxtPvSlope.LeftUnit = 185;
             this.dtgLblTxtPvSlope.WidthUnit = 35;
-            this.dtgLblTxtPvSlope.Location = new System.Drawing.Point(10, 55);
+            this.dtgLblTxtPvSlope.Location = new System.Drawing.Point(10, 50);
             this.dtgLblTxtPvSlope.MaxLimt = "";
             this.dtgLblTxtPvSlope.MinLimt = "";
             this.dtgLblTxtPvSlope.Name = "dtgLblTxtPvSlope";
@@ -71,7 +71,7 @@ namespace QUAVARO
             this.dtgLblTxtPvSlope.ObjectNameUnit = "%";
             this.dtgLblTxtPvSlope.ReadOnly = true;
             this.dtgLblTxtPvSlope.SetPrecision = ((short)(2));
-            this.dtgLblTxtPvSlope.Size = new System.Drawing.Size(255, 21);
+            this.dtgLblTxtPvSlope.Size = new System.Drawing.Size(220, 21);
             this.dtgLblTxtPvSlope.TabIndex = 0;
             this.dtgLblTxtPvSlope.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
@@ -80,12 +80,12 @@ namespace QUAVARO
             this.dtgLblTxtPvOffset.CaptionLabel = "DTM_CAL_1_PT_MAN_CAL_PV_OFFST";
             this.dtgLblTxtPvOffset.CaptionUnit = "mV";
             this.dtgLblTxtPvOffset.LeftLabel = 0;
-            this.dtgLblTxtPvOffset.WidthLabel = 150;
-            this.dtgLblTxtPvOffset.LeftText = 155;
-            this.dtgLblTxtPvOffset.TextWidth = 60;
-            this.dtgLblTxtPvOffset.LeftUnit = 220;
+            this.dtgLblTxtPvOffset.WidthLabel = 120;
+            this.dtgLblTxtPvOffset.LeftText = 125;
+            this.dtgLblTxtPvOffset.TextWidth = 55;
+            this.dtgLblTxtPvOffset.LeftUnit = 185;
             this.dtgLblTxtPvOffset.WidthUnit = 35;
-            this.dtgLblTxtPvOffset.Location = new System.Drawing.Point(10, 85);
+            this.dtgLblTxtPvOffset.Location = new System.Drawing.Point(10, 78);
             this.dtgLblTxtPvOffset.MaxLimt = "";
             this.dtgLblTxtPvOffset.MinLimt = "";
             this.dtgLblTxtPvOffset.Name = "dtgLblTxtPvOffset";
@@ -93,7 +93,7 @@ namespace QUAVARO
             this.dtgLblTxtPvOffset.ObjectNameUnit = "mV";
             this.dtgLblTxtPvOffset.ReadOnly = true;
             this.dtgLblTxtPvOffset.SetPrecision = ((short)(2));
-            this.dtgLblTxtPvOffset.Size = new System.Drawing.Size(255, 21);
+            this.dtgLblTxtPvOffset.Size = new System.Drawing.Size(220, 21);
             this.dtgLblTxtPvOffset.TabIndex = 1;
             this.dtgLblTxtPvOffset.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
@@ -102,12 +102,12 @@ namespace QUAVARO
             this.dtgLblTxtTempSlope.CaptionLabel = "DTM_CAL_TEMP_SLOPE";
             this.dtgLblTxtTempSlope.CaptionUnit = "%";
             this.dtgLblTxtTempSlope.LeftLabel = 0;
-            this.dtgLblTxtTempSlope.WidthLabel = 150;
-            this.dtgLblTxtTempSlope.LeftText = 155;
-            this.dtgLblTxtTempSlope.TextWidth = 60;
-            this.dtgLblTxtTempSlope.LeftUnit = 220;
+            this.dtgLblTxtTempSlope.WidthLabel = 120;
+            this.dtgLblTxtTempSlope.LeftText = 125;
+            this.dtgLblTxtTempSlope.TextWidth = 55;
+            this.dtgLblTxtTempSlope.LeftUnit = 185;
             this.dtgLblTxtTempSlope.WidthUnit = 35;
-            this.dtgLblTxtTempSlope.Location = new System.Drawing.Point(275, 55);
+            this.dtgLblTxtTempSlope.Location = new System.Drawing.Point(240, 50);
             this.dtgLblTxtTempSlope.MaxLimt = "";
             this.dtgLblTxtTempSlope.MinLimt = "";
             this.dtgLblTxtTempSlope.Name = "dtgLblTxtTempSlope";
@@ -115,7 +115,7 @@ namespace QUAVARO
             this.dtgLblTxtTempSlope.ObjectNameUnit = "%";
             this.dtgLblTxtTempSlope.ReadOnly = true;
             this.dtgLblTxtTempSlope.SetPrecision = ((short)(2));
-            this.dtgLblTxtTempSlope.Size = new System.Drawing.Size(255, 21);
+            this.dtgLblTxtTempSlope.Size = new System.Drawing.Size(220, 21);
             this.dtgLblTxtTempSlope.TabIndex = 2;
             this.dtgLblTxtTempSlope.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
@@ -124,12 +124,12 @@ namespace QUAVARO
             this.dtgLblTxtTempOffset.CaptionLabel = "DTM_CAL_TEMP_OFFSET";
             this.dtgLblTxtTempOffset.CaptionUnit = "";
             this.dtgLblTxtTempOffset.LeftLabel = 0;
-            this.dtgLblTxtTempOffset.WidthLabel = 150;
-            this.dtgLblTxtTempOffset.LeftText = 155;
-            this.dtgLblTxtTempOffset.TextWidth = 60;
-            this.dtgLblTxtTempOffset.LeftUnit = 220;
+            this.dtgLblTxtTempOffset.WidthLabel = 120;
+            this.dtgLblTxtTempOffset.LeftText = 125;
+            this.dtgLblTxtTempOffset.TextWidth = 55;
+            this.dtgLblTxtTempOffset.LeftUnit = 185;
             this.dtgLblTxtTempOffset.WidthUnit = 35;
-            this.dtgLblTxtTempOffset.Location = new System.Drawing.Point(275, 85);
+            this.dtgLblTxtTempOffset.Location = new System.Drawing.Point(240, 78);
             this.dtgLblTxtTempOffset.MaxLimt = "";
             this.dtgLblTxtTempOffset.MinLimt = "";
             this.dtgLblTxtTempOffset.Name = "dtgLblTxtTempOffset";
@@ -137,21 +137,21 @@ namespace QUAVARO
             this.dtgLblTxtTempOffset.ObjectNameUnit = "dispTemperatureUnit";
             this.dtgLblTxtTempOffset.ReadOnly = true;
             this.dtgLblTxtTempOffset.SetPrecision = ((short)(2));
-            this.dtgLblTxtTempOffset.Size = new System.Drawing.Size(255, 21);
+            this.dtgLblTxtTempOffset.Size = new System.Drawing.Size(220, 21);
             this.dtgLblTxtTempOffset.TabIndex = 3;
             this.dtgLblTxtTempOffset.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblResetMsg
             // 
-            this.lblResetMsg.Location = new System.Drawing.Point(10, 20);
+            this.lblResetMsg.Location = new System.Drawing.Point(10, 18);
             this.lblResetMsg.Name = "lblResetMsg";
-            this.lblResetMsg.Size = new System.Drawing.Size(520, 30);
+            this.lblResetMsg.Size = new System.Drawing.Size(450, 28);
             this.lblResetMsg.TabIndex = 9;
             this.lblResetMsg.Text = "DTM_CAL_RST_PV_TEMP_CAL_MSG";
             // 
             // btnReset
             // 
-            this.btnReset.Location = new System.Drawing.Point(420, 118);
+            this.btnReset.Location = new System.Drawing.Point(350, 106);
             this.btnReset.Name = "btnReset";
             this.btnReset.Size = new System.Drawing.Size(110, 23);
             this.btnReset.TabIndex = 10;

@@ -1,5 +1,3 @@
-using System;
-
 namespace QUAVARO
 {
     #region Calibration status
@@ -16,7 +14,7 @@ namespace QUAVARO
         STC_HAC_OK = 0,
 
         /// <summary>
-        /// Last calibration ended successfully
+        /// Last calibration succeeded
         /// </summary>
         STC_HAC_SUFFICIENT_CAL = 7,
 
@@ -26,7 +24,7 @@ namespace QUAVARO
         STC_HAC_INSUFFICIENT_CAL = 8,
 
         /// <summary>
-        /// Last calibration ended and is taken over later by the device
+        /// Last calibration ended; AutoBuffCalSeq5 takes it as success too
         /// </summary>
         STC_HAC_CALIBRATION_FUTURE = 11
     }

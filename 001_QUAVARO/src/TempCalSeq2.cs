@@ -292,12 +292,13 @@ namespace QUAVARO
         }
 
         /// <summary>
-        /// Statuses 7 and 11 mean the device took the new temperature calibration.
+        /// Statuses 7 and 11 mean the device took the new temperature calibration, as they do
+        /// for AutoBuffCalSeq5; any other status shows the failure page.
         /// </summary>
         private void EndCalibration()
         {
             int iCalStatus = Convert.ToInt32(DTGItems.GetItemCurrentValue("calibrationStatus", true), objCurrentCultureInfo.NumberFormat);
-            strNextGUI = (iCalStatus == (int)StarlightCalStatus.STC_HAC_SUFFICIENT_CAL || iCalStatus == (int)StarlightCalStatus.STC_HAC_CALIBRATION_FUTURE) ? "TempSeq3" : "TempSeq4";
+            strNextGUI = (iCalStatus == 7 || iCalStatus == 11) ? "TempSeq3" : "TempSeq4";
             WriteCalModeStatusIdle();
         }
 

@@ -1773,20 +1773,17 @@ namespace QUAVARO
                     // Each returned element is converted to one byte and the four bytes form a
                     // little-endian UInt32. For example, {0x01, 0x00, 0x00, 0x80} gives
                     // 0x80000001. A value above 255 makes Convert.ToByte throw OverflowException,
-                    // and that exception is not caught here. More than four elements make the loop
-                    // index past the 4-byte buffer, which lands in the IndexOutOfRangeException
-                    // handler.
+                    // and that exception is not caught here. Elements after the fourth are not
+                    // alarms and are left out.
                     intarrDiagTmp = (int[])dtgItems.GetItemCurrentValue("diagnosisDeviceStatus");
-                    for (int j = 0; j < intarrDiagTmp.Length; j++)
+                    for (int j = 0; j < intarrDiagTmp.Length && j < bytarrDiagbytes.Length; j++)
                     {
                         bytarrDiagbytes[j] = Convert.ToByte(intarrDiagTmp[j]);
                     }
 
                     DevVal = BitConverter.ToUInt32(bytarrDiagbytes, 0);
-                    // Alarms are only rebuilt when the status word differs from the last one seen.
-                    // If the same non-zero word is read again, the loop is skipped, bRes stays
-                    // true and the status is reported as NORMAL.
-                    if (lDiagValue != (long)DevVal)
+                    // The alarms are rebuilt on every call, so an alarm that persists is reported
+                    // again.
                     {
                         enmStr = dtgItems.FncEnumFromDdm2String("Diagnosis_Bit_Def");
                         lDiagValue = (long)DevVal;

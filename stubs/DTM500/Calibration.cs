@@ -2,6 +2,7 @@
 // calibrates. Not a real device.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace DRAVEVIO.DTM500.Library
 {
@@ -20,6 +21,44 @@ namespace DRAVEVIO.DTM500.Library
     {
         private const double Nernst = 59.16;
         private double bufferMv1;
+
+        /// <summary>The buffer sets: bufferType, and the buffers of all sets, which bufferValue1 / 2 pick by position.</summary>
+        static partial void AddCalibrationEnumerations()
+        {
+            Enumeration("bufferType", 0, "Custom", 1, "NIST", 2, "Standard set 2", 3, "Technical", 4, "Medical", 5, "Beverages technical");
+            object[] buffers = { "4.01", "6.87", "9.18", "2.00", "4.00", "7.00", "10.00", "4.00", "7.00", "10.00", "12.00", "4.00", "7.00", "9.00", "4.00", "6.90", "9.20" };
+            object[] entries = new object[2 * buffers.Length];
+            for (int i = 0; i < buffers.Length; i++)
+            {
+                entries[2 * i] = i;
+                entries[2 * i + 1] = buffers[i];
+            }
+            Enumeration("bufferValue1", entries);
+            Enumeration("bufferValue2", entries);
+        }
+
+        /// <summary>The two custom buffer tables: five temperature / pH points each.</summary>
+        private void AddBufferTables()
+        {
+            double[] ph = { 4.01, 7.00 };
+            for (int table = 0; table < 2; table++)
+            {
+                for (int row = 0; row < 5; row++)
+                {
+                    Values["bufferTable" + table + "Temp[" + row + "]"] = 10.0 * row;
+                    Values["bufferTable" + table + "pH[" + row + "]"] = ph[table];
+                }
+            }
+        }
+
+        /// <summary>The pH of the buffer bufferValue1 / 2 names: from its set, or the custom table's first point.</summary>
+        private double BufferPh(string item, int table)
+        {
+            if ((int)Number("bufferType") == 0)
+                return Number("bufferTable" + table + "pH[0]");
+            string text = EnumEntries(item).FirstOrDefault(e => e.Key == (int)Number(item)).Value;
+            return double.Parse(text ?? "7", System.Globalization.CultureInfo.InvariantCulture);
+        }
 
         private double Millivolts(double ph)
         {
@@ -88,14 +127,14 @@ namespace DRAVEVIO.DTM500.Library
             }
             if (status == 4)
             {
-                Values["processValue"] = Number("bufferValue1");
-                bufferMv1 = Millivolts(Number("bufferValue1"));
+                Values["processValue"] = BufferPh("bufferValue1", 0);
+                bufferMv1 = Millivolts(BufferPh("bufferValue1", 0));
                 Publish("calibrationStatus", 5);
             }
             else
             {
-                Values["processValue"] = Number("bufferValue2");
-                Result(Number("bufferValue1"), bufferMv1, Number("bufferValue2"), Millivolts(Number("bufferValue2")));
+                Values["processValue"] = BufferPh("bufferValue2", 1);
+                Result(BufferPh("bufferValue1", 0), bufferMv1, BufferPh("bufferValue2", 1), Millivolts(BufferPh("bufferValue2", 1)));
             }
             Measure();
         }

@@ -948,7 +948,7 @@ namespace DRAVEVIO.DTM500.Library
         public void Register(IAppletItemManager mgr, IResource res)
         {
             modified = false;
-            bind.Register(mgr, res, new[] { objectNameCombo, objectNameUnit });
+            bind.Register(mgr, res, new[] { objectNameCombo, objectNameUnit, Limit });
             lblCaption.Text = bind.Text(string.IsNullOrEmpty(captionLabel) ? LabelTextId : captionLabel);
             tip.SetToolTip(cbo, bind.Text(toolTipText));
             tip.SetToolTip(lblCaption, bind.Text(toolTipText));
@@ -991,13 +991,16 @@ namespace DRAVEVIO.DTM500.Library
 
         private void OnItemChanged(string name)
         {
-            if (name == objectNameCombo && !cbo.DroppedDown)
+            if ((name == objectNameCombo || name == Limit) && !cbo.DroppedDown)
                 Fill();
             if (name == objectNameUnit)
                 ShowUnit();
         }
 
-        /// <summary>Lists the item's enumeration (or its raw value when it has none) and selects the current value.</summary>
+        /// <summary>The item "&&ObjectLimit&&name": per entry of the enumeration, 0 where that entry is not offered.</summary>
+        private string Limit { get { return string.IsNullOrEmpty(objectNameCombo) ? null : "&&ObjectLimit&&" + objectNameCombo; } }
+
+        /// <summary>Lists the item's enumeration (or its raw value when it has none) and selects the current value; entries the limit item blocks are left out.</summary>
         private void Fill()
         {
             if (!bind.IsRegistered)
@@ -1008,8 +1011,12 @@ namespace DRAVEVIO.DTM500.Library
             cbo.BeginUpdate();
             cbo.Items.Clear();
             Entry selected = null;
+            int[] allowed = bind.Get(Limit) as int[];
+            int position = 0;
             foreach (KeyValuePair<int, string> e in bind.Entries(objectNameCombo))
             {
+                if (allowed != null && position < allowed.Length && allowed[position++] == 0)
+                    continue;
                 Entry entry = new Entry { Key = e.Key, Name = e.Value };
                 cbo.Items.Add(entry);
                 if (key == e.Key)

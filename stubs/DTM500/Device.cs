@@ -19,11 +19,14 @@ namespace DRAVEVIO.DTM500.Library
         {
             AddParameterEnumerations();
             AddDiagnosisEnumerations();
+            AddCalibrationEnumerations();
         }
 
         static partial void AddParameterEnumerations();
 
         static partial void AddDiagnosisEnumerations();
+
+        static partial void AddCalibrationEnumerations();
 
         private static void Enumeration(string name, params object[] valuesAndTexts)
         {
@@ -55,12 +58,13 @@ namespace DRAVEVIO.DTM500.Library
                 { "calibrationStatus", 0 }, { "calibrationMode", 0 }, { "calibrationErrorValue", 0 }, { "calibrationProgressTimer", 0 },
                 { "calibrationNewValue", 0.0 }, { "pvSlope", 100.0 }, { "pvOffset", 0.0 }, { "tempSlope", 1.0 }, { "tempOffset_value", 0.0 },
                 { "pvSlopeAlarmLimitLo", 80.0 }, { "pvSlopeAlarmLimitHi", 110.0 }, { "pvOffsetAlarmLimit", 60.0 },
-                { "bufferType", 1 }, { "bufferValue1", 7.0 }, { "bufferValue2", 4.0 },
+                { "bufferType", 1 }, { "bufferValue1", 1 }, { "bufferValue2", 0 },
                 { "bufferTempCal2Pt", 25.0 }, { "bufferValue1Cal2Pt", 7.0 }, { "bufferValue2Cal2Pt", 4.0 },
                 { "servicePassword", " " }, { "ALARM_BELL_ENABLE", false },
                 { "sensorSlope", 98.0 }, { "sensorOffset", -3.0 }, { "processValue", 7.0 }, { "sensorTemperature", 25.0 },
                 { "diagnosisDeviceStatus", new int[6] }, { "diagnosisMasking", new int[6] }, { "diagnosisMaskingWrite", new int[6] }, { "configChanged", 0 },
             };
+            AddBufferTables();
             Measure();
             factory = new Dictionary<string, object>(Values);
         }

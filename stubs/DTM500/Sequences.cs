@@ -146,11 +146,11 @@ namespace DRAVEVIO.DTM500.Library
             return items.StartAdjust(Identifier);
         }
 
-        /// <summary>Exit ends a sequence held by a failed command: it reports Aborted, and nothing reaches the device.</summary>
+        /// <summary>Exit ends a sequence held by a failed command, whichever view's object of the sequence it comes through: it reports Aborted, and nothing reaches the device.</summary>
         public void DOAction(Sequence action)
         {
             AppletItemManager store = items.Store;
-            string record = store.Waiting.Where(p => p.Value == this).Select(p => p.Key).FirstOrDefault();
+            string record = store.Waiting.Where(p => p.Value.Identifier == Identifier).Select(p => p.Key).FirstOrDefault();
             if (action != Sequence.Exit || record == null)
                 return;
             store.Waiting.Remove(record);

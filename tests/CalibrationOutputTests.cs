@@ -1,0 +1,47 @@
+using System.Linq;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Xunit;
+
+namespace QUAVARO.Tests
+{
+    /// <summary>J7: the analog output page of the Calibration view.</summary>
+    public class CalibrationOutputTests
+    {
+        [Fact]
+        public void FixAndTrimTheOutputThenLeavingReleasesIt()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Calibration");
+                dtm.ClickNode(view, "Analog output trim");
+                Control page = Dtm.Field<Control>(view, "currentOutput1");
+                Assert.True(page.Visible);
+
+                Dtm.Field<RadioButton>(page, "rbtAdjustment4mA").Checked = true;
+                dtm.Pump();
+                Assert.Equal(4.0, dtm.Device["fixedOutputValue"]);
+                Assert.Equal(4.0, dtm["actualOutputValue"]);
+                dtm.Type(Dtm.Field<DTGLabelTextUnit>(page, "txtMeasCurrent"), "4.03");
+                dtm.Click(Dtm.Field<Button>(page, "btnTrim"));
+                Assert.Equal(4.03, dtm.Device.Log.Last(l => l.Key == "TrimLoopCurrentZero").Value["trimDacLowerEndpoint"]);
+
+                Dtm.Field<RadioButton>(page, "rbtAdjustment20mA").Checked = true;
+                dtm.Pump();
+                Assert.Equal(20.0, dtm["actualOutputValue"]);
+                dtm.Type(Dtm.Field<DTGLabelTextUnit>(page, "dtgLblTxtMeasuredCurr"), "19.96");
+                dtm.Click(Dtm.Field<Button>(page, "btnTrim"));
+                Assert.Equal(19.96, dtm.Device.Log.Last(l => l.Key == "TrimLoopCurrentGain").Value["trimDacUpperEndpoint"]);
+
+                Dtm.Field<RadioButton>(page, "rbtStandardMode").Checked = true;
+                dtm.Pump();
+                Assert.Equal(0.0, dtm.Device["fixedOutputValue"]);
+
+                Dtm.Field<RadioButton>(page, "rbtAdjustment4mA").Checked = true;
+                dtm.Pump();
+                dtm.ClickNode(view, "Temperature cal");
+                Assert.Equal(0.0, dtm.Device["fixedOutputValue"]);
+            }
+        }
+    }
+}
