@@ -64,8 +64,6 @@ namespace QUAVARO.Tests
                 Assert.Equal(new[] { "tempCal_Seq11" }, Shown(view));
                 Assert.Equal("25.00", Value(Dtm.Field<DTGLabelTextUnit>(seq1, "dtgLblTxtTemp")));
 
-                // The device's part at the start of a temperature calibration: it reports the temperature it measures.
-                dtm.Device["calibrationNewValue"] = 25.0;
                 dtm.Click(Button(view, "tempCal_Seq11", "btnContinue"));
                 Assert.Equal(new[] { "tempCal_Seq21" }, Shown(view));
                 DTGLabelTextUnit actual = Dtm.Field<DTGLabelTextUnit>(Dtm.Field<Control>(view, "tempCal_Seq21"), "dtgLblTxtNewTemp");
@@ -77,6 +75,7 @@ namespace QUAVARO.Tests
                 Assert.Equal(new[] { "WriteCalModeStatus", "WriteNewCalValue", "WriteCalModeStatus" }, dtm.Device.Log.Select(l => l.Key).ToArray());
                 Assert.Equal(3, dtm.Device.Log[0].Value["calibrationStatus"]);
                 Assert.Equal(26.5, dtm.Device.Log[1].Value["calibrationNewValue"]);
+                Assert.Equal(1.5, dtm["tempOffset_value"]);
                 Assert.Equal(0, dtm.Device["calibrationStatus"]);
                 Assert.Equal(0, dtm.Device["calibrationMode"]);
 
@@ -120,6 +119,12 @@ namespace QUAVARO.Tests
             }
         }
 
+        /// <summary>The text of the device's enumerated value.</summary>
+        private static string Entry(Dtm dtm, string item)
+        {
+            return dtm.Device.EnumEntries(item).Single(e => e.Key == (int)dtm.Device[item]).Value;
+        }
+
         /// <summary>Opens the auto buffer calibration, starts it and answers the hold question.</summary>
         private static Control StartAutomaticCalibration(Dtm dtm, string hold)
         {
@@ -142,9 +147,9 @@ namespace QUAVARO.Tests
                 Assert.Equal(true, dtm["dummy_HoldAnalogOp"]);
                 Control seq1 = Dtm.Field<Control>(view, "autoBuffCal_Seq11");
                 Assert.Equal(new[] { "autoBuffCal_Seq11" }, Shown(view));
-                Assert.Equal("NIST", Dtm.Field<Control>(seq1, "dtgLblBuffTyp").Text);
-                Assert.Equal("7.00", Dtm.Field<Control>(seq1, "dtgLblBuffVal1").Text);
-                Assert.Equal("4.00", Dtm.Field<Control>(seq1, "dtgLblBuffVal2").Text);
+                Assert.Equal(Entry(dtm, "bufferType"), Dtm.Field<Control>(seq1, "dtgLblBuffTyp").Text);
+                Assert.Equal(Entry(dtm, "bufferValue1"), Dtm.Field<Control>(seq1, "dtgLblBuffVal1").Text);
+                Assert.Equal(Entry(dtm, "bufferValue2"), Dtm.Field<Control>(seq1, "dtgLblBuffVal2").Text);
 
                 dtm.Click(Button(view, "autoBuffCal_Seq11", "btnContinue"));
                 Assert.Equal(new[] { "autoBuffCal_Seq21" }, Shown(view));

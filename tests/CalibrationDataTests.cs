@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -11,66 +10,154 @@ namespace QUAVARO.Tests
     /// <summary>J8: the calibration data pages of the Calibration view.</summary>
     public class CalibrationDataTests
     {
-        private static void Show(Dtm dtm, Control view, string key)
+        private static Control Show(Dtm dtm, Control view, string key, string page)
         {
             RadTreeView tree = Dtm.Field<RadTreeView>(view, "radTreeView1");
             RadTreeNode node = tree.Nodes.Find(key, true)[0];
             typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
             dtm.Pump();
+            Control shown = Dtm.Field<Control>(view, page);
+            Assert.True(shown.Visible);
+            return shown;
         }
 
-        private static string Shown(Control view)
+        private static DTGLabelTextUnit Field(Control page, string name)
         {
-            return string.Join(",", Dtm.Field<Panel>(view, "pnlMain").Controls.Cast<Control>().Where(c => c.Visible).Select(c => c.Name));
+            return Dtm.Field<DTGLabelTextUnit>(page, name);
         }
 
-        private static void Snap(Control view, string file)
+        private static string Shows(Control page, string name)
         {
-            Application.DoEvents(); view.FindForm().Refresh(); Application.DoEvents();
-            System.Diagnostics.Process.Start("import", "-window root /tmp/wip/" + file + ".png").WaitForExit();
-        }
-
-        private static string Text(Control page, string field)
-        {
-            return Dtm.Inner<TextBox>(Dtm.Field<DTGLabelTextUnit>(page, field)).Text;
+            return Dtm.Inner<TextBox>(Field(page, name)).Text;
         }
 
         [Fact]
-        public void Explore()
+        public void EditedCalibrationDataReachTheDevice()
         {
             using (Dtm dtm = new Dtm())
             {
-                Control view = dtm.Open("Calibration");
-                Console.WriteLine("0 " + Shown(view));
-                Show(dtm, view, "DTM_EDIT_PV_TEMP_CAL");
-                Console.WriteLine("1 " + Shown(view)); Snap(view, "edit");
-                Control edit = Dtm.Field<Control>(view, "edit_PV_Temp_cal1");
-                Console.WriteLine("slope " + Text(edit, "dtgLblTxtPvSlope") + " cap " + Dtm.Field<Label>(Dtm.Field<DTGLabelTextUnit>(edit, "dtgLblTxtPvSlope"), "lblCaption").Text + " unit " + Dtm.Field<Label>(Dtm.Field<DTGLabelTextUnit>(edit, "dtgLblTxtTempOffset"), "lblUnit").Text+ " unit " + Dtm.Field<Label>(Dtm.Field<DTGLabelTextUnit>(edit, "dtgLblTxtPvSlope"), "lblUnit").Text + "|" + Dtm.Field<DTGLabelTextUnit>(edit, "dtgLblTxtPvSlope").Text);
-                dtm.Type(Dtm.Field<DTGLabelTextUnit>(edit, "dtgLblTxtPvSlope"), "97.5");
-                dtm.Type(Dtm.Field<DTGLabelTextUnit>(edit, "dtgLblTxtTempOffset"), "60");
+                Control edit = Show(dtm, dtm.Open("Calibration"), "DTM_EDIT_PV_TEMP_CAL", "edit_PV_Temp_cal1");
+                Assert.Equal("100.00", Shows(edit, "dtgLblTxtPvSlope"));
+                dtm.Type(Field(edit, "dtgLblTxtPvSlope"), "97.5");
+                dtm.Type(Field(edit, "dtgLblTxtPvOffset"), "-12");
+                dtm.Type(Field(edit, "dtgLblTxtTempOffset"), "1.5");
                 dtm.Click(Dtm.Field<Button>(edit, "btnSendToDevice"));
-                Show(dtm, view, "DTM_RST_PV_TEMP_CAL");
-                Console.WriteLine("2 " + Shown(view)); Snap(view, "reset");
-                Control reset = Dtm.Field<Control>(view, "reset_PV_Temp_cal1");
-                Console.WriteLine("slope " + Text(reset, "dtgLblTxtPvSlope"));
+
+                var write = dtm.Device.Log.Last();
+                Assert.Equal("EditPVTempCal", write.Key);
+                Assert.Equal(97.5, write.Value["pvSlope"]);
+                Assert.Equal(-12.0, write.Value["pvOffset"]);
+                Assert.Equal(1.5, write.Value["tempOffset_value"]);
+            }
+        }
+
+        [Fact]
+        public void TheTemperatureOffsetRangeFollowsTheTemperatureUnit()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control edit = Show(dtm, dtm.Open("Calibration"), "DTM_EDIT_PV_TEMP_CAL", "edit_PV_Temp_cal1");
+                dtm.Type(Field(edit, "dtgLblTxtTempOffset"), "60");
+                Assert.Equal("0.00", Shows(edit, "dtgLblTxtTempOffset"));
+
+                dtm.Device.Publish("temperatureUnit", 33);
+                dtm.Pump();
+                dtm.Type(Field(edit, "dtgLblTxtTempOffset"), "60");
+                dtm.Click(Dtm.Field<Button>(edit, "btnSendToDevice"));
+                Assert.Equal(60.0, dtm.Device["tempOffset_value"]);
+            }
+        }
+
+        [Fact]
+        public void ResetBringsBackTheFactoryCalibration()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                dtm.Device.Publish("pvSlope", 92.0);
+                dtm.Device.Publish("pvOffset", 15.0);
+                Control view = dtm.Open("Calibration");
+                Control reset = Show(dtm, view, "DTM_RST_PV_TEMP_CAL", "reset_PV_Temp_cal1");
+                Assert.True(Dtm.Field<Control>(view, "calWarning1").Visible);
+                Assert.Equal("92.00", Shows(reset, "dtgLblTxtPvSlope"));
+
                 dtm.Click(Dtm.Field<Button>(reset, "btnReset"));
-                Console.WriteLine("slope " + Text(reset, "dtgLblTxtPvSlope"));
-                Show(dtm, view, "DTM_PV_CAL_ALARM_LIM");
-                Console.WriteLine("3 " + Shown(view)); Snap(view, "alarm");
-                Control lim = Dtm.Field<Control>(view, "pV_Cal_Alarm_limits1");
-                dtm.Type(Dtm.Field<DTGLabelTextUnit>(lim, "dtgLblTxtPvOffsetAlarm"), "40");
-                dtm.Click(Dtm.Field<Button>(lim, "btnSendToDevice"));
-                dtm.Device["trendPvSlope0"] = 98.5; dtm.Device["trendPvOffset0"] = -3.0; dtm.Device["trendTimeDay0"] = 2; dtm.Device["trendTimeHrs0"] = 3; dtm.Device["trendTimeMin0"] = 4;
-                dtm.Device["totalWorkingTimeDay"] = 10;
-                Show(dtm, view, "DTM_PV_CAL_TREND");
-                Console.WriteLine("4 " + Shown(view)); Snap(view, "trend");
-                DataGridView grid = Dtm.Field<DataGridView>(Dtm.Field<Control>(view, "pvCalTrend1"), "dgvTrend");
-                foreach (DataGridViewRow r in grid.Rows) Console.WriteLine(string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
-                Console.WriteLine(Dtm.Field<Label>(Dtm.Field<Control>(view, "pvCalTrend1"), "lblTotalWorkingTime").Text);
-                foreach (var l in dtm.Device.Log)
-                    Console.WriteLine(l.Key + ": " + string.Join(" ", l.Value.Select(p => p.Key + "=" + p.Value)));
-                Console.WriteLine(string.Join(" | ", Dlg.Shown));
+                Assert.Equal("ResetPVTempCal", dtm.Device.Log.Last().Key);
+                Assert.Equal("100.00", Shows(reset, "dtgLblTxtPvSlope"));
+                Assert.Equal("0.00", Shows(reset, "dtgLblTxtPvOffset"));
+            }
+        }
+
+        [Fact]
+        public void ACancelledResetLeavesTheDeviceAlone()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                dtm.Device.Publish("pvSlope", 92.0);
+                Control reset = Show(dtm, dtm.Open("Calibration"), "DTM_RST_PV_TEMP_CAL", "reset_PV_Temp_cal1");
+                Dlg.Answer = (text, buttons) => DialogResult.Cancel;
+                dtm.Click(Dtm.Field<Button>(reset, "btnReset"));
+                Assert.DoesNotContain(dtm.Device.Log, l => l.Key == "ResetPVTempCal");
+                Assert.Equal(92.0, dtm.Device["pvSlope"]);
+            }
+        }
+
+        [Fact]
+        public void AlarmLimitsReachTheDevice()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control limits = Show(dtm, dtm.Open("Calibration"), "DTM_PV_CAL_ALARM_LIM", "pV_Cal_Alarm_limits1");
+                dtm.Type(Field(limits, "dtgLblTxtPvSlopeAlarmLo"), "85");
+                dtm.Type(Field(limits, "dtgLblTxtPvSlopeAlarmHi"), "105");
+                dtm.Type(Field(limits, "dtgLblTxtPvOffsetAlarm"), "40");
+                dtm.Click(Dtm.Field<Button>(limits, "btnSendToDevice"));
+
+                var write = dtm.Device.Log.Last();
+                Assert.Equal("WritePvCalAlarmLim", write.Key);
+                Assert.Equal(85.0, write.Value["pvSlopeAlarmLimitLo"]);
+                Assert.Equal(105.0, write.Value["pvSlopeAlarmLimitHi"]);
+                Assert.Equal(40.0, write.Value["pvOffsetAlarmLimit"]);
+            }
+        }
+
+        [Fact]
+        public void TheTrendListsTheCalibrationsOldestFirst()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                // What the device keeps of its last two calibrations, the newer one in entry 0.
+                dtm.Device["trendPvSlope0"] = 97.0;
+                dtm.Device["trendPvOffset0"] = -4.0;
+                dtm.Device["trendTimeDay0"] = 20;
+                dtm.Device["trendPvSlope1"] = 99.0;
+                dtm.Device["trendPvOffset1"] = 2.5;
+                dtm.Device["trendTimeDay1"] = 3;
+                dtm.Device["trendTimeHrs1"] = 4;
+                dtm.Device["trendTimeMin1"] = 5;
+                dtm.Device["totalWorkingTimeDay"] = 25;
+                dtm.Device["totalWorkingTimeHrs"] = 1;
+                Control trend = Show(dtm, dtm.Open("Calibration"), "DTM_PV_CAL_TREND", "pvCalTrend1");
+
+                string[] rows = Dtm.Field<DataGridView>(trend, "dgvTrend").Rows.Cast<DataGridViewRow>()
+                    .Select(r => string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
+                Assert.Equal(new[] { "1 | 3 d 4 h 5 min | 99.00 | 2.50", "2 | 20 d 0 h 0 min | 97.00 | -4.00" }, rows);
+                Assert.Equal("Total working time: 25 d 1 h 0 min", Dtm.Field<Label>(trend, "lblTotalWorkingTime").Text);
+            }
+        }
+
+        [Fact]
+        public void TheTrendFollowsTheViewsRereadAfterALockChange()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control trend = Show(dtm, dtm.Open("Calibration"), "DTM_PV_CAL_TREND", "pvCalTrend1");
+                DataGridView grid = Dtm.Field<DataGridView>(trend, "dgvTrend");
+                Assert.Equal(0, grid.Rows.Count);
+
+                dtm.Device["trendPvSlope0"] = 97.0;
+                dtm["&&private_Fdt&&Locked"] = true;
+                Assert.Equal(1, grid.Rows.Count);
             }
         }
     }

@@ -47,6 +47,22 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
+        public void AWriteProtectedDeviceRefusesTheMaskingAndSaysSo()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Diagnosis");
+                dtm.Device.Faults["WriteDiagnosisMasking"] = new KeyValuePair<string, int>("HART_CMD_216_W", 7);
+                Condition(view, "Ground loops").Checked = true;
+                dtm.Press(Dtm.Field<DTGButtonControl>(view, "dtgButtonControl1"), 3);
+
+                Assert.Contains(Dlg.Shown, t => t.Contains("Command: 216") && t.Contains("In write protect mode"));
+                Assert.DoesNotContain(dtm.Device.Log, l => l.Key == "WriteDiagnosisMasking");
+                Assert.Equal((int)Sequence.IDLE, dtm["WriteDiagnosisMasking"]);
+            }
+        }
+
+        [Fact]
         public void TheDeviceStatusReportsTheAlarmsAsLongAsTheyLast()
         {
             using (Dtm dtm = new Dtm())

@@ -45,5 +45,23 @@ namespace QUAVARO.Tests
                 Assert.True(dtm.Device.Connected);
             }
         }
-    }
+    
+        [Fact]
+        public void PrintAndHelpReachTheFrame()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Extras");
+                DRAVEVIO.DTM500.Library.DTGHeaderBar header = Dtm.Field<DRAVEVIO.DTM500.Library.DTGHeaderBar>(view, "dtgHeaderBar1");
+                int printed = DRAVEVIO.DTM500.Library.DTMPrintView.Shown;
+                header.HeaderBarToolStripPrintButton.PerformClick();
+                dtm.Pump();
+                Assert.True(DRAVEVIO.DTM500.Library.DTMPrintView.Shown > printed);
+                DRAVEVIO.DTM500.Library.DlgHelp.LastTopic = null;
+                header.HelpDTMToolStripMenuItem.PerformClick();
+                dtm.Pump();
+                Assert.EndsWith("#" + (int)HelpIdDefine.HELP_EXTRAS, DRAVEVIO.DTM500.Library.DlgHelp.LastTopic);
+            }
+        }
+}
 }

@@ -51,6 +51,21 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
+        public void Explore4()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Parameterize");
+                dtm.Object.Items.Set("damping", 3.0);
+                dtm.Pump();
+                dtm.Device["temperature"] = 31.0;
+                Console.WriteLine("before: rb " + dtm["Parameterize_Readback"] + " dl " + dtm["Parameterize_DownLoad"] + " cur " + Helper.CurrentSequenceName + " fin " + ((IAlwaysView)dtm.AlwaysView).ParameterizeDownloadFinish);
+                Tool(dtm, view, "btnToDevice");
+                Console.WriteLine("E4 log " + string.Join(",", dtm.Device.Log.Select(l => l.Key)) + " temp " + dtm["temperature"] + " rb " + dtm["Parameterize_Readback"] + " dl " + dtm["Parameterize_DownLoad"] + " 139 " + dtm["WriteSoftwareWriteProtection_139"] + " cur " + Helper.CurrentSequenceName + " fin " + ((IAlwaysView)dtm.AlwaysView).ParameterizeDownloadFinish);
+            }
+        }
+
+        [Fact]
         public void Explore3()
         {
             using (Dtm dtm = new Dtm())

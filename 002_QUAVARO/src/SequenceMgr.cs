@@ -77,6 +77,9 @@ namespace QUAVARO
             objRDDiagSimulation = objSeqMgr.RegisterSequence("WriteDiagnosisSimulation", 0);
             objRDDiagSimulation.SequenceStateChanged += new EventHandler<SequenceStateEventArgs>(queuedownload_SequenceStateChanged);
 
+            objRDDiagSimulation = objSeqMgr.RegisterSequence("WriteDiagnosisMasking", 0);
+            objRDDiagSimulation.SequenceStateChanged += new EventHandler<SequenceStateEventArgs>(queuedownload_SequenceStateChanged);
+
             objParameterizeUpload = objSeqMgr.RegisterSequence("Parameterize_Upload", 0);
             objParameterizeUpload.SequenceStateChanged += new EventHandler<SequenceStateEventArgs>(objParameterizeUpload_SequenceStateChanged);
         }

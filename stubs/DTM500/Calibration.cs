@@ -12,7 +12,7 @@ namespace DRAVEVIO.DTM500.Library
     /// "sensorTemperature". The device shows primaryValue from the electrode's mV through its
     /// calibration pvSlope / pvOffset, and temperature through tempSlope / tempOffset_value.
     /// A calibration takes the buffer the user names as the liquid the sensor is in.
-    /// calibrationStatus: 0 idle; 2 one-point calibration running; 4 / 6 automatic buffer 1 / 2
+    /// calibrationStatus: 0 idle; 2 one-point calibration running; 3 temperature calibration running; 4 / 6 automatic buffer 1 / 2
     /// being recognised (calibrationProgressTimer 0..100), 5 buffer 1 done; 14 two-point
     /// calibration started, 16 / 19 buffer 1 / 2 value given, 17 buffer 1 measured; 7 calibration
     /// done, 8 failed (calibrationErrorValue: 6 / 7 offset too high / low, 8 / 9 slope too high / low).
@@ -83,6 +83,8 @@ namespace DRAVEVIO.DTM500.Library
                         Publish("calibrationMode", 0);
                     else if (status == 2)
                         Publish("calibrationNewValue", Number("primaryValue"));
+                    else if (status == 3)
+                        Publish("calibrationNewValue", Number("temperature"));
                     else if (status == 16)
                     {
                         Values["processValue"] = Number("bufferValue1Cal2Pt");
@@ -98,8 +100,23 @@ namespace DRAVEVIO.DTM500.Library
                         link.Post(() => Recognise(status, 0));
                     break;
                 case "WriteNewCalValue":
-                    // One point: the offset moves so that the device shows the value given.
                     double given = Number("calibrationNewValue");
+                    if (status == 3)
+                    {
+                        // Temperature: the offset moves so that the device shows the temperature given.
+                        double tempOffset = given - Number("sensorTemperature") * Number("tempSlope");
+                        double tempLimit = (int)Number("temperatureUnit") == 33 ? 72 : 40;
+                        if (Math.Abs(tempOffset) > tempLimit)
+                            Fail(tempOffset > 0 ? 6 : 7);
+                        else
+                        {
+                            Publish("tempOffset_value", Math.Round(tempOffset, 2));
+                            Publish("calibrationErrorValue", 0);
+                            Publish("calibrationStatus", 7);
+                        }
+                        break;
+                    }
+                    // One point: the offset moves so that the device shows the value given.
                     Values["processValue"] = given;
                     double offset = Millivolts(given) - (7 - given) * Nernst * Number("pvSlope") / 100;
                     Result(offset, Number("pvSlope"));

@@ -35,9 +35,8 @@ namespace DRAVEVIO.DTM500.Library
             Enumeration("burstModeSelectCode", 0, "Off", 1, "On");
             Enumeration("burstCmdNumber", 1, "Command 1", 2, "Command 2", 3, "Command 3");
 
-            // Calibration: whether the output is held while it runs; the buffer set of the automatic one.
+            // Calibration: whether the output is held while a calibration runs.
             Enumeration("HoldAnalogOp", 0, "No", 1, "Yes");
-            Enumeration("bufferType", 0, "Custom", 1, "NIST", 2, "Yokogawa", 3, "Technical", 4, "Medical", 5, "Beverages technical");
 
             // Write protection.
             Enumeration("swWriteProtection", 0, "Off", 1, "On");

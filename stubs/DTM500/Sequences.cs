@@ -38,8 +38,10 @@ namespace DRAVEVIO.DTM500.Library
             if (item == null)
                 return null;
             item.ItemType = DTGSVItemType.Process;
-            DTGSequence sequence = new DTGSequence(name, items);
-            sequences[name] = sequence;
+            // A name registered again gets the same sequence, so every handler attached to it hears its states.
+            DTGSequence sequence;
+            if (!sequences.TryGetValue(name, out sequence))
+                sequences[name] = sequence = new DTGSequence(name, items);
             return sequence;
         }
 

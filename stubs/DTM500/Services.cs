@@ -60,14 +60,15 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    /// <summary>Plain stand-in for the help viewer: it records and prints the topic asked for.</summary>
+    /// <summary>Plain stand-in for the help viewer: it records and prints the topic asked for, the owner's context help id.</summary>
     public class DlgHelp : IDlgHelp
     {
         public static string LastTopic;
 
-        public void ShowHelp(Control owner, int contextId, string helpFile)
+        public void ShowHelp(Control owner, int countryCode, string helpFile)
         {
-            LastTopic = helpFile + "#" + contextId;
+            IContextHelp context = owner as IContextHelp;
+            LastTopic = helpFile + "#" + (context == null ? 0 : context.ContextHelpID);
             Console.WriteLine("Help: " + LastTopic);
         }
     }
