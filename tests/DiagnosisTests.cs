@@ -63,6 +63,21 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
+        public void AFrameLockMakesTheConfigurationReadOnly()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Diagnosis");
+                Control tree = Dtm.Field<Control>(Dtm.Field<Control>(view, "diagnosisConfiguration1"), "diagConfigTree");
+                Assert.True(tree.Enabled);
+                dtm["&&private_Fdt&&Locked"] = true;
+                Assert.False(tree.Enabled);
+                dtm["&&private_Fdt&&Locked"] = false;
+                Assert.True(tree.Enabled);
+            }
+        }
+
+        [Fact]
         public void TheDeviceStatusReportsTheAlarmsAsLongAsTheyLast()
         {
             using (Dtm dtm = new Dtm())

@@ -51,6 +51,37 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
+        public void Explore5()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("SensorType_easySetup");
+                Console.WriteLine("E5 visible " + view.Visible + " title " + Dtm.Field<Label>(view, "lblWindowName").Text + " grp " + Dtm.Field<GroupBox>(view, "grpSensorType").Text);
+                DTGLblCmbUnit an = Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_AnalyzeTyp");
+                Console.WriteLine("E5 items " + string.Join(",", Dtm.Inner<ComboBox>(an).Items.Cast<object>()) + " sel " + an.Text);
+                Choose(dtm, an, "ORP");
+                Console.WriteLine("E5 ORP: lo " + dtm["pvRange_loLim"] + " hi " + dtm["pvRange_hiLim"] + " disp " + dtm["dispPrimaryValueUnit"] + " phs " + Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_pHSensTyp").Enabled + " pvu " + Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_PV_Units").Enabled);
+                Choose(dtm, an, "Ion concentration");
+                Console.WriteLine("E5 Ion: lo " + dtm["pvRange_loLim"] + " hi " + dtm["pvRange_hiLim"] + " pvu " + Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_PV_Units").Enabled + " units " + string.Join(",", Dtm.Inner<ComboBox>(Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_PV_Units")).Items.Cast<object>()));
+                Choose(dtm, Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_EndMagnitude"), "1000");
+                Choose(dtm, Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_Magnitude"), "3");
+                Choose(dtm, Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_PV_Units"), "ppm");
+                Console.WriteLine("E5 Ion2: lo " + dtm["pvRange_loLim"] + " hi " + dtm["pvRange_hiLim"] + " disp " + dtm["dispPrimaryValueUnit"] + " rng " + dtm["pvRange_unit"] + " lin " + dtm["linearity"]);
+                Choose(dtm, an, "pH");
+                Choose(dtm, Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_SensorDiag"), "Reference impedance");
+                Console.WriteLine("E5 pH: lo " + dtm["pvRange_loLim"] + " hi " + dtm["pvRange_hiLim"] + " ref " + Dtm.Field<DTGLabelTextUnit>(view, "dtgLabelTextUnit_Reef_Impd").Enabled);
+                DTGLabelTextUnit man = Dtm.Field<DTGLabelTextUnit>(view, "dtgLabelTextUnit_ManualTempSetPt");
+                Choose(dtm, Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_TempUnit"), "\u00b0F");
+                Console.WriteLine("E5 F: man " + dtm["manualTemp_value"] + " text " + Dtm.Inner<TextBox>(man).Text + " enabled " + man.Enabled);
+                Choose(dtm, Dtm.Field<DTGLblCmbUnit>(view, "dtgLblCmbUnit_TempCompensation"), "Automatic with solution coefficient");
+                Console.WriteLine("E5 comp: man enabled " + man.Enabled + " phsol " + Dtm.Field<DTGLabelTextUnit>(view, "dtgLabelTextUnit_PhSolnCoeff").Enabled);
+                int next = 0; bool last = true, err = false;
+                ((IResource)view).NextClickedinEasySetup(ref next, ref last, ref err);
+                Console.WriteLine("E5 next " + next + " last " + last + " err " + err + " dlg " + string.Join("|", Dlg.Shown));
+            }
+        }
+
+        [Fact]
         public void Explore4()
         {
             using (Dtm dtm = new Dtm())

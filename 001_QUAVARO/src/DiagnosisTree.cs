@@ -113,6 +113,7 @@ namespace QUAVARO
             }
             radTreeView1.Nodes.Add(rootNode);
             radTreeView1.ExpandAll();
+            rootNode.EnsureVisible();
         }
 
         /// <summary>

@@ -198,10 +198,6 @@ namespace QUAVARO
 		{
 			InitializeComponent();
 
-			//To handle the data source buttons of the header bar
-		    this.dtgHeaderBar1.DataBaseButtonClick += OnDBClicked;
-		    this.dtgHeaderBar1.DeviceButtonClick += OnDVCClicked;
-
 			//To handle the menu strip event
 			dtgHeaderBar1.IdentficationToolStripMenuItem.Click += IdentficationToolStripMenuItem_Click;
 			dtgHeaderBar1.IdentficationToolStripMenuItem.Checked = true;

@@ -340,9 +340,9 @@ namespace QUAVARO
         }
 
         /// <summary>
-        /// Handles the sequence forced by either button. The Idle branch acts only after an Active
-        /// state has been seen, so an Idle report before the sequence ran does not unregister it or
-        /// start the next step.
+        /// Handles the sequence forced by either button. The Idle branch acts only after a
+        /// WriteActive state has been seen, so an Idle report before the sequence ran does not
+        /// unregister it or start the next step.
         /// </summary>
         void seqWriteSequence_SequenceStateChanged(object sender, SequenceStateEventArgs e)
         {
@@ -350,7 +350,7 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Active:
+                    case Sequence.WriteActive:
                         {
                             bWriteStateActive = true;
                             break;
@@ -481,7 +481,7 @@ namespace QUAVARO
         #region seqCurrSequence_SequenceStateChanged
 
         /// <summary>
-        /// Active marks a write sequence and Pending marks a read sequence. On Idle, the flag that
+        /// WriteActive marks a write sequence and Pending marks a read sequence. On Idle, the flag that
         /// was set decides the follow-up. An Idle with neither state seen first is ignored.
         /// </summary>
         void seqCurrSequence_SequenceStateChanged(object sender, SequenceStateEventArgs e)
@@ -490,7 +490,7 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Active:
+                    case Sequence.WriteActive:
                         {
                             bCurrStateActive = true;
                             bWriteSequence = true;

@@ -10,7 +10,7 @@ namespace DRAVEVIO.DTM500.Library
     /// The sensor: a pH electrode with its own slope (% of 59.16 mV/pH) and offset (mV at pH 7),
     /// "sensorSlope" and "sensorOffset", dipped in a liquid of pH "processValue" at
     /// "sensorTemperature". The device shows primaryValue from the electrode's mV through its
-    /// calibration pvSlope / pvOffset, and temperature through tempSlope / tempOffset_value.
+    /// calibration pvSlope / pvOffset, and temperature through tempSlope (%) / tempOffset_value.
     /// A calibration takes the buffer the user names as the liquid the sensor is in.
     /// calibrationStatus: 0 idle; 2 one-point calibration running; 3 temperature calibration running; 4 / 6 automatic buffer 1 / 2
     /// being recognised (calibrationProgressTimer 0..100), 5 buffer 1 done; 14 two-point
@@ -37,9 +37,12 @@ namespace DRAVEVIO.DTM500.Library
             Enumeration("bufferValue2", entries);
         }
 
-        /// <summary>The two custom buffer tables: five temperature / pH points each.</summary>
+        /// <summary>The two custom buffer tables (five temperature / pH points each) and the working time.</summary>
         private void AddBufferTables()
         {
+            Values["trendIndex"] = 0;
+            foreach (string part in new[] { "Day", "Hrs", "Min" })
+                Values["totalWorkingTime" + part] = part == "Day" ? 120 : 0;
             double[] ph = { 4.01, 7.00 };
             for (int table = 0; table < 2; table++)
             {
@@ -70,7 +73,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             double mv = Millivolts(Number("processValue"));
             Publish("primaryValue", Math.Round(7 - (mv - Number("pvOffset")) / (Nernst * Number("pvSlope") / 100), 3));
-            Publish("temperature", Math.Round(Number("sensorTemperature") * Number("tempSlope") + Number("tempOffset_value"), 2));
+            Publish("temperature", Math.Round(Number("sensorTemperature") * Number("tempSlope") / 100 + Number("tempOffset_value"), 2));
         }
 
         private void Calibrate(string sequence, Dictionary<string, object> written)
@@ -104,7 +107,7 @@ namespace DRAVEVIO.DTM500.Library
                     if (status == 3)
                     {
                         // Temperature: the offset moves so that the device shows the temperature given.
-                        double tempOffset = given - Number("sensorTemperature") * Number("tempSlope");
+                        double tempOffset = given - Number("sensorTemperature") * Number("tempSlope") / 100;
                         double tempLimit = (int)Number("temperatureUnit") == 33 ? 72 : 40;
                         if (Math.Abs(tempOffset) > tempLimit)
                             Fail(tempOffset > 0 ? 6 : 7);
@@ -124,7 +127,7 @@ namespace DRAVEVIO.DTM500.Library
                 case "ResetPVTempCal":
                     Publish("pvSlope", 100.0);
                     Publish("pvOffset", 0.0);
-                    Publish("tempSlope", 1.0);
+                    Publish("tempSlope", 100.0);
                     Publish("tempOffset_value", 0.0);
                     break;
             }
@@ -186,7 +189,27 @@ namespace DRAVEVIO.DTM500.Library
                 Publish("pvOffset", Math.Round(offset, 2));
                 Publish("calibrationErrorValue", 0);
                 Publish("calibrationStatus", 7);
+                Trend(slope, offset);
             }
+        }
+
+        private readonly DateTime poweredOn = DateTime.Now;
+
+        /// <summary>Keeps the last five PV calibrations with the working time they were made at.</summary>
+        private void Trend(double slope, double offset)
+        {
+            TimeSpan worked = TimeSpan.FromDays(120) + (DateTime.Now - poweredOn);
+            int slot = (int)Number("trendIndex") % 5;
+            Values["trendPvSlope" + slot] = Math.Round(slope, 2);
+            Values["trendPvOffset" + slot] = Math.Round(offset, 2);
+            foreach (string part in new[] { "trendTime", "totalWorkingTime" })
+            {
+                string suffix = part == "trendTime" ? slot.ToString() : "";
+                Values[part + "Day" + suffix] = worked.Days;
+                Values[part + "Hrs" + suffix] = worked.Hours;
+                Values[part + "Min" + suffix] = worked.Minutes;
+            }
+            Values["trendIndex"] = slot + 1;
         }
 
         private void Fail(int reason)

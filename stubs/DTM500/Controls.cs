@@ -611,6 +611,17 @@ namespace DRAVEVIO.DTM500.Library
         public bool ShowButton2 { set { buttons[1].Visible = value; } }
         public bool ShowButton3 { set { buttons[2].Visible = value; } }
         public bool ShowButton4 { set { buttons[3].Visible = value; } }
+
+        /// <summary>Button texts that are resource ids show the view's text for them.</summary>
+        internal void Translate(IResource res)
+        {
+            foreach (Button button in buttons)
+            {
+                string text = res == null ? null : res.GetTextFromResource(button.Text);
+                if (!string.IsNullOrEmpty(text))
+                    button.Text = text;
+            }
+        }
     }
 
     // ------------------------------------------------------------------------------------------------
@@ -619,6 +630,7 @@ namespace DRAVEVIO.DTM500.Library
     public class DTGCtrlItemHandler : UserControl
     {
         private readonly List<IRegUnregister> controls = new List<IRegUnregister>();
+        private IResource resource;
 
         public bool RegisterStatus { get; set; }
 
@@ -626,6 +638,7 @@ namespace DRAVEVIO.DTM500.Library
         public void Register(IAppletItemManager mgr, IResource res)
         {
             UnRegister();
+            resource = res;
             Control root = Parent ?? res as Control;
             if (root != null)
                 Collect(root);
@@ -641,6 +654,8 @@ namespace DRAVEVIO.DTM500.Library
                 IRegUnregister bound = c as IRegUnregister;
                 if (bound != null)
                     controls.Add(bound);
+                else if (c is DTGButtonControl)
+                    ((DTGButtonControl)c).Translate(resource);
                 else
                     Collect(c);
             }

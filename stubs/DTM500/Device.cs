@@ -56,7 +56,7 @@ namespace DRAVEVIO.DTM500.Library
                 { "primaryValue", 7.0 }, { "temperature", 25.0 }, { "actualOutputValue", 12.0 }, { "fixedOutputValue", 0.0 },
                 { "trimDacLowerEndpoint", 4.0 }, { "trimDacUpperEndpoint", 20.0 },
                 { "calibrationStatus", 0 }, { "calibrationMode", 0 }, { "calibrationErrorValue", 0 }, { "calibrationProgressTimer", 0 },
-                { "calibrationNewValue", 0.0 }, { "pvSlope", 100.0 }, { "pvOffset", 0.0 }, { "tempSlope", 1.0 }, { "tempOffset_value", 0.0 },
+                { "calibrationNewValue", 0.0 }, { "pvSlope", 100.0 }, { "pvOffset", 0.0 }, { "tempSlope", 100.0 }, { "tempOffset_value", 0.0 },
                 { "pvSlopeAlarmLimitLo", 80.0 }, { "pvSlopeAlarmLimitHi", 110.0 }, { "pvOffsetAlarmLimit", 60.0 },
                 { "bufferType", 1 }, { "bufferValue1", 1 }, { "bufferValue2", 0 },
                 { "bufferTempCal2Pt", 25.0 }, { "bufferValue1Cal2Pt", 7.0 }, { "bufferValue2Cal2Pt", 4.0 },

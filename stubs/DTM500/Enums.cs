@@ -184,7 +184,6 @@ namespace DRAVEVIO.DTM500.Library
         PROCEDURE1 = 32,                // SensorType
         SEQ_STATE_WriteFAC_32 = 32,
         seqStateStarting = 32,          // SequenceMgr queued download
-        Pending = 32,                   // TwoPtManCalSeq4 (conflict, see Active below)
 
         // ---- read-active role ------------------------------------------------------------
         READ_ACTIVE = 64,
@@ -206,11 +205,8 @@ namespace DRAVEVIO.DTM500.Library
         SEQ_STATE_WriteUNC_64 = 64,
         ADJUSTED = 64,                  // AlwaysView: arms the upload adjust
         seqStateActive = 64,            // SequenceMgr upload handlers
-        // "Active" is read-active in StartPrimValCal (ReadCalModeStatus) but write-active in
-        // TwoPtManCalSeq4; one value can't serve both. StartPrimValCal starts every primary-value
-        // calibration, so Active is read-active here (and TwoPtManCalSeq4's Pending had to move off
-        // 64 to keep its switch compiling).
-        Active = 64,
+        Pending = 64,                   // TwoPtManCalSeq4
+        Active = 64,                    // StartPrimValCal (ReadCalModeStatus)
 
         // ---- aborted ---------------------------------------------------------------------
         ABORTED = 128,                  // AlwaysView upload handler
