@@ -54,6 +54,22 @@ namespace QUAVARO.Tests
             return view;
         }
 
+        /// <summary>Starts the two-point calibration without holding the output and enters buffer 1 = 7 and buffer 2 = 4.</summary>
+        private static Control RunTwoPointWithoutHold(Dtm dtm)
+        {
+            Control view = dtm.Open("Calibration");
+            Show(dtm, view, "DTM_PV_MANUAL_CAL");
+            dtm.Click(Button(view, "startPVCal1", "btnStartCal2"));
+            Choose(dtm, Page<DTGLblCmbUnit>(view, "twoPtManualCal_HAC1", "dtgLblCmbUnit_pHSensTyp"), "No");
+            dtm.Click(Button(view, "twoPtManualCal_HAC1", "button1"));
+            dtm.Click(Button(view, "twoPtManualCal_Seq31", "button1"));
+            dtm.Type(Page<DTGLabelTextUnit>(view, "twoPtManualCal_Seq41", "dtgLabelTextUnit3"), "7");
+            dtm.Click(Button(view, "twoPtManualCal_Seq41", "button1"));
+            dtm.Type(Page<DTGLabelTextUnit>(view, "twoPtManualCal_Seq61", "dtgLabelTextUnit3"), "4");
+            dtm.Click(Button(view, "twoPtManualCal_Seq61", "button1"));
+            return view;
+        }
+
         [Fact]
         public void OnePointCalibrationRunsFromTheTreeToTheSuccessPage()
         {
@@ -80,6 +96,7 @@ namespace QUAVARO.Tests
                 Assert.Equal(new[] { "startPVCal1" }, Shown(view));
             }
         }
+
         [Fact]
         public void TwoPointCalibrationHoldsTheOutputRunsBothBuffersAndReleasesIt()
         {
@@ -116,8 +133,88 @@ namespace QUAVARO.Tests
                 dtm.Click(Button(view, "twoPtManualCal_RAC1", "btnContinue"));
                 Assert.Equal(new[] { "startPVCal1" }, Shown(view));
                 Assert.Equal(0.0, Convert.ToDouble(dtm.Device["fixedOutputValue"]));
-                string[] log = dtm.Device.Log.Select(l => l.Key).ToArray();
-                Console.WriteLine(string.Join(" ", log));
+                Assert.Equal(new[] { "fixed_Output_value_Write", "WriteCalModeStatus", "WriteBufCal2Pt", "WriteCalModeStatus", "WriteBufCal2Pt",
+                    "WriteCalModeStatus", "WriteBufCal2Pt", "WriteCalModeStatus", "WriteCalModeStatus", "fixed_Output_value_Write" },
+                    dtm.Device.Log.Select(l => l.Key).ToArray());
+                Assert.Equal(0x10, dtm.Device.Log[5].Value["calibrationStatus"]);
+                Assert.Equal(19, dtm.Device.Log[7].Value["calibrationStatus"]);
+            }
+        }
+
+        [Fact]
+        public void OnePointCalibrationTheDeviceRefusesShowsTheReasonAndEndsTheCalibration()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                dtm.Device["sensorOffset"] = 80.0;
+                Control view = StartOnePoint(dtm);
+                dtm.Click(Button(view, "onePtManualCal_Seq21", "btnContinue"));
+                dtm.Type(Page<DTGLabelTextUnit>(view, "onePtManualCal_Seq31", "dtgLblTxtNewVal"), "7");
+                dtm.Click(Button(view, "onePtManualCal_Seq31", "btnContinue"));
+
+                Assert.Equal(new[] { "onePtManualCal_Seq51" }, Shown(view));
+                Assert.Equal("The calibration failed.\n\nThe offset is too high.", Page<Label>(view, "onePtManualCal_Seq51", "lblCalErrorMsg").Text);
+                Assert.Equal(0.0, dtm["pvOffset"]);
+                Assert.Equal(0, dtm.Device["calibrationStatus"]);
+
+                dtm.Click(Button(view, "onePtManualCal_Seq51", "btnOk"));
+                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+            }
+        }
+
+        [Fact]
+        public void AbortingTheOnePointCalibrationEndsItWithoutANewValue()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = StartOnePoint(dtm);
+                dtm.Click(Button(view, "onePtManualCal_Seq21", "btnContinue"));
+                dtm.Click(Button(view, "onePtManualCal_Seq31", "btnAbort"));
+
+                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+                Assert.Equal(new[] { "WriteCalModeStatus", "WriteCalModeStatus" }, dtm.Device.Log.Select(l => l.Key).ToArray());
+                Assert.Equal(0, dtm.Device["calibrationStatus"]);
+                Assert.Equal(0, dtm.Device["calibrationMode"]);
+                Assert.Equal(100.0, dtm["pvSlope"]);
+                Assert.Equal(0.0, dtm["pvOffset"]);
+            }
+        }
+
+        [Fact]
+        public void ManualCalibrationsDoNotStartWhileAnotherCalibrationRuns()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                dtm.Device["calibrationStatus"] = 4;
+                Control view = StartOnePoint(dtm);
+                Assert.Equal(new[] { "onePtManualCal_Seq11" }, Shown(view));
+                dtm.Click(Button(view, "onePtManualCal_Seq11", "btnOk"));
+                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+
+                dtm.Click(Button(view, "startPVCal1", "btnStartCal2"));
+                Assert.Equal(new[] { "twoPtManualCal_NoSecSeq1" }, Shown(view));
+                dtm.Click(Button(view, "twoPtManualCal_NoSecSeq1", "btnOk"));
+                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+                Assert.Empty(dtm.Device.Log);
+            }
+        }
+
+        [Fact]
+        public void TwoPointCalibrationTheDeviceRefusesShowsTheReasonAndEndsTheCalibration()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                dtm.Device["sensorSlope"] = 70.0;
+                Control view = RunTwoPointWithoutHold(dtm);
+
+                Assert.Equal(new[] { "autoBuffCal_Seq71" }, Shown(view));
+                Assert.Equal("The calibration failed.\n\nThe slope is too low.", Page<Label>(view, "autoBuffCal_Seq71", "lblErrorMsg1").Text);
+                Assert.Equal(100.0, dtm["pvSlope"]);
+
+                dtm.Click(Button(view, "autoBuffCal_Seq71", "btnOk"));
+                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+                Assert.Equal(0, dtm.Device["calibrationStatus"]);
+                Assert.Equal(0.0, Convert.ToDouble(dtm.Device["fixedOutputValue"]));
             }
         }
     }

@@ -42,6 +42,7 @@ namespace QUAVARO.Tests
 
                 Assert.Equal("WriteDiagnosisMasking", dtm.Device.Log.Last().Key);
                 Assert.Equal(new[] { 0x60, 0, 0, 0, 0, 0 }, (int[])dtm.Device["diagnosisMaskingWrite"]);
+                Assert.Equal(new[] { 0x60, 0, 0, 0, 0, 0 }, (int[])dtm["diagnosisMasking"]);
                 Assert.Equal(1.0, dtm.Device["ALARM_BELL_ENABLE"]);
             }
         }
@@ -105,8 +106,6 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 IDTMStartAlwaysCallback frame = dtm.AlwaysView;
-                // The DTM keeps the temperature slope in % (20..150); the stand-in device starts at 1.0.
-                dtm["tempSlope"] = 100.0;
                 Assert.True(frame.VerifyDataset());
                 dtm["damping"] = 120.0;
                 Assert.False(frame.VerifyDataset());

@@ -481,8 +481,8 @@ namespace QUAVARO
         #region seqCurrSequence_SequenceStateChanged
 
         /// <summary>
-        /// WriteActive marks a write sequence and Pending marks a read sequence. On Idle, the flag that
-        /// was set decides the follow-up. An Idle with neither state seen first is ignored.
+        /// WriteActive marks a write sequence and Pending marks a read sequence. On Idle, the flag
+        /// that was set decides the follow-up. An Idle with neither state seen first is ignored.
         /// </summary>
         void seqCurrSequence_SequenceStateChanged(object sender, SequenceStateEventArgs e)
         {

@@ -137,6 +137,9 @@ namespace DRAVEVIO.DTM500.Library
                         Values["servicePassword"] = "6000";
                     }
                     break;
+                case "WriteDiagnosisMasking":
+                    Publish("diagnosisMasking", this["diagnosisMaskingWrite"]);
+                    break;
                 case "ResetConfigurationChangedFlag":
                     Publish("configChanged", 0);
                     break;

@@ -126,7 +126,8 @@ namespace DRAVEVIO.DTM500.Library
             try
             {
                 if (IsRead(name))
-                    store.ReadDevice(name.IndexOf("upload", StringComparison.OrdinalIgnoreCase) >= 0);
+                    // An upload replaces the DTM's changes too; the curve upload leaves them.
+                    store.ReadDevice(name.IndexOf("upload", StringComparison.OrdinalIgnoreCase) >= 0 && name != "UploadUserCurve");
                 else
                     store.WriteDevice(name);
             }
