@@ -129,7 +129,7 @@ namespace QUAVARO.Tests
                 Command(dtm, curve, 1);
                 Assert.Equal(new[] { "DownloadUserCurve" }, Written(dtm));
                 Assert.Equal(60.0, dtm.Device["funcGenTableY_03"]);
-                Assert.Equal(2.0, dtm.Device["pvRange_loLim"]);
+                Assert.Equal(2.0, Convert.ToDouble(dtm.Device["pvRange_loLim"]));
                 Assert.Equal(5.0, dtm.Device["damping"]);
                 Assert.Equal(1, dtm.Device["alarmSelection"]);
                 Assert.Equal(4, dtm.Device["linearity"]);
