@@ -11,7 +11,8 @@ namespace QUAVARO
         #region Analyzer type
 
         /// <summary>
-        /// Values of "analyzerType". ORP and ORP_ISFET both measure in mV (range -1500..1500).
+        /// Values of "analyzerType". The views treat 118 (Constants.ANALYZER_PION) like ORP: in mV,
+        /// range -1500..1500.
         /// </summary>
         public enum AnalyzerType
         {

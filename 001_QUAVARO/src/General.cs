@@ -14,7 +14,6 @@ namespace QUAVARO
 
         private IAlwaysView objAlwaysView;
         private DTGSVItems dtgItems;
-        bool blnFdtLocked = false;
         private string strComponentName = "Parameterize - General";
 
         #endregion
@@ -155,7 +154,6 @@ namespace QUAVARO
         /// </summary>
         internal void IsFDTLocked(bool lockControl)
         {
-            blnFdtLocked = lockControl;
             dtgLblCmbUnit_SwWriteProtection.Editable = !lockControl;
         }
 
