@@ -37,7 +37,8 @@ namespace QUAVARO.Tests
                 Assert.Equal("WriteBufferTableParameters", dtm.Device.Log.Last().Key);
                 Assert.Equal(4.05, System.Convert.ToDouble(dtm.Device["bufferTable0pH[2]"]));
 
-                dtm["temperatureUnit"] = 33;
+                dtm.Device.Publish("temperatureUnit", 33);
+                dtm.Pump();
                 Assert.Equal(68.0, System.Convert.ToDouble(table[0, 2].Value), 1);
             }
         }

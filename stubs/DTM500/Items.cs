@@ -102,6 +102,15 @@ namespace DRAVEVIO.DTM500.Library
             return values.TryGetValue(name, out v) ? v : null;
         }
 
+        private readonly Dictionary<string, object> shadows = new Dictionary<string, object>();
+
+        /// <summary>The value as the device last had it: read from it, written to it, or reported by it.</summary>
+        public object GetShadow(string name)
+        {
+            object v;
+            return shadows.TryGetValue(name, out v) ? v : Get(name);
+        }
+
         public object GetOld(string name)
         {
             object v;
@@ -112,6 +121,8 @@ namespace DRAVEVIO.DTM500.Library
         public void Set(string name, object value, bool byDevice = false)
         {
             object old = Get(name);
+            if (byDevice && Device.Holds(name))
+                shadows[name] = value;
             if (Equal(old, value))
                 return;
             oldValues[name] = old;
@@ -287,6 +298,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             foreach (KeyValuePair<string, object> pair in Device.Values.ToList())
             {
+                shadows[pair.Key] = pair.Value;
                 if (all || !Dirty.Contains(pair.Key))
                     Set(pair.Key, pair.Value, true);
             }
@@ -299,6 +311,8 @@ namespace DRAVEVIO.DTM500.Library
         {
             Dictionary<string, object> written = Dirty.ToDictionary(n => n, n => Get(n));
             Dirty.Clear();
+            foreach (KeyValuePair<string, object> pair in written)
+                shadows[pair.Key] = pair.Value;
             Device.Write(sequence, written);
         }
     }
@@ -398,9 +412,10 @@ namespace DRAVEVIO.DTM500.Library
             return store.Get(name);
         }
 
+        /// <summary>With shadow true, the value as the device last had it; else the DTM's own value.</summary>
         public object GetItemCurrentValue(string name, bool shadow)
         {
-            return store.Get(name);
+            return shadow ? store.GetShadow(name) : store.Get(name);
         }
 
         public object GetItemCurrentValue(DTGSVItem item)
