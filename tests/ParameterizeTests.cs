@@ -21,16 +21,6 @@ namespace QUAVARO.Tests
             dtm.Pump();
         }
 
-        /// <summary>Picks the entry with this text in a data-bound combo box.</summary>
-        private static void Choose(Dtm dtm, DTGLblCmbUnit combo, string text)
-        {
-            ComboBox box = Dtm.Inner<ComboBox>(combo);
-            box.SelectedIndex = box.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(text);
-            Assert.NotEqual(-1, box.SelectedIndex);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            dtm.Pump();
-        }
-
         /// <summary>Types into a data-bound text box and moves the focus out of the control.</summary>
         private static void Enter(Dtm dtm, DTGLabelTextUnit box, string text)
         {
@@ -80,18 +70,18 @@ namespace QUAVARO.Tests
                 Control view = dtm.Open("Parameterize");
                 Show(dtm, view, "DTM_DEVICE_SETUP");
                 SensorType page = Dtm.Field<SensorType>(view, "sensorType1");
-                Choose(dtm, Combo(page, "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
+                dtm.Choose(Combo(page, "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
                 Assert.Equal(-1500, dtm["pvRange_loLim"]);
                 Assert.Equal(1500, dtm["pvRange_hiLim"]);
                 Assert.Equal(36, dtm["dispPrimaryValueUnit"]);
                 Assert.False(Combo(page, "dtgLblCmbUnit_pHSensTyp").Enabled);
 
-                Choose(dtm, Combo(page, "dtgLblCmbUnit_AnalyzeTyp"), "pH");
-                Choose(dtm, Combo(page, "dtgLblCmbUnit_pHSensTyp"), "Combination");
+                dtm.Choose(Combo(page, "dtgLblCmbUnit_AnalyzeTyp"), "pH");
+                dtm.Choose(Combo(page, "dtgLblCmbUnit_pHSensTyp"), "Combination");
                 Assert.Equal(14, dtm["pvRange_hiLim"]);
                 Assert.True(Box(page, "dtgLabelTextUnit_IsoPotPt").Enabled);
 
-                Choose(dtm, Combo(page, "dtgLblCmbUnit_TempUnit"), "\u00b0F");
+                dtm.Choose(Combo(page, "dtgLblCmbUnit_TempUnit"), "\u00b0F");
                 Assert.Equal(77.0, dtm["manualTemp_value"]);
                 Enter(dtm, Box(page, "dtgLabelTextUnit_ManualTempSetPt"), "95");
                 Assert.Equal(95.0, dtm["manualTemp_value"]);
@@ -116,8 +106,8 @@ namespace QUAVARO.Tests
                 InputOutput page = Dtm.Field<InputOutput>(view, "inputOutput1");
                 dtm.Type(Box(page, "dtgLabelTextUnitPV_LRV"), "2");
                 dtm.Type(Box(page, "dtgLabelTextUnit_PV_Damping"), "5");
-                Choose(dtm, Combo(page, "dtgLblCmbUnit_Alarm_Current"), "High");
-                Choose(dtm, Combo(page, "dtgLblCmbUnit_Linearity"), "Special curve");
+                dtm.Choose(Combo(page, "dtgLblCmbUnit_Alarm_Current"), "High");
+                dtm.Choose(Combo(page, "dtgLblCmbUnit_Linearity"), "Special curve");
                 dtm.Click(Dtm.Field<Button>(page, "btnDTM_AccessFnGeneratorCurve"));
                 DTGUserCurveNew curve = page.dtgUserCurve_FnGenerator;
                 Assert.True(curve.Visible);
@@ -144,7 +134,7 @@ namespace QUAVARO.Tests
                 Control view = dtm.Open("Parameterize");
                 Show(dtm, view, "DTM_IP_OP");
                 InputOutput page = Dtm.Field<InputOutput>(view, "inputOutput1");
-                Choose(dtm, Combo(page, "dtgLblCmbUnit_Linearity"), "Special curve");
+                dtm.Choose(Combo(page, "dtgLblCmbUnit_Linearity"), "Special curve");
                 dtm.Click(Dtm.Field<Button>(page, "btnDTM_AccessFnGeneratorCurve"));
                 Edit(dtm, page.dtgUserCurve_FnGenerator, 1, 3, "20");
                 Command(dtm, page.dtgUserCurve_FnGenerator, 1);
@@ -165,12 +155,12 @@ namespace QUAVARO.Tests
                 dtm.Type(Box(comm, "dtgLabelTextUnit_HARTtag"), "TIC-7");
                 dtm.Type(Box(comm, "dtgLabelTextUnit_PollAdd"), "3");
                 dtm.Type(Box(comm, "dtgLabelTextUnit_ResponsePreamble"), "7");
-                Choose(dtm, Combo(comm, "dtgLblCmbUnit_BurstModeStatus"), "On");
-                Choose(dtm, Combo(comm, "dtgLblCmbUnit_BurstModeCmd"), "Command 3");
+                dtm.Choose(Combo(comm, "dtgLblCmbUnit_BurstModeStatus"), "On");
+                dtm.Choose(Combo(comm, "dtgLblCmbUnit_BurstModeCmd"), "Command 3");
                 Show(dtm, view, "DTM_GENERAL");
                 General general = Dtm.Field<General>(view, "general1");
                 Assert.True(general.Visible);
-                Choose(dtm, Combo(general, "dtgLblCmbUnit_SwWriteProtection"), "On");
+                dtm.Choose(Combo(general, "dtgLblCmbUnit_SwWriteProtection"), "On");
                 dtm.Press(Dtm.Field<DTGButtonControl>(view, "dtgButtonControl1"), 3);
 
                 Assert.Equal(new[] { "Parameterize_DownLoad", "WriteSoftwareWriteProtection_139" }, Written(dtm));
@@ -191,7 +181,7 @@ namespace QUAVARO.Tests
                 dtm.Device.Publish("swWriteProtection", 1);
                 Control view = dtm.Open("Parameterize");
                 Show(dtm, view, "DTM_GENERAL");
-                Choose(dtm, Combo(Dtm.Field<General>(view, "general1"), "dtgLblCmbUnit_SwWriteProtection"), "Off");
+                dtm.Choose(Combo(Dtm.Field<General>(view, "general1"), "dtgLblCmbUnit_SwWriteProtection"), "Off");
                 Tool(dtm, view, "btnToDevice");
                 Assert.Equal(new[] { "WriteSoftwareWriteProtection_139", "Parameterize_DownLoad" }, Written(dtm));
                 Assert.True(dtm.Device.Log[0].Value.ContainsKey("swWriteProtection"));
@@ -240,13 +230,27 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
+        public void AChangedManualTemperatureIsDownloadedWithItsOwnSequence()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Parameterize");
+                Show(dtm, view, "DTM_DEVICE_SETUP");
+                Enter(dtm, Box(Dtm.Field<SensorType>(view, "sensorType1"), "dtgLabelTextUnit_ManualTempSetPt"), "30");
+                Tool(dtm, view, "btnToDevice");
+                Assert.Contains("Parameterize_DownLoad_WithManualTemp", Written(dtm));
+                Assert.Equal(30.0, dtm.Device["manualTemp_value"]);
+            }
+        }
+
+        [Fact]
         public void ASimulatingDeviceIsNotWrittenWhenTheUserSwitchesProtectionOff()
         {
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Parameterize");
                 Show(dtm, view, "DTM_GENERAL");
-                Choose(dtm, Combo(Dtm.Field<General>(view, "general1"), "dtgLblCmbUnit_SwWriteProtection"), "On");
+                dtm.Choose(Combo(Dtm.Field<General>(view, "general1"), "dtgLblCmbUnit_SwWriteProtection"), "On");
                 dtm.Device.Write("fixed_Output_value_Write", new Dictionary<string, object> { { "fixedOutputValue", 12.0 } });
                 dtm.Pump();
                 dtm.Device.Log.Clear();
@@ -266,7 +270,7 @@ namespace QUAVARO.Tests
                 Control view = dtm.Open("Parameterize");
                 Tool(dtm, view, "btnFromDevice");
                 Show(dtm, view, "DTM_DEVICE_SETUP");
-                Choose(dtm, Combo(Dtm.Field<SensorType>(view, "sensorType1"), "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
+                dtm.Choose(Combo(Dtm.Field<SensorType>(view, "sensorType1"), "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
                 Assert.Equal(-1500, dtm["pvRange_loLim"]);
             }
         }
@@ -277,17 +281,17 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("SensorType_easySetup");
-                Choose(dtm, Combo(view, "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
+                dtm.Choose(Combo(view, "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
                 Assert.Equal(-1500, dtm["pvRange_loLim"]);
                 Assert.False(Combo(view, "dtgLblCmbUnit_pHSensTyp").Enabled);
-                Choose(dtm, Combo(view, "dtgLblCmbUnit_AnalyzeTyp"), "pH");
+                dtm.Choose(Combo(view, "dtgLblCmbUnit_AnalyzeTyp"), "pH");
                 Assert.Equal(14, dtm["pvRange_hiLim"]);
-                Choose(dtm, Combo(view, "dtgLblCmbUnit_SensorDiag"), "Reference impedance");
+                dtm.Choose(Combo(view, "dtgLblCmbUnit_SensorDiag"), "Reference impedance");
                 Assert.True(Box(view, "dtgLabelTextUnit_Reef_Impd").Enabled);
 
-                Choose(dtm, Combo(view, "dtgLblCmbUnit_TempUnit"), "\u00b0F");
+                dtm.Choose(Combo(view, "dtgLblCmbUnit_TempUnit"), "\u00b0F");
                 Assert.Equal(77.0, dtm["manualTemp_value"]);
-                Choose(dtm, Combo(view, "dtgLblCmbUnit_TempCompensation"), "Automatic with solution coefficient");
+                dtm.Choose(Combo(view, "dtgLblCmbUnit_TempCompensation"), "Automatic with solution coefficient");
                 Assert.False(Box(view, "dtgLabelTextUnit_ManualTempSetPt").Enabled);
                 Assert.True(Box(view, "dtgLabelTextUnit_PhSolnCoeff").Enabled);
 
@@ -305,10 +309,10 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("SensorType_easySetup");
-                Choose(dtm, Combo(view, "dtgLblCmbUnit_AnalyzeTyp"), "Ion concentration");
-                Choose(dtm, Combo(view, "dtgLblCmbUnit_EndMagnitude"), "1000");
-                Choose(dtm, Combo(view, "dtgLblCmbUnit_Magnitude"), "3");
-                Choose(dtm, Combo(view, "dtgLblCmbUnit_PV_Units"), "ppm");
+                dtm.Choose(Combo(view, "dtgLblCmbUnit_AnalyzeTyp"), "Ion concentration");
+                dtm.Choose(Combo(view, "dtgLblCmbUnit_EndMagnitude"), "1000");
+                dtm.Choose(Combo(view, "dtgLblCmbUnit_Magnitude"), "3");
+                dtm.Choose(Combo(view, "dtgLblCmbUnit_PV_Units"), "ppm");
                 Assert.Equal(1.0, dtm["pvRange_loLim"]);
                 Assert.Equal(1000.0, dtm["pvRange_hiLim"]);
                 Assert.Equal(139, dtm["pvRange_unit"]);
