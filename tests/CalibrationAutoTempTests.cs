@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using Telerik.WinControls.UI;
 using Xunit;
 
 namespace QUAVARO.Tests
@@ -11,46 +9,17 @@ namespace QUAVARO.Tests
     /// <summary>J5 automatic two-buffer calibration and J6 temperature calibration in the Calibration view.</summary>
     public class CalibrationAutoTempTests
     {
-        private static void Show(Dtm dtm, Control view, string key)
-        {
-            RadTreeView tree = Dtm.Field<RadTreeView>(view, "radTreeView1");
-            RadTreeNode node = tree.Nodes.Find(key, true)[0];
-            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
-            dtm.Pump();
-        }
-
-        private static void Choose(Dtm dtm, DTGLblCmbUnit combo, string text)
-        {
-            ComboBox box = Dtm.Inner<ComboBox>(combo);
-            box.SelectedIndex = box.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(text);
-            Assert.NotEqual(-1, box.SelectedIndex);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            dtm.Pump();
-        }
-
-        /// <summary>The pages of the Calibration view shown now.</summary>
-        private static string[] Shown(Control view)
-        {
-            return Dtm.Field<Panel>(view, "pnlMain").Controls.Cast<Control>().Where(c => c.Visible && c.Name != "calWarning1").Select(c => c.Name).ToArray();
-        }
-
         private static string Value(Control box)
         {
             return Dtm.Inner<TextBox>(box).Text;
-        }
-
-        private static Button Button(Control view, string page, string button)
-        {
-            return Dtm.Field<Button>(Dtm.Field<Control>(view, page), button);
         }
 
         /// <summary>Opens the temperature calibration and starts it: the first step page shows.</summary>
         private static Control StartTemperatureCalibration(Dtm dtm)
         {
             Control view = dtm.Open("Calibration");
-            Show(dtm, view, "DTM_TEMP_CAL");
-            dtm.Click(Button(view, "startTempCal1", "btnStartTempCal"));
+            dtm.Show(view, "DTM_TEMP_CAL");
+            dtm.Click(Dtm.Button(view, "startTempCal1", "btnStartTempCal"));
             return view;
         }
 
@@ -61,17 +30,17 @@ namespace QUAVARO.Tests
             {
                 Control view = StartTemperatureCalibration(dtm);
                 Control seq1 = Dtm.Field<Control>(view, "tempCal_Seq11");
-                Assert.Equal(new[] { "tempCal_Seq11" }, Shown(view));
+                Assert.Equal(new[] { "tempCal_Seq11" }, Dtm.Shown(view));
                 Assert.Equal("25.00", Value(Dtm.Field<DTGLabelTextUnit>(seq1, "dtgLblTxtTemp")));
 
-                dtm.Click(Button(view, "tempCal_Seq11", "btnContinue"));
-                Assert.Equal(new[] { "tempCal_Seq21" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "tempCal_Seq11", "btnContinue"));
+                Assert.Equal(new[] { "tempCal_Seq21" }, Dtm.Shown(view));
                 DTGLabelTextUnit actual = Dtm.Field<DTGLabelTextUnit>(Dtm.Field<Control>(view, "tempCal_Seq21"), "dtgLblTxtNewTemp");
                 Assert.Equal("25.00", Value(actual));
 
                 dtm.Type(actual, "26.5");
-                dtm.Click(Button(view, "tempCal_Seq21", "btnContinue"));
-                Assert.Equal(new[] { "tempCal_Seq31" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "tempCal_Seq21", "btnContinue"));
+                Assert.Equal(new[] { "tempCal_Seq31" }, Dtm.Shown(view));
                 Assert.Equal(new[] { "WriteCalModeStatus", "WriteNewCalValue", "WriteCalModeStatus" }, dtm.Device.Log.Select(l => l.Key).ToArray());
                 Assert.Equal(3, dtm.Device.Log[0].Value["calibrationStatus"]);
                 Assert.Equal(26.5, dtm.Device.Log[1].Value["calibrationNewValue"]);
@@ -79,8 +48,8 @@ namespace QUAVARO.Tests
                 Assert.Equal(0, dtm.Device["calibrationStatus"]);
                 Assert.Equal(0, dtm.Device["calibrationMode"]);
 
-                dtm.Click(Button(view, "tempCal_Seq31", "btnOk"));
-                Assert.Equal(new[] { "startTempCal1" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "tempCal_Seq31", "btnOk"));
+                Assert.Equal(new[] { "startTempCal1" }, Dtm.Shown(view));
             }
         }
 
@@ -91,11 +60,11 @@ namespace QUAVARO.Tests
             {
                 dtm.Device["calibrationStatus"] = 4;
                 Control view = StartTemperatureCalibration(dtm);
-                Assert.Equal(new[] { "tempCal_Seq_NoSecSeq1" }, Shown(view));
+                Assert.Equal(new[] { "tempCal_Seq_NoSecSeq1" }, Dtm.Shown(view));
                 Assert.Empty(dtm.Device.Log);
 
-                dtm.Click(Button(view, "tempCal_Seq_NoSecSeq1", "btnNoSecSeqOk"));
-                Assert.Equal(new[] { "startTempCal1" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "tempCal_Seq_NoSecSeq1", "btnNoSecSeqOk"));
+                Assert.Equal(new[] { "startTempCal1" }, Dtm.Shown(view));
             }
         }
 
@@ -105,17 +74,17 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = StartTemperatureCalibration(dtm);
-                dtm.Click(Button(view, "tempCal_Seq11", "btnContinue"));
+                dtm.Click(Dtm.Button(view, "tempCal_Seq11", "btnContinue"));
                 dtm.Type(Dtm.Field<DTGLabelTextUnit>(Dtm.Field<Control>(view, "tempCal_Seq21"), "dtgLblTxtNewTemp"), "80");
-                dtm.Click(Button(view, "tempCal_Seq21", "btnContinue"));
+                dtm.Click(Dtm.Button(view, "tempCal_Seq21", "btnContinue"));
 
-                Assert.Equal(new[] { "tempCal_Seq41" }, Shown(view));
+                Assert.Equal(new[] { "tempCal_Seq41" }, Dtm.Shown(view));
                 Assert.Equal("WriteCalModeStatus", dtm.Device.Log.Last().Key);
                 Assert.Equal(0, dtm.Device["calibrationStatus"]);
                 Assert.Equal("The temperature calibration failed.", Dtm.Field<Label>(Dtm.Field<Control>(view, "tempCal_Seq41"), "lblCalFailedMsg").Text);
 
-                dtm.Click(Button(view, "tempCal_Seq41", "btnOk"));
-                Assert.Equal(new[] { "startTempCal1" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "tempCal_Seq41", "btnOk"));
+                Assert.Equal(new[] { "startTempCal1" }, Dtm.Shown(view));
             }
         }
 
@@ -129,11 +98,11 @@ namespace QUAVARO.Tests
         private static Control StartAutomaticCalibration(Dtm dtm, string hold)
         {
             Control view = dtm.Open("Calibration");
-            Show(dtm, view, "DTM_PERFORM_AUTO_BUFF_CAL");
-            dtm.Click(Button(view, "auto_buffer_setup1", "btnStartCal"));
-            Assert.Equal(new[] { "autoBuffCal_HAC1" }, Shown(view));
-            Choose(dtm, Dtm.Field<DTGLblCmbUnit>(Dtm.Field<Control>(view, "autoBuffCal_HAC1"), "dtgLblCmbUnit_HoldAnalogOp"), hold);
-            dtm.Click(Button(view, "autoBuffCal_HAC1", "button1"));
+            dtm.Show(view, "DTM_PERFORM_AUTO_BUFF_CAL");
+            dtm.Click(Dtm.Button(view, "auto_buffer_setup1", "btnStartCal"));
+            Assert.Equal(new[] { "autoBuffCal_HAC1" }, Dtm.Shown(view));
+            dtm.Choose(Dtm.Field<DTGLblCmbUnit>(Dtm.Field<Control>(view, "autoBuffCal_HAC1"), "dtgLblCmbUnit_HoldAnalogOp"), hold);
+            dtm.Click(Dtm.Button(view, "autoBuffCal_HAC1", "button1"));
             return view;
         }
 
@@ -146,27 +115,27 @@ namespace QUAVARO.Tests
                 Assert.Equal(12.0, dtm.Device["fixedOutputValue"]);
                 Assert.Equal(true, dtm["dummy_HoldAnalogOp"]);
                 Control seq1 = Dtm.Field<Control>(view, "autoBuffCal_Seq11");
-                Assert.Equal(new[] { "autoBuffCal_Seq11" }, Shown(view));
+                Assert.Equal(new[] { "autoBuffCal_Seq11" }, Dtm.Shown(view));
                 Assert.Equal(Entry(dtm, "bufferType"), Dtm.Field<Control>(seq1, "dtgLblBuffTyp").Text);
                 Assert.Equal(Entry(dtm, "bufferValue1"), Dtm.Field<Control>(seq1, "dtgLblBuffVal1").Text);
                 Assert.Equal(Entry(dtm, "bufferValue2"), Dtm.Field<Control>(seq1, "dtgLblBuffVal2").Text);
 
-                dtm.Click(Button(view, "autoBuffCal_Seq11", "btnContinue"));
-                Assert.Equal(new[] { "autoBuffCal_Seq21" }, Shown(view));
-                dtm.Click(Button(view, "autoBuffCal_Seq21", "btnContinue"));
-                Assert.Equal(new[] { "autoBuffCal_Seq41" }, Shown(view));
-                dtm.Click(Button(view, "autoBuffCal_Seq41", "btnContinue"));
-                Assert.Equal(new[] { "autoBuffCal_Seq61" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "autoBuffCal_Seq11", "btnContinue"));
+                Assert.Equal(new[] { "autoBuffCal_Seq21" }, Dtm.Shown(view));
+                dtm.Click(Dtm.Button(view, "autoBuffCal_Seq21", "btnContinue"));
+                Assert.Equal(new[] { "autoBuffCal_Seq41" }, Dtm.Shown(view));
+                dtm.Click(Dtm.Button(view, "autoBuffCal_Seq41", "btnContinue"));
+                Assert.Equal(new[] { "autoBuffCal_Seq61" }, Dtm.Shown(view));
                 Control seq6 = Dtm.Field<Control>(view, "autoBuffCal_Seq61");
                 Assert.Equal(Convert.ToDouble(dtm.Device["pvSlope"]).ToString("F2"), Value(Dtm.Field<DTGLabelTextUnit>(seq6, "dtgLblTxtPrimValSlp")));
                 Assert.Equal(Convert.ToDouble(dtm.Device["pvOffset"]).ToString("F2"), Value(Dtm.Field<DTGLabelTextUnit>(seq6, "dtgLblTxtPrimValOffSet")));
                 Assert.Equal(98.0, dtm.Device["pvSlope"]);
                 Assert.Equal(0, dtm.Device["calibrationStatus"]);
 
-                dtm.Click(Button(view, "autoBuffCal_Seq61", "btnOk"));
-                Assert.Equal(new[] { "autoBuffCal_RAC1" }, Shown(view));
-                dtm.Click(Button(view, "autoBuffCal_RAC1", "btnContinue"));
-                Assert.Equal(new[] { "auto_buffer_setup1" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "autoBuffCal_Seq61", "btnOk"));
+                Assert.Equal(new[] { "autoBuffCal_RAC1" }, Dtm.Shown(view));
+                dtm.Click(Dtm.Button(view, "autoBuffCal_RAC1", "btnContinue"));
+                Assert.Equal(new[] { "auto_buffer_setup1" }, Dtm.Shown(view));
                 Assert.Equal(0.0, Convert.ToDouble(dtm.Device["fixedOutputValue"]));
                 Assert.Equal(new[] { "fixed_Output_value_Write", "WriteCalModeStatus", "WriteCalModeStatus", "WriteCalModeStatus", "WriteCalModeStatus", "WriteCalModeStatus", "fixed_Output_value_Write" },
                     dtm.Device.Log.Select(l => l.Key).ToArray());
@@ -179,11 +148,11 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = StartAutomaticCalibration(dtm, "No");
-                Assert.Equal(new[] { "autoBuffCal_Seq11" }, Shown(view));
+                Assert.Equal(new[] { "autoBuffCal_Seq11" }, Dtm.Shown(view));
                 Assert.Empty(dtm.Device.Log);
 
-                dtm.Click(Button(view, "autoBuffCal_Seq11", "btnAbort"));
-                Assert.Equal(new[] { "auto_buffer_setup1" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "autoBuffCal_Seq11", "btnAbort"));
+                Assert.Equal(new[] { "auto_buffer_setup1" }, Dtm.Shown(view));
                 Assert.Equal(0.0, dtm.Device["fixedOutputValue"]);
             }
         }
@@ -198,9 +167,9 @@ namespace QUAVARO.Tests
             {
                 dtm.Device["calibrationStatus"] = status;
                 Control view = dtm.Open("Calibration");
-                Show(dtm, view, "DTM_PERFORM_AUTO_BUFF_CAL");
-                dtm.Click(Button(view, "auto_buffer_setup1", "btnStartCal"));
-                Assert.Equal(new[] { page }, Shown(view));
+                dtm.Show(view, "DTM_PERFORM_AUTO_BUFF_CAL");
+                dtm.Click(Dtm.Button(view, "auto_buffer_setup1", "btnStartCal"));
+                Assert.Equal(new[] { page }, Dtm.Shown(view));
             }
         }
     }

@@ -14,7 +14,7 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Calibration");
-                dtm.ClickNode(view, "Auto buffer setup");
+                dtm.Show(view, "DTM_AUTO_BUFF_SETUP");
                 Control page = Dtm.Field<Control>(view, "auto_buffer_setup1");
                 Assert.True(page.Visible);
 

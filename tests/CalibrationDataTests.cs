@@ -1,8 +1,6 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using Telerik.WinControls.UI;
 using Xunit;
 
 namespace QUAVARO.Tests
@@ -12,11 +10,7 @@ namespace QUAVARO.Tests
     {
         private static Control Show(Dtm dtm, Control view, string key, string page)
         {
-            RadTreeView tree = Dtm.Field<RadTreeView>(view, "radTreeView1");
-            RadTreeNode node = tree.Nodes.Find(key, true)[0];
-            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
-            dtm.Pump();
+            dtm.Show(view, key);
             Control shown = Dtm.Field<Control>(view, page);
             Assert.True(shown.Visible);
             return shown;

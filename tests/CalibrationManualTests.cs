@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using Telerik.WinControls.UI;
 using Xunit;
 
 namespace QUAVARO.Tests
@@ -11,35 +9,6 @@ namespace QUAVARO.Tests
     /// <summary>J2 manual one-point and J3 manual two-point PV calibration in the Calibration view.</summary>
     public class CalibrationManualTests
     {
-        private static void Show(Dtm dtm, Control view, string key)
-        {
-            RadTreeView tree = Dtm.Field<RadTreeView>(view, "radTreeView1");
-            RadTreeNode node = tree.Nodes.Find(key, true)[0];
-            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
-            dtm.Pump();
-        }
-
-        private static void Choose(Dtm dtm, DTGLblCmbUnit combo, string text)
-        {
-            ComboBox box = Dtm.Inner<ComboBox>(combo);
-            box.SelectedIndex = box.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(text);
-            Assert.NotEqual(-1, box.SelectedIndex);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            dtm.Pump();
-        }
-
-        /// <summary>The pages of the Calibration view shown now.</summary>
-        private static string[] Shown(Control view)
-        {
-            return Dtm.Field<Panel>(view, "pnlMain").Controls.Cast<Control>().Where(c => c.Visible && c.Name != "calWarning1").Select(c => c.Name).ToArray();
-        }
-
-        private static Button Button(Control view, string page, string button)
-        {
-            return Dtm.Field<Button>(Dtm.Field<Control>(view, page), button);
-        }
-
         private static T Page<T>(Control view, string page, string field)
         {
             return Dtm.Field<T>(Dtm.Field<Control>(view, page), field);
@@ -49,8 +18,8 @@ namespace QUAVARO.Tests
         private static Control StartOnePoint(Dtm dtm)
         {
             Control view = dtm.Open("Calibration");
-            Show(dtm, view, "DTM_PV_MANUAL_CAL");
-            dtm.Click(Button(view, "startPVCal1", "btnStartCal1"));
+            dtm.Show(view, "DTM_PV_MANUAL_CAL");
+            dtm.Click(Dtm.Button(view, "startPVCal1", "btnStartCal1"));
             return view;
         }
 
@@ -58,15 +27,15 @@ namespace QUAVARO.Tests
         private static Control RunTwoPointWithoutHold(Dtm dtm)
         {
             Control view = dtm.Open("Calibration");
-            Show(dtm, view, "DTM_PV_MANUAL_CAL");
-            dtm.Click(Button(view, "startPVCal1", "btnStartCal2"));
-            Choose(dtm, Page<DTGLblCmbUnit>(view, "twoPtManualCal_HAC1", "dtgLblCmbUnit_pHSensTyp"), "No");
-            dtm.Click(Button(view, "twoPtManualCal_HAC1", "button1"));
-            dtm.Click(Button(view, "twoPtManualCal_Seq31", "button1"));
+            dtm.Show(view, "DTM_PV_MANUAL_CAL");
+            dtm.Click(Dtm.Button(view, "startPVCal1", "btnStartCal2"));
+            dtm.Choose(Page<DTGLblCmbUnit>(view, "twoPtManualCal_HAC1", "dtgLblCmbUnit_pHSensTyp"), "No");
+            dtm.Click(Dtm.Button(view, "twoPtManualCal_HAC1", "button1"));
+            dtm.Click(Dtm.Button(view, "twoPtManualCal_Seq31", "button1"));
             dtm.Type(Page<DTGLabelTextUnit>(view, "twoPtManualCal_Seq41", "dtgLabelTextUnit3"), "7");
-            dtm.Click(Button(view, "twoPtManualCal_Seq41", "button1"));
+            dtm.Click(Dtm.Button(view, "twoPtManualCal_Seq41", "button1"));
             dtm.Type(Page<DTGLabelTextUnit>(view, "twoPtManualCal_Seq61", "dtgLabelTextUnit3"), "4");
-            dtm.Click(Button(view, "twoPtManualCal_Seq61", "button1"));
+            dtm.Click(Dtm.Button(view, "twoPtManualCal_Seq61", "button1"));
             return view;
         }
 
@@ -76,24 +45,24 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = StartOnePoint(dtm);
-                Assert.Equal(new[] { "onePtManualCal_Seq21" }, Shown(view));
-                dtm.Click(Button(view, "onePtManualCal_Seq21", "btnContinue"));
+                Assert.Equal(new[] { "onePtManualCal_Seq21" }, Dtm.Shown(view));
+                dtm.Click(Dtm.Button(view, "onePtManualCal_Seq21", "btnContinue"));
 
-                Assert.Equal(new[] { "onePtManualCal_Seq31" }, Shown(view));
+                Assert.Equal(new[] { "onePtManualCal_Seq31" }, Dtm.Shown(view));
                 DTGLabelTextUnit value = Page<DTGLabelTextUnit>(view, "onePtManualCal_Seq31", "dtgLblTxtNewVal");
                 Assert.Equal("7.05", Dtm.Inner<TextBox>(value).Text);
                 dtm.Type(value, "7.00");
-                dtm.Click(Button(view, "onePtManualCal_Seq31", "btnContinue"));
+                dtm.Click(Dtm.Button(view, "onePtManualCal_Seq31", "btnContinue"));
 
-                Assert.Equal(new[] { "onePtManualCal_Seq41" }, Shown(view));
+                Assert.Equal(new[] { "onePtManualCal_Seq41" }, Dtm.Shown(view));
                 Assert.Equal(new[] { "WriteCalModeStatus", "WriteNewCalValue", "WriteCalModeStatus" }, dtm.Device.Log.Select(l => l.Key).ToArray());
                 Assert.Equal(2, dtm.Device.Log[0].Value["calibrationStatus"]);
                 Assert.Equal(7.0, dtm.Device.Log[1].Value["calibrationNewValue"]);
                 Assert.Equal(-3.0, dtm["pvOffset"]);
                 Assert.Equal(0, dtm.Device["calibrationStatus"]);
 
-                dtm.Click(Button(view, "onePtManualCal_Seq41", "btnOk"));
-                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "onePtManualCal_Seq41", "btnOk"));
+                Assert.Equal(new[] { "startPVCal1" }, Dtm.Shown(view));
             }
         }
 
@@ -103,35 +72,35 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Calibration");
-                Show(dtm, view, "DTM_PV_MANUAL_CAL");
-                dtm.Click(Button(view, "startPVCal1", "btnStartCal2"));
-                Assert.Equal(new[] { "twoPtManualCal_HAC1" }, Shown(view));
+                dtm.Show(view, "DTM_PV_MANUAL_CAL");
+                dtm.Click(Dtm.Button(view, "startPVCal1", "btnStartCal2"));
+                Assert.Equal(new[] { "twoPtManualCal_HAC1" }, Dtm.Shown(view));
                 double output = (double)dtm["actualOutputValue"];
-                Choose(dtm, Page<DTGLblCmbUnit>(view, "twoPtManualCal_HAC1", "dtgLblCmbUnit_pHSensTyp"), "Yes");
-                dtm.Click(Button(view, "twoPtManualCal_HAC1", "button1"));
+                dtm.Choose(Page<DTGLblCmbUnit>(view, "twoPtManualCal_HAC1", "dtgLblCmbUnit_pHSensTyp"), "Yes");
+                dtm.Click(Dtm.Button(view, "twoPtManualCal_HAC1", "button1"));
                 Assert.Equal(output, dtm.Device["fixedOutputValue"]);
 
-                Assert.Equal(new[] { "twoPtManualCal_Seq31" }, Shown(view));
+                Assert.Equal(new[] { "twoPtManualCal_Seq31" }, Dtm.Shown(view));
                 dtm.Type(Page<DTGLabelTextUnit>(view, "twoPtManualCal_Seq31", "dtgLabelTextUnit3"), "25");
-                dtm.Click(Button(view, "twoPtManualCal_Seq31", "button1"));
-                Assert.Equal(new[] { "twoPtManualCal_Seq41" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "twoPtManualCal_Seq31", "button1"));
+                Assert.Equal(new[] { "twoPtManualCal_Seq41" }, Dtm.Shown(view));
                 dtm.Type(Page<DTGLabelTextUnit>(view, "twoPtManualCal_Seq41", "dtgLabelTextUnit3"), "7");
-                dtm.Click(Button(view, "twoPtManualCal_Seq41", "button1"));
-                Assert.Equal(new[] { "twoPtManualCal_Seq61" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "twoPtManualCal_Seq41", "button1"));
+                Assert.Equal(new[] { "twoPtManualCal_Seq61" }, Dtm.Shown(view));
                 dtm.Type(Page<DTGLabelTextUnit>(view, "twoPtManualCal_Seq61", "dtgLabelTextUnit3"), "4");
-                dtm.Click(Button(view, "twoPtManualCal_Seq61", "button1"));
+                dtm.Click(Dtm.Button(view, "twoPtManualCal_Seq61", "button1"));
 
-                Assert.Equal(new[] { "twoPtManualCal_Seq81" }, Shown(view));
+                Assert.Equal(new[] { "twoPtManualCal_Seq81" }, Dtm.Shown(view));
                 Assert.Equal("98.00", Dtm.Inner<TextBox>(Page<DTGLabelTextUnit>(view, "twoPtManualCal_Seq81", "dtgLblTxtPrimValSlp")).Text);
                 Assert.Equal("-3.00", Dtm.Inner<TextBox>(Page<DTGLabelTextUnit>(view, "twoPtManualCal_Seq81", "dtgLblTxtPrimValOffSet")).Text);
                 Assert.Equal(0, dtm.Device["calibrationStatus"]);
                 Assert.Equal(output, dtm.Device["fixedOutputValue"]);
 
-                dtm.Click(Button(view, "twoPtManualCal_Seq81", "btnOk"));
-                Assert.Equal(new[] { "twoPtManualCal_RAC1" }, Shown(view));
-                Choose(dtm, Page<DTGLblCmbUnit>(view, "twoPtManualCal_RAC1", "dtgCboRelease"), "Yes");
-                dtm.Click(Button(view, "twoPtManualCal_RAC1", "btnContinue"));
-                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "twoPtManualCal_Seq81", "btnOk"));
+                Assert.Equal(new[] { "twoPtManualCal_RAC1" }, Dtm.Shown(view));
+                dtm.Choose(Page<DTGLblCmbUnit>(view, "twoPtManualCal_RAC1", "dtgCboRelease"), "Yes");
+                dtm.Click(Dtm.Button(view, "twoPtManualCal_RAC1", "btnContinue"));
+                Assert.Equal(new[] { "startPVCal1" }, Dtm.Shown(view));
                 Assert.Equal(0.0, Convert.ToDouble(dtm.Device["fixedOutputValue"]));
                 Assert.Equal(new[] { "fixed_Output_value_Write", "WriteCalModeStatus", "WriteBufCal2Pt", "WriteCalModeStatus", "WriteBufCal2Pt",
                     "WriteCalModeStatus", "WriteBufCal2Pt", "WriteCalModeStatus", "WriteCalModeStatus", "fixed_Output_value_Write" },
@@ -148,17 +117,17 @@ namespace QUAVARO.Tests
             {
                 dtm.Device["sensorOffset"] = 80.0;
                 Control view = StartOnePoint(dtm);
-                dtm.Click(Button(view, "onePtManualCal_Seq21", "btnContinue"));
+                dtm.Click(Dtm.Button(view, "onePtManualCal_Seq21", "btnContinue"));
                 dtm.Type(Page<DTGLabelTextUnit>(view, "onePtManualCal_Seq31", "dtgLblTxtNewVal"), "7");
-                dtm.Click(Button(view, "onePtManualCal_Seq31", "btnContinue"));
+                dtm.Click(Dtm.Button(view, "onePtManualCal_Seq31", "btnContinue"));
 
-                Assert.Equal(new[] { "onePtManualCal_Seq51" }, Shown(view));
+                Assert.Equal(new[] { "onePtManualCal_Seq51" }, Dtm.Shown(view));
                 Assert.Equal("The calibration failed.\n\nThe offset is too high.", Page<Label>(view, "onePtManualCal_Seq51", "lblCalErrorMsg").Text);
                 Assert.Equal(0.0, dtm["pvOffset"]);
                 Assert.Equal(0, dtm.Device["calibrationStatus"]);
 
-                dtm.Click(Button(view, "onePtManualCal_Seq51", "btnOk"));
-                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "onePtManualCal_Seq51", "btnOk"));
+                Assert.Equal(new[] { "startPVCal1" }, Dtm.Shown(view));
             }
         }
 
@@ -168,10 +137,10 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = StartOnePoint(dtm);
-                dtm.Click(Button(view, "onePtManualCal_Seq21", "btnContinue"));
-                dtm.Click(Button(view, "onePtManualCal_Seq31", "btnAbort"));
+                dtm.Click(Dtm.Button(view, "onePtManualCal_Seq21", "btnContinue"));
+                dtm.Click(Dtm.Button(view, "onePtManualCal_Seq31", "btnAbort"));
 
-                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+                Assert.Equal(new[] { "startPVCal1" }, Dtm.Shown(view));
                 Assert.Equal(new[] { "WriteCalModeStatus", "WriteCalModeStatus" }, dtm.Device.Log.Select(l => l.Key).ToArray());
                 Assert.Equal(0, dtm.Device["calibrationStatus"]);
                 Assert.Equal(0, dtm.Device["calibrationMode"]);
@@ -187,14 +156,14 @@ namespace QUAVARO.Tests
             {
                 dtm.Device["calibrationStatus"] = 4;
                 Control view = StartOnePoint(dtm);
-                Assert.Equal(new[] { "onePtManualCal_Seq11" }, Shown(view));
-                dtm.Click(Button(view, "onePtManualCal_Seq11", "btnOk"));
-                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+                Assert.Equal(new[] { "onePtManualCal_Seq11" }, Dtm.Shown(view));
+                dtm.Click(Dtm.Button(view, "onePtManualCal_Seq11", "btnOk"));
+                Assert.Equal(new[] { "startPVCal1" }, Dtm.Shown(view));
 
-                dtm.Click(Button(view, "startPVCal1", "btnStartCal2"));
-                Assert.Equal(new[] { "twoPtManualCal_NoSecSeq1" }, Shown(view));
-                dtm.Click(Button(view, "twoPtManualCal_NoSecSeq1", "btnOk"));
-                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "startPVCal1", "btnStartCal2"));
+                Assert.Equal(new[] { "twoPtManualCal_NoSecSeq1" }, Dtm.Shown(view));
+                dtm.Click(Dtm.Button(view, "twoPtManualCal_NoSecSeq1", "btnOk"));
+                Assert.Equal(new[] { "startPVCal1" }, Dtm.Shown(view));
                 Assert.Empty(dtm.Device.Log);
             }
         }
@@ -207,12 +176,12 @@ namespace QUAVARO.Tests
                 dtm.Device["sensorSlope"] = 70.0;
                 Control view = RunTwoPointWithoutHold(dtm);
 
-                Assert.Equal(new[] { "autoBuffCal_Seq71" }, Shown(view));
+                Assert.Equal(new[] { "autoBuffCal_Seq71" }, Dtm.Shown(view));
                 Assert.Equal("The calibration failed.\n\nThe slope is too low.", Page<Label>(view, "autoBuffCal_Seq71", "lblErrorMsg1").Text);
                 Assert.Equal(100.0, dtm["pvSlope"]);
 
-                dtm.Click(Button(view, "autoBuffCal_Seq71", "btnOk"));
-                Assert.Equal(new[] { "startPVCal1" }, Shown(view));
+                dtm.Click(Dtm.Button(view, "autoBuffCal_Seq71", "btnOk"));
+                Assert.Equal(new[] { "startPVCal1" }, Dtm.Shown(view));
                 Assert.Equal(0, dtm.Device["calibrationStatus"]);
                 Assert.Equal(0.0, Convert.ToDouble(dtm.Device["fixedOutputValue"]));
             }

@@ -14,7 +14,7 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Calibration");
-                dtm.ClickNode(view, "Analog output trim");
+                dtm.Show(view, "DTM_ANALOG_OP_RTIM");
                 Control page = Dtm.Field<Control>(view, "currentOutput1");
                 Assert.True(page.Visible);
 
@@ -39,7 +39,7 @@ namespace QUAVARO.Tests
 
                 Dtm.Field<RadioButton>(page, "rbtAdjustment4mA").Checked = true;
                 dtm.Pump();
-                dtm.ClickNode(view, "Temperature cal");
+                dtm.Show(view, "DTM_TEMP_CAL");
                 Assert.Equal(0.0, dtm.Device["fixedOutputValue"]);
             }
         }

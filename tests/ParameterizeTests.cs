@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using Telerik.WinControls.UI;
 using Xunit;
 
 namespace QUAVARO.Tests
@@ -12,15 +11,6 @@ namespace QUAVARO.Tests
     /// <summary>J9-J12: the Parameterize view; J15: the easy-setup page for sensor and temperature.</summary>
     public class ParameterizeTests
     {
-        /// <summary>Clicks the navigation node of the page with this resource key.</summary>
-        private static void Show(Dtm dtm, Control view, string key)
-        {
-            RadTreeView tree = Dtm.Field<RadTreeView>(view, "radTreeView1");
-            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(tree.Nodes.Find(key, true)[0], MouseButtons.Left, 1, 0, 0) });
-            dtm.Pump();
-        }
-
         /// <summary>Types into a data-bound text box and moves the focus out of the control.</summary>
         private static void Enter(Dtm dtm, DTGLabelTextUnit box, string text)
         {
@@ -68,7 +58,7 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Parameterize");
-                Show(dtm, view, "DTM_DEVICE_SETUP");
+                dtm.Show(view, "DTM_DEVICE_SETUP");
                 SensorType page = Dtm.Field<SensorType>(view, "sensorType1");
                 dtm.Choose(Combo(page, "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
                 Assert.Equal(-1500, dtm["pvRange_loLim"]);
@@ -102,7 +92,7 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Parameterize");
-                Show(dtm, view, "DTM_IP_OP");
+                dtm.Show(view, "DTM_IP_OP");
                 InputOutput page = Dtm.Field<InputOutput>(view, "inputOutput1");
                 dtm.Type(Box(page, "dtgLabelTextUnitPV_LRV"), "2");
                 dtm.Type(Box(page, "dtgLabelTextUnit_PV_Damping"), "5");
@@ -132,7 +122,7 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Parameterize");
-                Show(dtm, view, "DTM_IP_OP");
+                dtm.Show(view, "DTM_IP_OP");
                 InputOutput page = Dtm.Field<InputOutput>(view, "inputOutput1");
                 dtm.Choose(Combo(page, "dtgLblCmbUnit_Linearity"), "Special curve");
                 dtm.Click(Dtm.Field<Button>(page, "btnDTM_AccessFnGeneratorCurve"));
@@ -150,14 +140,14 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Parameterize");
-                Show(dtm, view, "DTM_COMM");
+                dtm.Show(view, "DTM_COMM");
                 Communication comm = Dtm.Field<Communication>(view, "communication1");
                 dtm.Type(Box(comm, "dtgLabelTextUnit_HARTtag"), "TIC-7");
                 dtm.Type(Box(comm, "dtgLabelTextUnit_PollAdd"), "3");
                 dtm.Type(Box(comm, "dtgLabelTextUnit_ResponsePreamble"), "7");
                 dtm.Choose(Combo(comm, "dtgLblCmbUnit_BurstModeStatus"), "On");
                 dtm.Choose(Combo(comm, "dtgLblCmbUnit_BurstModeCmd"), "Command 3");
-                Show(dtm, view, "DTM_GENERAL");
+                dtm.Show(view, "DTM_GENERAL");
                 General general = Dtm.Field<General>(view, "general1");
                 Assert.True(general.Visible);
                 dtm.Choose(Combo(general, "dtgLblCmbUnit_SwWriteProtection"), "On");
@@ -180,7 +170,7 @@ namespace QUAVARO.Tests
             {
                 dtm.Device.Publish("swWriteProtection", 1);
                 Control view = dtm.Open("Parameterize");
-                Show(dtm, view, "DTM_GENERAL");
+                dtm.Show(view, "DTM_GENERAL");
                 dtm.Choose(Combo(Dtm.Field<General>(view, "general1"), "dtgLblCmbUnit_SwWriteProtection"), "Off");
                 Tool(dtm, view, "btnToDevice");
                 Assert.Equal(new[] { "WriteSoftwareWriteProtection_139", "Parameterize_DownLoad" }, Written(dtm));
@@ -195,7 +185,7 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Parameterize");
-                Show(dtm, view, "DTM_GENERAL");
+                dtm.Show(view, "DTM_GENERAL");
                 DTGLblCmbUnit protection = Combo(Dtm.Field<General>(view, "general1"), "dtgLblCmbUnit_SwWriteProtection");
                 Assert.True(protection.Editable);
                 dtm["&&private_Fdt&&Locked"] = true;
@@ -209,7 +199,7 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Parameterize");
-                Show(dtm, view, "DTM_IP_OP");
+                dtm.Show(view, "DTM_IP_OP");
                 dtm.Type(Box(Dtm.Field<InputOutput>(view, "inputOutput1"), "dtgLabelTextUnit_PV_Damping"), "5");
                 dtm.Device["refImpedanceLimit"] = 150.0;
                 Tool(dtm, view, "btnToDevice");
@@ -235,7 +225,7 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Parameterize");
-                Show(dtm, view, "DTM_DEVICE_SETUP");
+                dtm.Show(view, "DTM_DEVICE_SETUP");
                 Enter(dtm, Box(Dtm.Field<SensorType>(view, "sensorType1"), "dtgLabelTextUnit_ManualTempSetPt"), "30");
                 Tool(dtm, view, "btnToDevice");
                 Assert.Contains("Parameterize_DownLoad_WithManualTemp", Written(dtm));
@@ -249,7 +239,7 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Parameterize");
-                Show(dtm, view, "DTM_GENERAL");
+                dtm.Show(view, "DTM_GENERAL");
                 dtm.Choose(Combo(Dtm.Field<General>(view, "general1"), "dtgLblCmbUnit_SwWriteProtection"), "On");
                 dtm.Device.Write("fixed_Output_value_Write", new Dictionary<string, object> { { "fixedOutputValue", 12.0 } });
                 dtm.Pump();
@@ -269,7 +259,7 @@ namespace QUAVARO.Tests
             {
                 Control view = dtm.Open("Parameterize");
                 Tool(dtm, view, "btnFromDevice");
-                Show(dtm, view, "DTM_DEVICE_SETUP");
+                dtm.Show(view, "DTM_DEVICE_SETUP");
                 dtm.Choose(Combo(Dtm.Field<SensorType>(view, "sensorType1"), "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
                 Assert.Equal(-1500, dtm["pvRange_loLim"]);
             }

@@ -96,6 +96,7 @@ namespace QUAVARO.Tests
         {
             ComboBox c = Inner<ComboBox>(box);
             c.SelectedIndex = c.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf(text);
+            Xunit.Assert.NotEqual(-1, c.SelectedIndex);
             typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
             Pump();
         }
@@ -106,15 +107,25 @@ namespace QUAVARO.Tests
             return Inner<ComboBox>(box).Items.Cast<object>().Select(i => i.ToString()).ToArray();
         }
 
-        /// <summary>Clicks the node of the view's navigation tree that shows this text.</summary>
-        public void ClickNode(Control view, string text)
+        /// <summary>Clicks the node of the view's navigation tree for the page with this resource key.</summary>
+        public void Show(Control view, string key)
         {
             Telerik.WinControls.UI.RadTreeView tree = Field<Telerik.WinControls.UI.RadTreeView>(view, "radTreeView1");
-            TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().Concat(tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()))
-                .First(n => n.Text == text);
             typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+                .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(tree.Nodes.Find(key, true)[0], MouseButtons.Left, 1, 0, 0) });
             Pump();
+        }
+
+        /// <summary>The pages of the Calibration view shown now.</summary>
+        public static string[] Shown(Control view)
+        {
+            return Field<Panel>(view, "pnlMain").Controls.Cast<Control>().Where(c => c.Visible && c.Name != "calWarning1").Select(c => c.Name).ToArray();
+        }
+
+        /// <summary>A button of one of the view's pages.</summary>
+        public static Button Button(Control view, string page, string button)
+        {
+            return Field<Button>(Field<Control>(view, page), button);
         }
 
         /// <summary>Clicks button n (1..4) of a view's button bar.</summary>

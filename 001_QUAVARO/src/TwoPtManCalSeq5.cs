@@ -12,20 +12,21 @@ namespace QUAVARO
     /// progress and error, and then watches "calibrationStatus": once the device reports buffer 1
     /// measured (17) it goes on to buffer 2, "TwoPtCalSeq6"; a failure (8) shows "TwoPtCalSeq10",
     /// any other end "TwoPtCalSeq9". Abort ends the calibration (mode and status 0) and goes back
-    /// to "DTM_PV_MANUAL_CAL".
+    /// to "DTM_PV_MANUAL_CAL". TwoPtManCalSeq7 is the same page for buffer 2.
     /// </summary>
-    public sealed partial class TwoPtManCalSeq5 : UserControl, IView
+    public partial class TwoPtManCalSeq5 : UserControl, IView
     {
         #region Declarations
         /// <summary>
         /// The status the device keeps while it measures the buffer.
         /// </summary>
-        private const int CAL_STATUS_MEASURING = 0x10;
+        private readonly int intStatusMeasuring;
         /// <summary>
-        /// The status the device reports once the buffer is measured.
+        /// The statuses the device reports once the buffer is measured.
         /// </summary>
-        private const int CAL_STATUS_MEASURED = 17;
-        private const string NEXT_GUI = "TwoPtCalSeq6";
+        private readonly int[] intStatusMeasured;
+        private readonly string strNextGUI;
+        private readonly string strBufferCaption;
 
         internal event EventHandler<CalEventArgs> OnShowGUI;
         private string strComponentName = "Calibration - TwoPt Man Cal - 5";
@@ -48,9 +49,24 @@ namespace QUAVARO
         #endregion
 
         #region Constructor
-        public TwoPtManCalSeq5()
+        public TwoPtManCalSeq5() : this(0x10, "TwoPtCalSeq6", "DTM_CAL_BUFFER1", "bufferValue1Cal2Pt", 17)
+        {
+        }
+
+        /// <summary>
+        /// The page for one buffer: the status the device measures it in, the page after it, the
+        /// buffer's caption and value item, and the statuses that mean measured.
+        /// </summary>
+        protected TwoPtManCalSeq5(int measuring, string nextGUI, string bufferCaption, string bufferItem, params int[] measured)
         {
             InitializeComponent();
+            intStatusMeasuring = measuring;
+            strNextGUI = nextGUI;
+            strBufferCaption = bufferCaption;
+            intStatusMeasured = measured;
+            dtgLblBuffVal.CaptionLabel = bufferCaption;
+            dtgLblBuffVal.LabelTextId = bufferCaption;
+            dtgLblBuffVal.ObjectNameText = bufferItem;
         }
         #endregion
 
@@ -192,7 +208,7 @@ namespace QUAVARO
             {
                 grpTwoPtManualCal.Text = objAlwaysView.LoadResString("DTM_CAL_2_PT_MANUAL_CAL");
                 lblProgressMsg.Text = objAlwaysView.LoadResString("DTM_CAL_AUTO_BUFF_CAL_PROGRESS_MSG");
-                dtgLblBuffVal.CaptionLabel = objAlwaysView.LoadResString("DTM_CAL_BUFFER1");
+                dtgLblBuffVal.CaptionLabel = objAlwaysView.LoadResString(strBufferCaption);
                 dtgLblPrimaryVal.CaptionLabel = objAlwaysView.LoadResString("DTM_CAL_1_PT_MAN_CAL_PV_VAL1");
                 dtgLblBuffTemp.CaptionLabel = objAlwaysView.LoadResString("DTM_CAL_BUFF_TEMP");
                 btnAbort.Text = objAlwaysView.LoadResString("DTM_CAL_1_PT_MAN_CAL_ABORT_BUTT");
@@ -301,14 +317,14 @@ namespace QUAVARO
                 return;
             }
             int iCalStatus = Convert.ToInt32(objDtgItems.GetItemCurrentValue("calibrationStatus", true), objCurrentCultureInfo.NumberFormat);
-            if (iCalStatus == CAL_STATUS_MEASURING)
+            if (iCalStatus == intStatusMeasuring)
             {
                 return;
             }
             StopWaiting();
-            if (iCalStatus == CAL_STATUS_MEASURED)
+            if (Array.IndexOf(intStatusMeasured, iCalStatus) >= 0)
             {
-                ShowNextGUI(NEXT_GUI);
+                ShowNextGUI(strNextGUI);
             }
             else if (iCalStatus == 8)
             {

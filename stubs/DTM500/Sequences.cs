@@ -176,12 +176,6 @@ namespace DRAVEVIO.DTM500.Library
 
     public class RecordStateEventArgs : EventArgs
     {
-        public RecordStateEventArgs(RecordState state)
-        {
-            State = state;
-        }
-
-        public RecordState State { get; private set; }
     }
 
     /// <summary>The HART commands one view watches; each is known by an item of the same name.</summary>
@@ -273,7 +267,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public void RaiseEvent(string itemName, object value, int stateInfo, bool shadow)
         {
-            RecordStateChanged?.Invoke(this, new RecordStateEventArgs((RecordState)Convert.ToInt32(value ?? 0)));
+            RecordStateChanged?.Invoke(this, new RecordStateEventArgs());
         }
     }
 
