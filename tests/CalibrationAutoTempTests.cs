@@ -112,7 +112,7 @@ namespace QUAVARO.Tests
             using (Dtm dtm = new Dtm())
             {
                 Control view = StartAutomaticCalibration(dtm, "Yes");
-                Assert.Equal(12.0, dtm.Device["fixedOutputValue"]);
+                Assert.Equal(4 + 16 * (double)dtm.Device["primaryValue"] / 14, (double)dtm.Device["fixedOutputValue"], 6);
                 Assert.Equal(true, dtm["dummy_HoldAnalogOp"]);
                 Control seq1 = Dtm.Field<Control>(view, "autoBuffCal_Seq11");
                 Assert.Equal(new[] { "autoBuffCal_Seq11" }, Dtm.Shown(view));
@@ -124,6 +124,7 @@ namespace QUAVARO.Tests
                 Assert.Equal(new[] { "autoBuffCal_Seq21" }, Dtm.Shown(view));
                 dtm.Click(Dtm.Button(view, "autoBuffCal_Seq21", "btnContinue"));
                 Assert.Equal(new[] { "autoBuffCal_Seq41" }, Dtm.Shown(view));
+                Assert.Equal(Entry(dtm, "bufferValue2"), Dtm.Field<Control>(Dtm.Field<Control>(view, "autoBuffCal_Seq41"), "dtgLblCalNewVal").Text);
                 dtm.Click(Dtm.Button(view, "autoBuffCal_Seq41", "btnContinue"));
                 Assert.Equal(new[] { "autoBuffCal_Seq61" }, Dtm.Shown(view));
                 Control seq6 = Dtm.Field<Control>(view, "autoBuffCal_Seq61");

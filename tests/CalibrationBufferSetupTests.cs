@@ -37,8 +37,11 @@ namespace QUAVARO.Tests
                 Assert.Equal("WriteBufferTableParameters", dtm.Device.Log.Last().Key);
                 Assert.Equal(4.05, System.Convert.ToDouble(dtm.Device["bufferTable0pH[2]"]));
 
-                dtm.Device.Publish("temperatureUnit", 33);
-                dtm.Pump();
+                Control parameterize = dtm.Open("Parameterize");
+                dtm.Show(parameterize, "DTM_DEVICE_SETUP");
+                dtm.Choose(Dtm.Field<DTGLblCmbUnit>(Dtm.Field<Control>(parameterize, "sensorType1"), "dtgLblCmbUnit_TempUnit"), "\u00b0F");
+                dtm.Press(Dtm.Field<DTGButtonControl>(parameterize, "dtgButtonControl1"), 3);
+                Assert.Equal(33, dtm.Device["temperatureUnit"]);
                 Assert.Equal(68.0, System.Convert.ToDouble(table[0, 2].Value), 1);
             }
         }

@@ -9,7 +9,7 @@ namespace QUAVARO.Tests
     public class CalibrationOutputTests
     {
         [Fact]
-        public void FixAndTrimTheOutputThenLeavingReleasesIt()
+        public void FixAndTrimTheOutputThenLeavingOrClosingReleasesIt()
         {
             using (Dtm dtm = new Dtm())
             {
@@ -40,6 +40,14 @@ namespace QUAVARO.Tests
                 Dtm.Field<RadioButton>(page, "rbtAdjustment4mA").Checked = true;
                 dtm.Pump();
                 dtm.Show(view, "DTM_TEMP_CAL");
+                Assert.Equal(0.0, dtm.Device["fixedOutputValue"]);
+
+                dtm.Show(view, "DTM_ANALOG_OP_RTIM");
+                Dtm.Field<RadioButton>(page, "rbtAdjustment4mA").Checked = true;
+                dtm.Pump();
+                Assert.Equal(4.0, dtm.Device["fixedOutputValue"]);
+                view.FindForm().Close();
+                dtm.Pump();
                 Assert.Equal(0.0, dtm.Device["fixedOutputValue"]);
             }
         }

@@ -113,7 +113,7 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
-        public void AFailedCommandShowsItsTextAndIsRetriedOrAborted()
+        public void AFailedCommandShowsItsTextAndIsRetriedAbortedOrIgnored()
         {
             using (Dtm dtm = new Dtm())
             {
@@ -129,6 +129,13 @@ namespace QUAVARO.Tests
                 Assert.DoesNotContain(dtm.Device.Log, l => l.Key == "Download");
                 Assert.Equal(1.0, dtm["damping"]);
                 Assert.Equal((int)Sequence.IDLE, dtm["Download"]);
+
+                answers.Enqueue(DialogResult.Ignore);
+                dtm["damping"] = 12.0;
+                dtm.Object.NormalSequenceRequest(Guid.NewGuid().ToString(), "Download");
+                dtm.Pump();
+                Assert.Equal(3, Dlg.Shown.Count(t => t.Contains("Command: 35")));
+                Assert.Equal(12.0, dtm.Device["damping"]);
             }
         }
     }

@@ -61,14 +61,14 @@ namespace QUAVARO.Tests
                 dtm.Show(view, "DTM_DEVICE_SETUP");
                 SensorType page = Dtm.Field<SensorType>(view, "sensorType1");
                 dtm.Choose(Combo(page, "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
-                Assert.Equal(-1500, dtm["pvRange_loLim"]);
-                Assert.Equal(1500, dtm["pvRange_hiLim"]);
+                Assert.Equal(-1500.0, dtm["pvRange_loLim"]);
+                Assert.Equal(1500.0, dtm["pvRange_hiLim"]);
                 Assert.Equal(36, dtm["dispPrimaryValueUnit"]);
                 Assert.False(Combo(page, "dtgLblCmbUnit_pHSensTyp").Enabled);
 
                 dtm.Choose(Combo(page, "dtgLblCmbUnit_AnalyzeTyp"), "pH");
                 dtm.Choose(Combo(page, "dtgLblCmbUnit_pHSensTyp"), "Combination");
-                Assert.Equal(14, dtm["pvRange_hiLim"]);
+                Assert.Equal(14.0, dtm["pvRange_hiLim"]);
                 Assert.True(Box(page, "dtgLabelTextUnit_IsoPotPt").Enabled);
 
                 dtm.Choose(Combo(page, "dtgLblCmbUnit_TempUnit"), "\u00b0F");
@@ -91,6 +91,7 @@ namespace QUAVARO.Tests
         {
             using (Dtm dtm = new Dtm())
             {
+                dtm.Device.Publish("pvRange_hiLim", 11.0);
                 Control view = dtm.Open("Parameterize");
                 dtm.Show(view, "DTM_IP_OP");
                 InputOutput page = Dtm.Field<InputOutput>(view, "inputOutput1");
@@ -110,6 +111,7 @@ namespace QUAVARO.Tests
                 Assert.Equal(new[] { "DownloadUserCurve" }, Written(dtm));
                 Assert.Equal(60.0, dtm.Device["funcGenTableY_03"]);
                 Assert.Equal(2.0, Convert.ToDouble(dtm.Device["pvRange_loLim"]));
+                Assert.Equal(11.0, dtm.Device["pvRange_hiLim"]);
                 Assert.Equal(5.0, dtm.Device["damping"]);
                 Assert.Equal(1, dtm.Device["alarmSelection"]);
                 Assert.Equal(4, dtm.Device["linearity"]);
@@ -155,6 +157,7 @@ namespace QUAVARO.Tests
 
                 Assert.Equal(new[] { "Parameterize_DownLoad", "WriteSoftwareWriteProtection_139" }, Written(dtm));
                 Assert.Equal("TIC-7", dtm.Device["Paramtag"]);
+                Assert.Equal("TIC-7", dtm["&&private_PM&&TagName"]);
                 Assert.Equal(3, dtm.Device["pollAddr"]);
                 Assert.Equal(7, dtm.Device["numberRespPream"]);
                 Assert.Equal(1, dtm.Device["burstModeSelectCode"]);
@@ -261,7 +264,7 @@ namespace QUAVARO.Tests
                 Tool(dtm, view, "btnFromDevice");
                 dtm.Show(view, "DTM_DEVICE_SETUP");
                 dtm.Choose(Combo(Dtm.Field<SensorType>(view, "sensorType1"), "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
-                Assert.Equal(-1500, dtm["pvRange_loLim"]);
+                Assert.Equal(-1500.0, dtm["pvRange_loLim"]);
             }
         }
 
@@ -272,10 +275,10 @@ namespace QUAVARO.Tests
             {
                 Control view = dtm.Open("SensorType_easySetup");
                 dtm.Choose(Combo(view, "dtgLblCmbUnit_AnalyzeTyp"), "ORP");
-                Assert.Equal(-1500, dtm["pvRange_loLim"]);
+                Assert.Equal(-1500.0, dtm["pvRange_loLim"]);
                 Assert.False(Combo(view, "dtgLblCmbUnit_pHSensTyp").Enabled);
                 dtm.Choose(Combo(view, "dtgLblCmbUnit_AnalyzeTyp"), "pH");
-                Assert.Equal(14, dtm["pvRange_hiLim"]);
+                Assert.Equal(14.0, dtm["pvRange_hiLim"]);
                 dtm.Choose(Combo(view, "dtgLblCmbUnit_SensorDiag"), "Reference impedance");
                 Assert.True(Box(view, "dtgLabelTextUnit_Reef_Impd").Enabled);
 

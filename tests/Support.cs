@@ -12,7 +12,7 @@ namespace QUAVARO.Tests
         public readonly SimulatedDevice Device = new SimulatedDevice();
         public readonly DtmObject Object;
         public readonly AlwaysView AlwaysView = new AlwaysView();
-        private Form form;
+        private readonly System.Collections.Generic.List<Form> forms = new System.Collections.Generic.List<Form>();
 
         public Dtm(bool connect = true)
         {
@@ -27,17 +27,19 @@ namespace QUAVARO.Tests
         /// <summary>Opens the view as the frame does and returns it.</summary>
         public Control Open(string name)
         {
-            form = Program.Open(Object, "QUAVARO." + name);
+            Form form = Program.Open(Object, "QUAVARO." + name);
+            forms.Add(form);
             Pump();
             return form.Controls[0];
         }
 
-        /// <summary>Lets the DTM and the views handle everything pending.</summary>
+        /// <summary>Lets the DTM and the views handle everything pending; each round is a cyclic read too.</summary>
         public void Pump()
         {
             for (int i = 0; i < 20; i++)
             {
                 Application.DoEvents();
+                Object.Items.Poll();
                 Object.Items.Drain();
             }
         }
@@ -47,7 +49,7 @@ namespace QUAVARO.Tests
         public void Dispose()
         {
             Dlg.Answer = null;
-            if (form != null)
+            foreach (Form form in forms)
                 form.Dispose();
         }
 

@@ -74,6 +74,8 @@ namespace DRAVEVIO.DTM500.Library
             double mv = Millivolts(Number("processValue"));
             Publish("primaryValue", Math.Round(7 - (mv - Number("pvOffset")) / (Nernst * Number("pvSlope") / 100), 3));
             Publish("temperature", Math.Round(Number("sensorTemperature") * Number("tempSlope") / 100 + Number("tempOffset_value"), 2));
+            if (Number("fixedOutputValue") == 0)
+                FixOutput(0);
         }
 
         private void Calibrate(string sequence, Dictionary<string, object> written)
@@ -100,7 +102,7 @@ namespace DRAVEVIO.DTM500.Library
                         Result(Number("bufferValue1Cal2Pt"), bufferMv1, Number("bufferValue2Cal2Pt"), Millivolts(Number("bufferValue2Cal2Pt")));
                     }
                     else if (status == 4 || status == 6)
-                        link.Post(() => Recognise(status, 0));
+                        Publish("calibrationProgressTimer", 0);
                     break;
                 case "WriteNewCalValue":
                     double given = Number("calibrationNewValue");
@@ -134,21 +136,28 @@ namespace DRAVEVIO.DTM500.Library
             Measure();
         }
 
-        /// <summary>Automatic buffer recognition: the progress runs up, then the buffer counts as measured.</summary>
-        private void Recognise(int status, int progress)
+        /// <summary>A cyclic read; while a buffer is being recognised, each read of its progress moves it on.</summary>
+        internal void Poll(string name)
         {
-            if ((int)Number("calibrationStatus") != status || link == null)
-                return;
+            int status = (int)Number("calibrationStatus");
+            if (name == "calibrationProgressTimer" && (status == 4 || status == 6))
+                Recognise(status);
+            Publish(name, this[name]);
+        }
+
+        /// <summary>Automatic buffer recognition: the progress runs up, then the buffer counts as measured.</summary>
+        private void Recognise(int status)
+        {
+            int progress = (int)Number("calibrationProgressTimer") + 25;
             Publish("calibrationProgressTimer", progress);
             if (progress < 100)
-            {
-                link.Post(() => Recognise(status, progress + 25));
                 return;
-            }
             if (status == 4)
             {
                 Values["processValue"] = BufferPh("bufferValue1", 0);
                 bufferMv1 = Millivolts(BufferPh("bufferValue1", 0));
+                // Buffer 1 tells the device the set: it names the buffer 2 it will look for.
+                Publish("calibrationNewValue", BufferPh("bufferValue2", 1));
                 Publish("calibrationStatus", 5);
             }
             else

@@ -286,8 +286,11 @@ namespace DRAVEVIO.DTM500.Library
     // ------------------------------------------------------------------------------------------------
     // Header bar: menu strip, tool strip and a one-line identification strip.
     // ------------------------------------------------------------------------------------------------
-    public class DTGHeaderBar : UserControl
+    public class DTGHeaderBar : UserControl, IRegUnregister
     {
+        /// <summary>The frame's tag and descriptor and the device id that the identification strip shows.</summary>
+        private static readonly string[] identItems = { "&&private_PM&&TagName", "&&private_PM&&Descriptor", "DEVICE_ID_DISPLAY" };
+        private readonly ItemBinding bind;
         private readonly MenuStrip menu = new MenuStrip();
         private readonly ToolStrip tools = new ToolStrip();
         private readonly Panel ident = new Panel();
@@ -373,6 +376,29 @@ namespace DRAVEVIO.DTM500.Library
             Controls.Add(tools);
             Controls.Add(menu);
             Fit();
+            bind = new ItemBinding(this, name => ShowIdent());
+        }
+
+        public void Register(IAppletItemManager mgr, IResource res)
+        {
+            bind.Register(mgr, res, identItems);
+            ShowIdent();
+        }
+
+        public void UnRegister()
+        {
+            bind.UnRegister();
+        }
+
+        public void CommitParameterChange()
+        {
+        }
+
+        private void ShowIdent()
+        {
+            lblTagValue.Text = Convert.ToString(bind.Get(identItems[0]));
+            lblDescValue.Text = Convert.ToString(bind.Get(identItems[1]));
+            lblDeviceValue.Text = Convert.ToString(bind.Get(identItems[2]));
         }
 
         private static ToolStripButton Button(string text)
@@ -404,7 +430,10 @@ namespace DRAVEVIO.DTM500.Library
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
+                bind.UnRegister();
                 tip.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -512,8 +541,9 @@ namespace DRAVEVIO.DTM500.Library
     // ------------------------------------------------------------------------------------------------
     // Status bar
     // ------------------------------------------------------------------------------------------------
-    public class DTGStatusBar : UserControl
+    public class DTGStatusBar : UserControl, IRegUnregister
     {
+        private readonly ItemBinding bind;
         private readonly StatusStrip strip = new StatusStrip { SizingGrip = false, Dock = DockStyle.Fill };
         private readonly ToolStripStatusLabel lblConnection = new ToolStripStatusLabel(), lblSource = new ToolStripStatusLabel(),
             lblDataSet = new ToolStripStatusLabel(), lblDiagnosis = new ToolStripStatusLabel(), lblRole = new ToolStripStatusLabel(),
@@ -527,10 +557,40 @@ namespace DRAVEVIO.DTM500.Library
                 l.BorderSides = ToolStripStatusLabelBorderSides.Right;
             strip.Items.AddRange(new ToolStripItem[] { lblConnection, lblSource, lblDataSet, lblDiagnosis, lblRole, lblCommunication, progress });
             Controls.Add(strip);
+            bind = new ItemBinding(this, name => ShowState());
         }
 
-        public ConnectionState ConnectionState { set { lblConnection.Text = "Connection: " + value; } }
-        public DataSource DataSetSource { set { lblSource.Text = "Data source: " + value; } }
+        /// <summary>Shows the DTM's connection state and data source from here on.</summary>
+        public void Register(IAppletItemManager mgr, IResource res)
+        {
+            bind.Register(mgr, res, new[] { "&&private&&Connect", "&&private&&CurrentSource" });
+            ShowState();
+        }
+
+        public void UnRegister()
+        {
+            bind.UnRegister();
+        }
+
+        public void CommitParameterChange()
+        {
+        }
+
+        private void ShowState()
+        {
+            ConnectionState = (ConnectionState)Convert.ToInt32(bind.Get("&&private&&Connect") ?? 0);
+            DataSetSource = (DataSource)Convert.ToInt32(bind.Get("&&private&&CurrentSource") ?? 0);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                bind.UnRegister();
+            base.Dispose(disposing);
+        }
+
+        public ConnectionState ConnectionState { set { lblConnection.Text = "Connection: " + (value == ConnectionState.Connect ? "connected" : "disconnected"); } }
+        public DataSource DataSetSource { set { lblSource.Text = "Data source: " + (value == DataSource.eDataSourceDataBase ? "database" : value == DataSource.Device ? "device" : ""); } }
         public InstanceDataSet InstanceDataSet { set { lblDataSet.Text = "Data set: " + value; } }
         public DeviceDiagnosisStatus DeviceDiagnosisStatus { set { lblDiagnosis.Text = "Diagnosis: " + value; } }
         public string UserRole { set { lblRole.Text = string.IsNullOrEmpty(value) ? "" : "User: " + value; lblRole.Visible = !string.IsNullOrEmpty(value); } }

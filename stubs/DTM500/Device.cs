@@ -53,7 +53,7 @@ namespace DRAVEVIO.DTM500.Library
                 { "Paramtag", "PH-1" }, { "swWriteProtection", 0 }, { "hwWriteProtection", 0 }, { "funcGenTable_Count", 5 },
                 { "funcGenTableX_00", 0.0 }, { "funcGenTableX_01", 25.0 }, { "funcGenTableX_02", 50.0 }, { "funcGenTableX_03", 75.0 }, { "funcGenTableX_04", 100.0 },
                 { "funcGenTableY_00", 0.0 }, { "funcGenTableY_01", 25.0 }, { "funcGenTableY_02", 50.0 }, { "funcGenTableY_03", 75.0 }, { "funcGenTableY_04", 100.0 },
-                { "primaryValue", 7.0 }, { "temperature", 25.0 }, { "actualOutputValue", 12.0 }, { "fixedOutputValue", 0.0 },
+                { "primaryValue", 7.0 }, { "temperature", 25.0 }, { "fixedOutputValue", 0.0 },
                 { "trimDacLowerEndpoint", 4.0 }, { "trimDacUpperEndpoint", 20.0 },
                 { "calibrationStatus", 0 }, { "calibrationMode", 0 }, { "calibrationErrorValue", 0 }, { "calibrationProgressTimer", 0 },
                 { "calibrationNewValue", 0.0 }, { "pvSlope", 100.0 }, { "pvOffset", 0.0 }, { "tempSlope", 100.0 }, { "tempOffset_value", 0.0 },
@@ -115,6 +115,9 @@ namespace DRAVEVIO.DTM500.Library
             Log.Add(new KeyValuePair<string, Dictionary<string, object>>(sequence, written));
             foreach (KeyValuePair<string, object> pair in written)
                 Values[pair.Key] = pair.Value;
+            foreach (string tag in new[] { "tag", "Paramtag" }) // the device holds one HART tag
+                if (written.ContainsKey(tag))
+                    Values["tag"] = Values["Paramtag"] = written[tag];
             if (written.Count > 0)
                 Publish("configChanged", 1);
             switch (sequence)

@@ -1,6 +1,6 @@
 // Stand-in for the DTM object of the DTM500 framework library, the part the FDT frame talks to:
 // it owns the item store and the simulated device, brings the DTM's AlwaysView up and hands it to
-// the views. Not the real library.
+// the views; and the library's about box. Not the real library.
 using System;
 using System.Globalization;
 using Jigfdt.Fdt100;
@@ -77,6 +77,22 @@ namespace DRAVEVIO.DTM500.Library
 
         public void ReleaseStartAlwaysViewRef()
         {
+        }
+    }
+
+    /// <summary>The about box the frame opens for the DTM: the DTM's name and version, read from its assembly.</summary>
+    public class DTGAbout : System.Windows.Forms.UserControl, IDtmActiveXControl
+    {
+        public bool Init(string invokeId, string functionCall, IDtm dtm)
+        {
+            System.Reflection.AssemblyName dtmName = ((DtmObject)dtm).FetchStartAlwaysView().GetType().Assembly.GetName();
+            Controls.Add(new System.Windows.Forms.Label { Dock = System.Windows.Forms.DockStyle.Fill, Text = dtmName.Name + " " + dtmName.Version });
+            return true;
+        }
+
+        public bool PrepareToRelease()
+        {
+            return true;
         }
     }
 }

@@ -20,6 +20,8 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Dictionary<string, object> oldValues = new Dictionary<string, object>();
         private readonly Dictionary<int, IView> views = new Dictionary<int, IView>();
         private readonly Dictionary<int, HashSet<int>> watchers = new Dictionary<int, HashSet<int>>();
+        private readonly Dictionary<int, HashSet<int>> shadowWatchers = new Dictionary<int, HashSet<int>>();
+        private readonly Dictionary<int, HashSet<int>> polled = new Dictionary<int, HashSet<int>>();
         private readonly Control marshal = new Control();
         private int nextView = 1;
 
@@ -28,6 +30,9 @@ namespace DRAVEVIO.DTM500.Library
             Device = device;
             marshal.CreateControl();
             IntPtr forceHandle = marshal.Handle;
+            Timer cycle = new Timer { Interval = 1000 };
+            cycle.Tick += (s, e) => Poll();
+            cycle.Start();
         }
 
         /// <summary>The device behind the DTM.</summary>
@@ -52,6 +57,9 @@ namespace DRAVEVIO.DTM500.Library
         {
             CloseRequested?.Invoke(invokeId);
         }
+
+        /// <summary>Raised when a view asks the frame to open the control with this name (&amp;&amp;private_FDT&amp;&amp; items).</summary>
+        public event Action<string> OpenRequested;
 
         private readonly Queue<Action> queue = new Queue<Action>();
 
@@ -120,12 +128,19 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Stores a value; a change is reported to the views watching the item.</summary>
         public void Set(string name, object value, bool byDevice = false)
         {
-            object old = Get(name);
+            object old = Get(name), kept = Device[name];
+            if (!byDevice && ItemBinding.IsNumber(value) && ItemBinding.IsNumber(kept))
+                value = Convert.ChangeType(value, kept.GetType(), CultureInfo.InvariantCulture);
             if (byDevice && Device.Holds(name))
                 shadows[name] = value;
+            if (byDevice)
+                oldValues[name] = value; // a value loaded from the device is its own old value
+            if (name == "&&private_FDT&&FDT_Operation" && Equals(value, "IFdtActiveX::OpenActiveXControlRequest"))
+                OpenRequested?.Invoke(Get("&&private_FDT&&ActiveX_Viewname") as string);
             if (Equal(old, value))
                 return;
-            oldValues[name] = old;
+            if (!byDevice)
+                oldValues[name] = old;
             values[name] = value;
             if (!byDevice && Device.Holds(name))
                 Dirty.Add(name);
@@ -151,8 +166,14 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Reports the item's current value to every view watching it.</summary>
         public void Notify(string name)
         {
+            Notify(name, false);
+        }
+
+        /// <summary>With shadow true, tells the views that watch the device's value of the item.</summary>
+        private void Notify(string name, bool shadow)
+        {
             HashSet<int> set;
-            if (!watchers.TryGetValue(Handle(name), out set))
+            if (!(shadow ? shadowWatchers : watchers).TryGetValue(Handle(name), out set))
                 return;
             int handle = Handle(name);
             foreach (int viewHandle in set.ToArray())
@@ -161,7 +182,7 @@ namespace DRAVEVIO.DTM500.Library
                 {
                     IView view;
                     if (set.Contains(viewHandle) && views.TryGetValue(viewHandle, out view))
-                        view.NotifyChanged(handle, false, 1, 0);
+                        view.NotifyChanged(handle, shadow, 1, 0);
                 });
             }
         }
@@ -172,26 +193,46 @@ namespace DRAVEVIO.DTM500.Library
             return views.TryGetValue(viewHandle, out view) ? view : null;
         }
 
-        internal void Watch(int viewHandle, int itemHandle)
+        /// <summary>The view hears of the item's changes; with shadow, also of the device's; with cycle, the item is read from the device cyclically.</summary>
+        internal void Watch(int viewHandle, int itemHandle, bool shadow = false, bool cycle = false)
+        {
+            Add(watchers, viewHandle, itemHandle);
+            if (shadow)
+                Add(shadowWatchers, viewHandle, itemHandle);
+            if (cycle)
+                Add(polled, viewHandle, itemHandle);
+        }
+
+        private static void Add(Dictionary<int, HashSet<int>> lists, int viewHandle, int itemHandle)
         {
             HashSet<int> set;
-            if (!watchers.TryGetValue(itemHandle, out set))
-                watchers[itemHandle] = set = new HashSet<int>();
+            if (!lists.TryGetValue(itemHandle, out set))
+                lists[itemHandle] = set = new HashSet<int>();
             set.Add(viewHandle);
         }
 
         internal void Unwatch(int viewHandle, int itemHandle)
         {
             HashSet<int> set;
-            if (watchers.TryGetValue(itemHandle, out set))
-                set.Remove(viewHandle);
+            foreach (Dictionary<int, HashSet<int>> lists in new[] { watchers, shadowWatchers, polled })
+                if (lists.TryGetValue(itemHandle, out set))
+                    set.Remove(viewHandle);
         }
 
         internal void Forget(int viewHandle)
         {
             views.Remove(viewHandle);
-            foreach (HashSet<int> set in watchers.Values)
+            foreach (HashSet<int> set in watchers.Values.Concat(shadowWatchers.Values).Concat(polled.Values))
                 set.Remove(viewHandle);
+        }
+
+        /// <summary>One cyclic read of every item a view polls: the device answers with its present value.</summary>
+        public void Poll()
+        {
+            if (!Device.Connected)
+                return;
+            foreach (int itemHandle in polled.Where(p => p.Value.Count > 0).Select(p => p.Key).ToList())
+                Device.Poll(Name(itemHandle));
         }
 
         public GeneralCodes fncRegisterView(IView view)
@@ -213,7 +254,7 @@ namespace DRAVEVIO.DTM500.Library
         public GeneralCodes fncRegisterViewAtAppletItem(string itemName, bool shadow, int viewHandle, ref int itemHandle, int cycleTime, int userLong)
         {
             itemHandle = Handle(itemName);
-            Watch(viewHandle, itemHandle);
+            Watch(viewHandle, itemHandle, shadow);
             return GeneralCodes.S_OK;
         }
 
@@ -312,7 +353,10 @@ namespace DRAVEVIO.DTM500.Library
             Dictionary<string, object> written = Dirty.ToDictionary(n => n, n => Get(n));
             Dirty.Clear();
             foreach (KeyValuePair<string, object> pair in written)
+            {
                 shadows[pair.Key] = pair.Value;
+                Notify(pair.Key, true);
+            }
             Device.Write(sequence, written);
         }
     }
@@ -336,9 +380,9 @@ namespace DRAVEVIO.DTM500.Library
         internal AppletItemManager Store { get { return store; } }
 
         /// <summary>Registers the item for this view; the view is told its current value at once.</summary>
-        public DTGSVItem Register(DataTypeId type, string name, bool shadow, DTGSVItemType itemType)
+        public DTGSVItem Register(DataTypeId type, string name, bool shadow, DTGSVItemType itemType, int cycleTime = 0)
         {
-            DTGSVItem item = Register(type, name, shadow, itemType, false);
+            DTGSVItem item = Register(type, name, shadow, itemType, false, cycleTime > 0);
             if (item != null && store.Get(name) != null)
             {
                 IView view = store.View(ViewHandle);
@@ -348,7 +392,7 @@ namespace DRAVEVIO.DTM500.Library
             return item;
         }
 
-        internal DTGSVItem Register(DataTypeId type, string name, bool shadow, DTGSVItemType itemType, bool quiet)
+        internal DTGSVItem Register(DataTypeId type, string name, bool shadow, DTGSVItemType itemType, bool quiet, bool cycle = false)
         {
             if (string.IsNullOrEmpty(name))
                 return null;
@@ -359,7 +403,7 @@ namespace DRAVEVIO.DTM500.Library
                 item = new DTGSVItem(name, type, handle, shadow) { ItemType = itemType };
                 items[handle] = item;
             }
-            store.Watch(ViewHandle, handle);
+            store.Watch(ViewHandle, handle, shadow, cycle);
             return item;
         }
 
@@ -370,12 +414,12 @@ namespace DRAVEVIO.DTM500.Library
 
         public DTGSVItem Register(DataTypeId type, string name, bool shadow, int cycleTime, DTGSVItemType itemType)
         {
-            return Register(type, name, shadow, itemType);
+            return Register(type, name, shadow, itemType, cycleTime);
         }
 
         public DTGSVItem Register(DataTypeId type, string name, bool shadow, int cycleTime, int userLong, DTGSVItemType itemType)
         {
-            return Register(type, name, shadow, itemType);
+            return Register(type, name, shadow, itemType, cycleTime);
         }
 
         public DTGSVItem Register(DTGDataTypeIDs type, string name, bool shadow, DTGSVItemType itemType)

@@ -237,12 +237,12 @@ namespace DRAVEVIO.DTM500.Library
             return (RecordState)Convert.ToInt32(store.Get(Identifier) ?? 0);
         }
 
-        /// <summary>The command number, the device's response code and a status byte.</summary>
+        /// <summary>The command number, the device's response code and a status byte; a reply the DTM has answered is done (code 0).</summary>
         public int[] GetRecordResponseCode()
         {
             int command;
             int.TryParse(Identifier.Split('_').ElementAtOrDefault(2), out command);
-            int code = store.Device.Faults.Values.Where(f => f.Key == Identifier).Select(f => f.Value).FirstOrDefault();
+            int code = store.Waiting.ContainsKey(Identifier) ? store.Device.Faults.Values.Where(f => f.Key == Identifier).Select(f => f.Value).FirstOrDefault() : 0;
             return new int[] { command, code, 0 };
         }
 
