@@ -150,6 +150,26 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
+        public void AbortingTheTwoPointCalibrationAtTheBufferTemperatureEndsIt()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Calibration");
+                dtm.Show(view, "DTM_PV_MANUAL_CAL");
+                dtm.Click(Dtm.Button(view, "startPVCal1", "btnStartCal2"));
+                dtm.Choose(Page<DTGLblCmbUnit>(view, "twoPtManualCal_HAC1", "dtgLblCmbUnit_pHSensTyp"), "No");
+                dtm.Click(Dtm.Button(view, "twoPtManualCal_HAC1", "button1"));
+                dtm.Click(Dtm.Button(view, "twoPtManualCal_Seq31", "button2"));
+
+                Assert.Equal(new[] { "startPVCal1" }, Dtm.Shown(view));
+                Assert.Equal(0, dtm.Device["calibrationStatus"]);
+                Assert.Equal(0, dtm.Device["calibrationMode"]);
+                dtm.Click(Dtm.Button(view, "startPVCal1", "btnStartCal2"));
+                Assert.Equal(new[] { "twoPtManualCal_HAC1" }, Dtm.Shown(view));
+            }
+        }
+
+        [Fact]
         public void ManualCalibrationsDoNotStartWhileAnotherCalibrationRuns()
         {
             using (Dtm dtm = new Dtm())

@@ -101,6 +101,21 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
+        public void TheDeviceStatusReportsAllThirtyTwoAlarms()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                IDTMStartAlwaysCallback frame = dtm.AlwaysView;
+                DeviceStatusFlag status = DeviceStatusFlag.NORMAL;
+                StatusInformation[] alarms = null;
+                dtm.Device.Publish("diagnosisDeviceStatus", new[] { 0xFF, 0xFF, 0xFF, 0xFF, 0, 0 });
+                Assert.True(frame.GetOnlineDeviceStatus(ref status, ref alarms));
+                Assert.Equal(DeviceStatusFlag.NOT_NORMAL, status);
+                Assert.Equal(32, alarms.Count(a => a.name != null));
+            }
+        }
+
+        [Fact]
         public void VerifyRejectsAnOutOfRangeValue()
         {
             using (Dtm dtm = new Dtm())

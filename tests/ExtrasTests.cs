@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -29,6 +31,26 @@ namespace QUAVARO.Tests
                 Assert.Equal(1.0, dtm.Device["damping"]);
                 Assert.Equal(" ", dtm.Device["servicePassword"]);
                 Assert.Equal(1.0, dtm["damping"]);
+            }
+        }
+
+        [Fact]
+        public void AFactoryResetStepAbortedOnAHartErrorEndsSoTheNextResetRuns()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Extras");
+                dtm.Device.Faults["ResetToFactoryDefault"] = new KeyValuePair<string, int>("HART_CMD_200_W", 9);
+                Dlg.Answer = (text, buttons) => buttons == MessageBoxButtons.AbortRetryIgnore ? DialogResult.Abort : DialogResult.OK;
+                dtm.Click(Dtm.Field<Button>(view, "button1"));
+                Assert.Contains(Dlg.Shown, t => t.Contains("Command: 200"));
+                Assert.DoesNotContain(dtm.Device.Log, l => l.Key == "ResetToFactoryDefault");
+
+                dtm.Device.Faults.Clear();
+                dtm.Device["damping"] = 7.5;
+                dtm.Click(Dtm.Field<Button>(view, "button1"));
+                Assert.DoesNotContain(Dlg.Shown, t => t.Contains("running in background"));
+                Assert.Equal(1.0, dtm.Device["damping"]);
             }
         }
 

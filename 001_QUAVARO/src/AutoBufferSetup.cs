@@ -774,9 +774,7 @@ namespace QUAVARO
 
             if (unitCode == ((int)StarlightCalibrationSendTempUnitOptions.DEG_CELSIUS))
             {
-                // 0.555555 stands for 5/9, so the result is slightly low, for example 212 °F gives
-                // 99.99990 rather than 100.
-                dReturn = (dbValue - 32) * 0.555555;
+                dReturn = (dbValue - 32) * 5 / 9;
             }
             else if (unitCode == ((int)StarlightCalibrationSendTempUnitOptions.DEG_FAHRENHEIT))
             {

@@ -1368,7 +1368,11 @@ namespace QUAVARO
                             DTGSequence seq = sequenceManager.GetSequenceByIdentifier(ai.ItemName);
                             //if Sequence registered processing the notification
                             if (seq != null)
+                            {
+                                // Named, so that RecordMgr's abort of a failed command ends it.
+                                Helper.CurrentSequenceName = seq.Identifier;
                                 seq.RaiseEvent(ai.ItemName, objValue, lStateInfo, bShadowValue);
+                            }
                         }
                         break;
                 }

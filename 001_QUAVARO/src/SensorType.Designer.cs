@@ -593,7 +593,7 @@ namespace QUAVARO
 			double output = 0;
 			if (unitCode == 32) //degC
 			{
-				output = (0.555555 * (degrees - 32.0));
+				output = ((degrees - 32.0) * 5 / 9);
 			}
 			else if (unitCode == 33) //degF
 			{

@@ -806,9 +806,8 @@ namespace QUAVARO
             if (unitCode == 32)
             {
                 // Unit code 32 is the Celsius target, so this converts a Fahrenheit value to
-                // Celsius. 0.555555 approximates 5/9, so 212 °F gives 0.555555 × 180 = 99.9999,
-                // not exactly 100.
-                tempDegrees = 0.555555 * (degrees - 32);
+                // Celsius. For example, 212 °F gives 180 × 5 / 9 = 100 °C.
+                tempDegrees = (degrees - 32) * 5 / 9;
             }
             else if (unitCode == 33)
             {

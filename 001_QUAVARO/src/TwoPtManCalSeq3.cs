@@ -12,8 +12,8 @@ namespace QUAVARO
 	/// <summary>
 	/// One step of the two-point manual calibration. Continue commits the buffer temperature, runs
 	/// WriteBufCal2Pt, then writes calibration status and mode with WriteCalModeStatus, reads
-	/// results back with ReadBufCal2Pt and raises OnShowGUI for TwoPtCalSeq4. Abort raises
-	/// OnShowGUI for DTM_PV_MANUAL_CAL.
+	/// results back with ReadBufCal2Pt and raises OnShowGUI for TwoPtCalSeq4. Abort writes mode and
+	/// status 0 with WriteCalModeStatus and raises OnShowGUI for DTM_PV_MANUAL_CAL.
 	/// </summary>
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public sealed class TwoPtManCalSeq3 : UserControl, IView
@@ -479,9 +479,14 @@ namespace QUAVARO
 
 		private void button2_Click(object sender, EventArgs e)
 		{
+			// The calibration is ended in the device first, as TwoPtManCalSeq4's Abort does. The
+			// write goes through the AlwaysView, so this page's handlers do not take its end for
+			// the next step.
+			DTGItems.PutItemValue("calibrationMode", 0);
+			DTGItems.PutItemValue("calibrationStatus", 0);
+			objAlwaysView.StartSequence("WriteCalModeStatus");
 
-
-			// With no subscriber, Abort does nothing.
+			// With no subscriber, Abort does not go back.
 			if (OnShowGUI != null)
 			{
 				if (this.InvokeRequired)

@@ -79,11 +79,6 @@ namespace QUAVARO
         private bool blnAlteredManTempSetPt = false;
         double dblManualTempCurrentVal = 0;
         private bool blnDiscardChanges = false;
-        /// <summary>
-        /// Last device status word reported. A repeat of the same word skips rebuilding the alarm
-        /// list.
-        /// </summary>
-        private long lDiagValue = 0;
         #endregion
 
         # region "Internal Enum Definitions "
@@ -711,10 +706,14 @@ namespace QUAVARO
                     blnRegSucceeded = false;
                 }
                 // The descriptor is kept in step with the frame like the tag.
-                if (dtgItems.Register(DataTypeId.PACKED_ASCII, "descriptor", false, DTGSVItemType.SV_DTGSVITEM) == null
-                    || dtgItems.Register(DataTypeId.ASCII, "&&private_PM&&Descriptor", false, DTGSVItemType.SV_DTGSVITEM) == null)
+                if (dtgItems.Register(DataTypeId.PACKED_ASCII, "descriptor", false, DTGSVItemType.SV_DTGSVITEM) == null)
                 {
-                    DebugTrace.LogError(COMPONENT_NAME, "Failed to Register descriptor");
+                    DebugTrace.LogError(COMPONENT_NAME, "Failed to Register Descriptor for DTM");
+                    blnRegSucceeded = false;
+                }
+                if (dtgItems.Register(DataTypeId.ASCII, "&&private_PM&&Descriptor", false, DTGSVItemType.SV_DTGSVITEM) == null)
+                {
+                    DebugTrace.LogError(COMPONENT_NAME, "Failed to Register Descriptor for Frame");
                     blnRegSucceeded = false;
                 }
                 if (dtgItems.Register(DataTypeId.INTEGER8, "linearity", false, DTGSVItemType.SV_DTGSVITEM) == null)
@@ -1349,6 +1348,11 @@ namespace QUAVARO
                 objDownloadSeq = objSequenceManager.RegisterSequence("Download_ManualTempSetPt", 0);
                 objDownloadSeq.SequenceStateChanged += new EventHandler<SequenceStateEventArgs>(objDownloadSeq_SequenceStateChanged);
             }
+
+            // The steps of the Extras view's factory reset, without a handler here: RecordMgr finds
+            // the one Extras names by this name, so that its abort of a failed command ends it.
+            objSequenceManager.RegisterSequence("WriteServicePassword", 0);
+            objSequenceManager.RegisterSequence("ResetToFactoryDefault", 0);
         }
 
         #region CommunicationActive
@@ -1740,10 +1744,8 @@ namespace QUAVARO
             UInt32 DevVal = 0;
             try
             {
-                // Holds at most 22 entries, one per reported alarm plus the connection entry. The
-                // 32-bit loop can set up to 32 bits, so more than 22 reported alarms would throw
-                // IndexOutOfRangeException.
-                StatusInfo = new StatusInformation[22];
+                // One entry for each of the 32 alarm bits, plus the connection entry.
+                StatusInfo = new StatusInformation[33];
 
                 int intStatusInfoCount = 0;
                 string strTemp;
@@ -1782,34 +1784,29 @@ namespace QUAVARO
                     }
 
                     DevVal = BitConverter.ToUInt32(bytarrDiagbytes, 0);
-                    // The alarms are rebuilt on every call, so an alarm that persists is reported
-                    // again.
+                    enmStr = dtgItems.FncEnumFromDdm2String("Diagnosis_Bit_Def");
+                    ulErrValue = 0x00000001;
+
+                    // Walks all 32 bits from bit 0 upward, and the bit position is the index
+                    // looked up in the enum string. For example, DevVal 0x00000005 has bits 0
+                    // and 2 set, so only the texts at indices 0 and 2 are reported. A set bit
+                    // whose text is empty is not counted as an alarm.
+                    for (int iTempIndex = 0; iTempIndex <= 31; iTempIndex++)
                     {
-                        enmStr = dtgItems.FncEnumFromDdm2String("Diagnosis_Bit_Def");
-                        lDiagValue = (long)DevVal;
-                        ulErrValue = 0x00000001;
-
-                        // Walks all 32 bits from bit 0 upward, and the bit position is the index
-                        // looked up in the enum string. For example, DevVal 0x00000005 has bits 0
-                        // and 2 set, so only the texts at indices 0 and 2 are reported. A set bit
-                        // whose text is empty is not counted as an alarm.
-                        for (int iTempIndex = 0; iTempIndex <= 31; iTempIndex++)
+                        if ((DevVal & ulErrValue) != 0)
                         {
-                            if ((DevVal & ulErrValue) != 0)
+                            strTemp = DTGHelper.FncStringValFromEnmString(ref enmStr, iTempIndex);
+                            if (!string.IsNullOrEmpty(strTemp))
                             {
-                                strTemp = DTGHelper.FncStringValFromEnmString(ref enmStr, iTempIndex);
-                                if (!string.IsNullOrEmpty(strTemp))
-                                {
-                                    bRes = false;
-                                    StatusInfo[intStatusInfoCount].description = "Alarm detetced in " + strTemp;
-                                    StatusInfo[intStatusInfoCount].name = strTemp;
-                                    StatusInfo[intStatusInfoCount].index = intStatusInfoCount;
+                                bRes = false;
+                                StatusInfo[intStatusInfoCount].description = "Alarm detetced in " + strTemp;
+                                StatusInfo[intStatusInfoCount].name = strTemp;
+                                StatusInfo[intStatusInfoCount].index = intStatusInfoCount;
 
-                                    intStatusInfoCount++;
-                                }
+                                intStatusInfoCount++;
                             }
-                            ulErrValue *= 2;
                         }
+                        ulErrValue *= 2;
                     }
 
                     dtgItems.UnRegister(dtgItems.GetItemByName("diagnosisDeviceStatus"));
