@@ -1031,7 +1031,7 @@ namespace QUAVARO
             GeneralCodes hResult = objAppManager.fncPutStringValue(FDTInvokeIdHdl, strInvokeID);
             if (hResult != GeneralCodes.OK)
                 objDlg.DTGErrorMsg(this.Name, SeverityLevel.INFO, "Updating AppletItems in ActiveX - FDTInvokeIdHdl FAILED");
-            hResult = objAppManager.fncPutStringValue(FDTActiveXViewNameHdl, "ABB.DTM500.Library.DTGAbout");
+            hResult = objAppManager.fncPutStringValue(FDTActiveXViewNameHdl, "DRAVEVIO.DTM500.Library.DTGAbout");
             if (hResult != GeneralCodes.OK)
                 objDlg.DTGErrorMsg(this.Name, SeverityLevel.INFO, "Updating AppletItems in ActiveX - FDTActiveXViewNameHdl FAILED");
             hResult = objAppManager.fncPutStringValue(FDTOperationHdl, "IFdtActiveX::OpenActiveXControlRequest");

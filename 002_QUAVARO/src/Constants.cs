@@ -12,10 +12,10 @@ namespace QUAVARO
 
         /// <summary>
         /// The resource lookup root. Resource ids passed to LoadResIcon, LoadResImage and
-        /// LoadResString are resolved under this name, so it must match the embedded resource
-        /// namespace exactly, spaces included.
+        /// LoadResString are resolved under this name, so it must match the name of the resource
+        /// file exactly, spaces included.
         /// </summary>
-        public const string ResourceNameSpace = "ABB DTM APA592PH HARTResources";
+        public const string ResourceNameSpace = "DRAVEVIO DTM APA592PH HARTResources";
 
         #endregion
 
