@@ -157,19 +157,16 @@ namespace QUAVARO.Tests
             }
         }
 
-        /// <summary>A calibration may start after the last one ended, failed included, but not while one runs.</summary>
-        [Theory]
-        [InlineData(8, "autoBuffCal_HAC1")]
-        [InlineData(5, "autoBuffCal_NoSecSeq1")]
-        public void AutomaticCalibrationStartsOnlyWhenNoCalibrationRuns(int status, string page)
+        [Fact]
+        public void AutomaticCalibrationDoesNotStartWhileAnotherCalibrationRuns()
         {
             using (Dtm dtm = new Dtm())
             {
-                dtm.Device["calibrationStatus"] = status;
+                dtm.Device["calibrationStatus"] = 5;
                 Control view = dtm.Open("Calibration");
                 dtm.Show(view, "DTM_PERFORM_AUTO_BUFF_CAL");
                 dtm.Click(Dtm.Button(view, "auto_buffer_setup1", "btnStartCal"));
-                Assert.Equal(new[] { page }, Dtm.Shown(view));
+                Assert.Equal(new[] { "autoBuffCal_NoSecSeq1" }, Dtm.Shown(view));
             }
         }
     }

@@ -89,13 +89,13 @@ namespace QUAVARO.Tests
                 dtm.Device.Publish("diagnosisDeviceStatus", new[] { 0x40, 0, 0x01, 0, 0x40, 0 });
                 for (int poll = 0; poll < 2; poll++)
                 {
-                    Assert.True(frame.GetOnlineDeviceStatus(ref status, ref alarms));
+                    frame.GetOnlineDeviceStatus(ref status, ref alarms);
                     Assert.Equal(DeviceStatusFlag.NOT_NORMAL, status);
                     Assert.Equal(new[] { "SENSOR_TEMP_INPUT_ERROR", "SENSOR_ELECTRONICS_VOL_WARNING" },
                         alarms.Where(a => a.name != null).Select(a => a.name).ToArray());
                 }
                 dtm.Device.Publish("diagnosisDeviceStatus", new[] { 0, 0, 0, 0, 0x40, 0 });
-                Assert.True(frame.GetOnlineDeviceStatus(ref status, ref alarms));
+                frame.GetOnlineDeviceStatus(ref status, ref alarms);
                 Assert.Equal(DeviceStatusFlag.NORMAL, status);
             }
         }

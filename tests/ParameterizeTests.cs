@@ -164,22 +164,6 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
-        public void SwitchingWriteProtectionOffUnlocksTheDeviceBeforeTheParameters()
-        {
-            using (Dtm dtm = new Dtm())
-            {
-                dtm.Device.Publish("swWriteProtection", 1);
-                Control view = dtm.Open("Parameterize");
-                dtm.Show(view, "DTM_GENERAL");
-                dtm.Choose(Combo(Dtm.Field<General>(view, "general1"), "dtgLblCmbUnit_SwWriteProtection"), "Off");
-                Tool(dtm, view, "btnToDevice");
-                Assert.Equal(new[] { "WriteSoftwareWriteProtection_139", "Parameterize_DownLoad" }, Written(dtm));
-                Assert.True(dtm.Device.Log[0].Value.ContainsKey("swWriteProtection"));
-                Assert.Equal(0, dtm.Device["swWriteProtection"]);
-            }
-        }
-
-        [Fact]
         public void AFrameLockKeepsWriteProtectionFromBeingSwitched()
         {
             using (Dtm dtm = new Dtm())
@@ -198,12 +182,16 @@ namespace QUAVARO.Tests
         {
             using (Dtm dtm = new Dtm())
             {
+                dtm.Device.Publish("swWriteProtection", 1);
                 Control view = dtm.Open("Parameterize");
+                dtm.Show(view, "DTM_GENERAL");
+                dtm.Choose(Combo(Dtm.Field<General>(view, "general1"), "dtgLblCmbUnit_SwWriteProtection"), "Off");
                 dtm.Show(view, "DTM_IP_OP");
                 dtm.Type(Box(Dtm.Field<InputOutput>(view, "inputOutput1"), "dtgLabelTextUnit_PV_Damping"), "5");
                 dtm.Device["refImpedanceLimit"] = 150.0;
                 Tool(dtm, view, "btnToDevice");
                 Assert.Equal(new[] { "WriteSoftwareWriteProtection_139", "Parameterize_DownLoad" }, Written(dtm));
+                Assert.True(dtm.Device.Log[0].Value.ContainsKey("swWriteProtection"));
                 Assert.Equal(5.0, dtm.Device["damping"]);
                 Assert.Equal(150.0, dtm["refImpedanceLimit"]);
 

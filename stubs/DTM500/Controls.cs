@@ -97,14 +97,8 @@ namespace DRAVEVIO.DTM500.Library
         public KeyValuePair<int, string>[] Entries(string name)
         {
             KeyValuePair<int, string>[] entries = null;
-            try
-            {
-                if (Items != null && !string.IsNullOrEmpty(name))
-                    entries = Items.GetEnumEntries(name);
-            }
-            catch (Exception)
-            {
-            }
+            if (Items != null && !string.IsNullOrEmpty(name))
+                entries = Items.GetEnumEntries(name);
             return entries ?? new KeyValuePair<int, string>[0];
         }
 
@@ -114,14 +108,8 @@ namespace DRAVEVIO.DTM500.Library
             if (string.IsNullOrEmpty(id))
                 return "";
             string text = null;
-            try
-            {
-                if (Resource != null)
-                    text = Resource.GetTextFromResource(id);
-            }
-            catch (Exception)
-            {
-            }
+            if (Resource != null)
+                text = Resource.GetTextFromResource(id);
             return string.IsNullOrEmpty(text) ? id : text;
         }
 
@@ -143,14 +131,8 @@ namespace DRAVEVIO.DTM500.Library
 
         public void Changed(string name, DataState state)
         {
-            try
-            {
-                if (Resource != null && !string.IsNullOrEmpty(name))
-                    Resource.UpdateParameterDataState(name, state);
-            }
-            catch (Exception)
-            {
-            }
+            if (Resource != null && !string.IsNullOrEmpty(name))
+                Resource.UpdateParameterDataState(name, state);
         }
 
         public static string Format(object value, int precision)
@@ -1354,9 +1336,8 @@ namespace DRAVEVIO.DTM500.Library
     }
 
     // ------------------------------------------------------------------------------------------------
-    // A table of curve points (X, Y). Bound to the array items ObjectNameX / ObjectNameY, or, when those
-    // hold no array, to one item per point named ObjectNameX + "_00", "_01", ...; ObjectNamePointCount
-    // gives the number of points used.
+    // A table of curve points (X, Y). Bound to one item per point named ObjectNameX + "_00", "_01", ...;
+    // ObjectNamePointCount gives the number of points used.
     // ------------------------------------------------------------------------------------------------
     public class DTGUserCurveNew : UserControl, IRegUnregister, IEditState
     {
@@ -1411,7 +1392,7 @@ namespace DRAVEVIO.DTM500.Library
         public void Register(IAppletItemManager mgr, IResource res)
         {
             originalX = originalY = null;
-            List<string> names = new List<string> { objectNameX, objectNameY, objectNamePointCount };
+            List<string> names = new List<string> { objectNamePointCount };
             for (int i = 0; i < maxRows; i++)
                 names.AddRange(new[] { PointName(objectNameX, i), PointName(objectNameY, i) });
             bind.Register(mgr, res, names);
@@ -1448,7 +1429,7 @@ namespace DRAVEVIO.DTM500.Library
 
         private void OnItemChanged(string name)
         {
-            if (!grid.IsCurrentCellInEditMode && (name == objectNameX || name == objectNameY || name == objectNamePointCount
+            if (!grid.IsCurrentCellInEditMode && (name == objectNamePointCount
                 || name.StartsWith(objectNameX + "_", StringComparison.Ordinal) || name.StartsWith(objectNameY + "_", StringComparison.Ordinal)))
                 ReadPoints();
         }
@@ -1470,9 +1451,6 @@ namespace DRAVEVIO.DTM500.Library
 
         private List<double> ItemPoints(string name)
         {
-            Array array = bind.Get(name) as Array;
-            if (array != null)
-                return array.Cast<object>().Select(v => ItemBinding.ToDouble(v) ?? 0).ToList();
             List<double> points = new List<double>();
             bool any = false;
             for (int i = 0; i < maxRows; i++)
@@ -1492,7 +1470,7 @@ namespace DRAVEVIO.DTM500.Library
             return list;
         }
 
-        /// <summary>Stores the points in the items (array items when they hold arrays, else one item per point).</summary>
+        /// <summary>Stores the points in the items, one item per point.</summary>
         private void WritePoints()
         {
             if (!bind.IsRegistered)
@@ -1505,11 +1483,8 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (string.IsNullOrEmpty(name))
                 return;
-            if (bind.Get(name) is Array)
-                bind.Put(name, points.ToArray());
-            else
-                for (int i = 0; i < points.Count; i++)
-                    bind.Put(PointName(name, i), points[i]);
+            for (int i = 0; i < points.Count; i++)
+                bind.Put(PointName(name, i), points[i]);
         }
 
         private void SetPoints(IList<double> x, IList<double> y)

@@ -560,7 +560,6 @@ namespace DRAVEVIO.DTM500.Library
         UNKNOWN_USER = 0,
 
         // observer / viewer
-        OBSERVER = 1,
         VIEW_OBSERVER = 1,
         V4Watch = 1,
         SV4USER_USER_VIEWER = 1,

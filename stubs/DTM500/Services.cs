@@ -105,7 +105,6 @@ namespace DRAVEVIO.DTM500.Library
     public class ResourceServer : IResourceServer
     {
         private readonly Dictionary<string, Dictionary<string, string>> files = new Dictionary<string, Dictionary<string, string>>();
-        private readonly Dictionary<string, string> strings = new Dictionary<string, string>();
         private string culture = "";
 
         public void SetCulture(string name)
@@ -118,10 +117,10 @@ namespace DRAVEVIO.DTM500.Library
             culture = new CultureInfo(countryCode).Name;
         }
 
+        /// <summary>The id itself: the stand-in has no string table.</summary>
         public string GetString(string id)
         {
-            string text;
-            return id != null && strings.TryGetValue(id, out text) ? text : id;
+            return id;
         }
 
         public string GetStringFromFile(string id, string baseName)
