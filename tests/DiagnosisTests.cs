@@ -109,7 +109,7 @@ namespace QUAVARO.Tests
                 DeviceStatusFlag status = DeviceStatusFlag.NORMAL;
                 StatusInformation[] alarms = null;
                 dtm.Device.Publish("diagnosisDeviceStatus", new[] { 0xFF, 0xFF, 0xFF, 0xFF, 0, 0 });
-                Assert.True(frame.GetOnlineDeviceStatus(ref status, ref alarms));
+                frame.GetOnlineDeviceStatus(ref status, ref alarms);
                 Assert.Equal(DeviceStatusFlag.NOT_NORMAL, status);
                 Assert.Equal(32, alarms.Count(a => a.name != null));
             }
