@@ -18,7 +18,7 @@ public static class Program
     };
 
     /// <summary>Creates the DTM control known by this ProgId ("QUAVARO.Calibration", ...), or null when there is none.</summary>
-    public static Control CreateView(string progId)
+    private static Control CreateView(string progId)
     {
         Type type = new[] { typeof(QUAVARO.AlwaysView).Assembly, typeof(DtmObject).Assembly }.SelectMany(a => a.GetTypes())
             .FirstOrDefault(t => typeof(IDtmActiveXControl).IsAssignableFrom(t) && AppletItemManager.ProgId(t) == progId);
@@ -43,7 +43,7 @@ public static class Program
     }
 
     /// <summary>What the frame does for a DTM menu entry: connect, disconnect, or open the entry's view.</summary>
-    public static void Choose(DtmObject dtm, string entry)
+    private static void Choose(DtmObject dtm, string entry)
     {
         string progId;
         if (entry == "Connect")
