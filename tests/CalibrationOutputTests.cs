@@ -9,7 +9,7 @@ namespace QUAVARO.Tests
     public class CalibrationOutputTests
     {
         [Fact]
-        public void FixAndTrimTheOutputThenLeavingOrClosingReleasesIt()
+        public void FixAndTrimTheOutputThenLeavingOrClosingReleasesItAndKeepsTheTrims()
         {
             using (Dtm dtm = new Dtm())
             {
@@ -46,9 +46,10 @@ namespace QUAVARO.Tests
                 Dtm.Field<RadioButton>(page, "rbtAdjustment4mA").Checked = true;
                 dtm.Pump();
                 Assert.Equal(4.0, dtm.Device["fixedOutputValue"]);
-                view.FindForm().Close();
-                dtm.Pump();
+                dtm.Press(Dtm.Field<DTGButtonControl>(view, "dtgButtonControl1"), 3);
                 Assert.Equal(0.0, dtm.Device["fixedOutputValue"]);
+                Assert.Equal(4.03, dtm.Device["trimDacLowerEndpoint"]);
+                Assert.Equal(19.96, dtm.Device["trimDacUpperEndpoint"]);
             }
         }
     }

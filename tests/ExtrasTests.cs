@@ -35,19 +35,20 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
-        public void AFactoryResetStepAbortedOnAHartErrorEndsSoTheNextResetRuns()
+        public void AnAbortedFactoryResetStepLeavesTheDeviceAndTheNextResetRuns()
         {
             using (Dtm dtm = new Dtm())
             {
                 Control view = dtm.Open("Extras");
-                dtm.Device.Faults["ResetToFactoryDefault"] = new KeyValuePair<string, int>("HART_CMD_200_W", 9);
+                dtm.Device["damping"] = 7.5;
+                dtm.Device.Faults["WriteServicePassword"] = new KeyValuePair<string, int>("HART_CMD_129_W", 9);
                 Dlg.Answer = (text, buttons) => buttons == MessageBoxButtons.AbortRetryIgnore ? DialogResult.Abort : DialogResult.OK;
                 dtm.Click(Dtm.Field<Button>(view, "button1"));
-                Assert.Contains(Dlg.Shown, t => t.Contains("Command: 200"));
-                Assert.DoesNotContain(dtm.Device.Log, l => l.Key == "ResetToFactoryDefault");
+                Assert.Contains(Dlg.Shown, t => t.Contains("Command: 129"));
+                Assert.Equal(7.5, dtm.Device["damping"]);
+                Assert.Equal(" ", dtm.Device["servicePassword"]);
 
                 dtm.Device.Faults.Clear();
-                dtm.Device["damping"] = 7.5;
                 dtm.Click(Dtm.Field<Button>(view, "button1"));
                 Assert.DoesNotContain(Dlg.Shown, t => t.Contains("running in background"));
                 Assert.Equal(1.0, dtm.Device["damping"]);

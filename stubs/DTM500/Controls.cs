@@ -1,7 +1,8 @@
 // Stand-in for the DTM500 library's controls, written from the project's calls. Not the real library.
 // Data-bound controls follow one rule: a user edit is written to its applet item at once (Enter, leaving
 // the box, picking an entry, ticking) and stays "uncommitted" until CommitParameterChange (or
-// DTGCtrlItemHandler.CommitDataChanges); discarding writes the value from before the first edit back.
+// DTGCtrlItemHandler.CommitDataChanges); discarding writes the value from before the first edit back,
+// unless the edit has reached the device since.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -92,6 +93,12 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (Items != null && !string.IsNullOrEmpty(name))
                 Items.PutItemValue(name, value);
+        }
+
+        /// <summary>True while a change of the item has not reached the device.</summary>
+        public bool Pending(string name)
+        {
+            return Items != null && Items.Store.Pending(name);
         }
 
         public KeyValuePair<int, string>[] Entries(string name)
@@ -783,12 +790,12 @@ namespace DRAVEVIO.DTM500.Library
             original = null;
         }
 
-        bool IEditState.IsModified { get { return modified || (typing && bind.IsRegistered && txt.Text != bind.Display(DisplayName, precision)); } }
+        bool IEditState.IsModified { get { return (modified && bind.Pending(objectNameText)) || (typing && bind.IsRegistered && txt.Text != bind.Display(DisplayName, precision)); } }
 
         void IEditState.DiscardChange()
         {
             typing = false;
-            if (modified && bind.IsRegistered)
+            if (modified && bind.Pending(objectNameText))
             {
                 bind.Put(objectNameText, original);
                 bind.Changed(objectNameText, DataState.Unmodified);
@@ -1026,11 +1033,11 @@ namespace DRAVEVIO.DTM500.Library
             original = null;
         }
 
-        bool IEditState.IsModified { get { return modified; } }
+        bool IEditState.IsModified { get { return modified && bind.Pending(objectNameCombo); } }
 
         void IEditState.DiscardChange()
         {
-            if (modified && bind.IsRegistered)
+            if (modified && bind.Pending(objectNameCombo))
             {
                 bind.Put(objectNameCombo, original);
                 bind.Changed(objectNameCombo, DataState.Unmodified);
@@ -1323,11 +1330,11 @@ namespace DRAVEVIO.DTM500.Library
             original = null;
         }
 
-        bool IEditState.IsModified { get { return modified; } }
+        bool IEditState.IsModified { get { return modified && bind.Pending(objectNameCheck); } }
 
         void IEditState.DiscardChange()
         {
-            if (modified && bind.IsRegistered)
+            if (modified && bind.Pending(objectNameCheck))
             {
                 bind.Put(objectNameCheck, original);
                 bind.Changed(objectNameCheck, DataState.Unmodified);
@@ -1471,15 +1478,22 @@ namespace DRAVEVIO.DTM500.Library
             originalX = originalY = null;
         }
 
-        bool IEditState.IsModified { get { return originalX != null; } }
+        bool IEditState.IsModified { get { return originalX != null && PointsPending; } }
 
         void IEditState.DiscardChange()
         {
-            if (originalX == null)
-                return;
-            SetPoints(originalX, originalY);
-            WritePoints();
+            if (originalX != null && PointsPending)
+            {
+                SetPoints(originalX, originalY);
+                WritePoints();
+            }
             originalX = originalY = null;
+        }
+
+        /// <summary>True while an edited point has not reached the device.</summary>
+        private bool PointsPending
+        {
+            get { return Enumerable.Range(0, maxRows).Any(i => bind.Pending(PointName(objectNameX, i)) || bind.Pending(PointName(objectNameY, i))); }
         }
 
         private static string PointName(string name, int index)

@@ -41,6 +41,20 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Names of items changed in the DTM and not yet written to the device.</summary>
         internal readonly HashSet<string> Dirty = new HashSet<string>();
 
+        /// <summary>True while a change of the item has not reached the device; items the device does not hold stay the DTM's own.</summary>
+        internal bool Pending(string name)
+        {
+            return Dirty.Contains(name) || !Device.Holds(name);
+        }
+
+        /// <summary>The DTM's changes stop being pending: each item goes back to the device's value.</summary>
+        internal void Revert()
+        {
+            foreach (string name in Dirty.ToList())
+                Set(name, Device[name], true);
+            Dirty.Clear();
+        }
+
         /// <summary>Names of the sequences running now.</summary>
         internal readonly HashSet<string> Running = new HashSet<string>();
 

@@ -149,7 +149,7 @@ namespace DRAVEVIO.DTM500.Library
             return items.StartAdjust(Identifier);
         }
 
-        /// <summary>Exit ends a sequence held by a failed command, whichever view's object of the sequence it comes through: it reports Aborted, and nothing reaches the device.</summary>
+        /// <summary>Exit ends a sequence held by a failed command, whichever view's object of the sequence it comes through: it reports Aborted, and what it would have written goes back to the device's value.</summary>
         public void DOAction(Sequence action)
         {
             AppletItemManager store = items.Store;
@@ -158,6 +158,7 @@ namespace DRAVEVIO.DTM500.Library
                 return;
             store.Waiting.Remove(record);
             store.Running.Remove(Identifier);
+            store.Revert();
             store.Set(Identifier, (int)Sequence.ABORTED, true);
             store.Post(() => store.Set(Identifier, (int)Sequence.IDLE, true));
         }
