@@ -163,14 +163,13 @@ namespace QUAVARO
 
                     // The text is parsed with the device culture's number format, so a comma is
                     // the decimal separator only when that culture uses one.
-                    if (double.TryParse(arrGrdView[intIndex][e.ColumnIndex, e.RowIndex].Value.ToString(), NumberStyles.Number, objCurrentCultInfo.NumberFormat, out dblVal))
+                    if (double.TryParse(arrGrdView[intIndex][e.ColumnIndex, e.RowIndex].Value.ToString(), NumberStyles.Float, objCurrentCultInfo.NumberFormat, out dblVal))
                     {
                         if (e.ColumnIndex == 0)
                         {
-                            // This conversion uses the thread culture, not objCurrentCultInfo, so
-                            // the range check below can read a different number than the one
-                            // stored a few lines later when the two cultures differ.
-                            dbl = Convert.ToDouble(arrGrdView[intIndex][e.ColumnIndex, e.RowIndex].Value.ToString());
+                            // This conversion uses objCurrentCultInfo, so the range check below
+                            // reads the same number as the one stored a few lines later.
+                            dbl = Convert.ToDouble(arrGrdView[intIndex][e.ColumnIndex, e.RowIndex].Value.ToString(), objCurrentCultInfo.NumberFormat);
 
                             // dblTmp holds the temperature unit code from the last notify: 32 is
                             // paired with the °C text and the range -20 to 150, 33 with the °F
@@ -713,7 +712,7 @@ namespace QUAVARO
                     // This result is not used; the conversion below starts from the value shown in
                     // the cell.
                     Convert.ToDouble(DTGItems.GetItemCurrentValue("bufferTable" + j + "Temp[" + i + "]"), objDefaultCultureInfo.NumberFormat);
-                    double tempVal = Convert.ToDouble(arrGrdView[j][0, i].Value);
+                    double tempVal = Convert.ToDouble(arrGrdView[j][0, i].Value, objDefaultCultureInfo.NumberFormat);
 
                     // The unit code decides the direction: 32 converts °F to °C, 33 converts °C to
                     // °F, and any other code leaves the values as they are.
