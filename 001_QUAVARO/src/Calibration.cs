@@ -860,7 +860,10 @@ namespace QUAVARO
         private void RegisterEvent()
         {
             // These subscriptions are removed in Cleanup with delegates built the same way.
-            // Delegate equality by target and method makes that removal match.
+            // Delegate equality by target and method makes that removal match, and the removal
+            // first keeps the second call, from Init, from subscribing twice.
+            objAlwaysView.FDTLockStatus -= new EventHandler<CustomEventArgs>(objAlwaysView_UserLevelUpdate);
+            objAlwaysView.OnCultureChanged -= new EventHandler<CultureArgs>(objAlwaysView_OnCultureChanged);
             objAlwaysView.FDTLockStatus += new EventHandler<CustomEventArgs>(objAlwaysView_UserLevelUpdate);
             objAlwaysView.OnCultureChanged += new EventHandler<CultureArgs>(objAlwaysView_OnCultureChanged);
            
