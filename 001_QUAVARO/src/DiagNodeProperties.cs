@@ -334,7 +334,7 @@ namespace QUAVARO
             //MessageCondition
             XmlNode msgNode = XMLHelper.GetSpecificNode(xNode, "MessageCondition");
             //ReadValue
-            XmlNode[] readValueNodes = XMLHelper.GetChildNodes(msgNode.ChildNodes, "ReadValue");
+            XmlNode[] readValueNodes = msgNode == null ? null : XMLHelper.GetChildNodes(msgNode.ChildNodes, "ReadValue");
             if (readValueNodes != null)
             {
                 messageCondition = new List<MessageConditionStruct>();
@@ -521,13 +521,13 @@ namespace QUAVARO
                 if ((objDiagValue == null) || (string.Equals(diagRadTreeNode.Name, "nodeHealth"))
                 || (messageCondition == null) || controlType == DiagnosisControlType.Configure || controlType == DiagnosisControlType.Overview)
                     return;
-                DiagRadTreeNode.Nodes.Clear();
                 // Clearing child nodes can drop the check mark, so it is captured first and
                 // restored after the new children are added.
                 if (diagRadTreeNode.Checked)
                 {
                     checkState = true;
                 }
+                DiagRadTreeNode.Nodes.Clear();
                 RadTreeNode possibleCause = new RadTreeNode("DTM_POSSIBLECAUSE");
                 RadTreeNode suggestAction = new RadTreeNode("DTM_SUGGESTEDACTION");
                 if (Convert.ToInt32(objDiagValue, objCulture.NumberFormat) > 0)
@@ -676,11 +676,13 @@ namespace QUAVARO
                                             // child icon, but a child at index 1 sets the group to
                                             // 1 at once and ends the child scan.
                                             node.ImageIndex = 0;
+                                            node.SelectedImageIndex = 0;
                                             foreach (RadTreeNode childNode in node.Nodes)
                                             {
                                                 if (childNode.ImageIndex == 1)
                                                 {
                                                     node.ImageIndex = 1;
+                                                    node.SelectedImageIndex = 1;
                                                     if (node.ImageIndex >= node.GetParentByDepth(0).ImageIndex)
                                                     {
                                                         node.GetParentByDepth(0).ImageIndex = node.ImageIndex;
@@ -691,6 +693,7 @@ namespace QUAVARO
                                                 if (node.ImageIndex < childNode.ImageIndex)
                                                 {
                                                     node.ImageIndex = childNode.ImageIndex;
+                                                    node.SelectedImageIndex = childNode.ImageIndex;
                                                 }
                                             }
                                             if (node.ImageIndex >= node.GetParentByDepth(0).ImageIndex)
