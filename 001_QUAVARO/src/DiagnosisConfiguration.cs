@@ -66,7 +66,7 @@ namespace QUAVARO
                 blnInitalizing = true;
                 diagConfigTree.Initialize(objAlwaysView, DiagnosisControlType.Configure);
                 blnInitalizing = false;
-                // This overload enables the tree for MAINTENANCE, EXPERT and VIEW_OBSERVER and
+                // This overload enables the tree for MAINTENANCE and EXPERT and
                 // disables it for every other level; the lock-aware overload with a parameter
                 // disables it for VIEW_OBSERVER and NONE.
                 this.ApplyUserAccess();
@@ -88,7 +88,7 @@ namespace QUAVARO
             if (objAlwaysView == null)
                 return;
 
-            if ((objAlwaysView.UserLevel == SV4USER.MAINTENANCE) || (objAlwaysView.UserLevel == SV4USER.EXPERT) || (objAlwaysView.UserLevel == SV4USER.VIEW_OBSERVER))
+            if ((objAlwaysView.UserLevel == SV4USER.MAINTENANCE) || (objAlwaysView.UserLevel == SV4USER.EXPERT))
             {
                 diagConfigTree.Enabled = true;
             }
