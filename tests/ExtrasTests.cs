@@ -70,6 +70,21 @@ namespace QUAVARO.Tests
         }
     
         [Fact]
+        public void ABasicUserGetsNoResetWhenTheFrameUnlocks()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                dtm["&&private&&UserLevel"] = (int)SV4USER.BASIC;
+                Control view = dtm.Open("Extras");
+                Assert.False(Dtm.Field<Button>(view, "btnRstDevice").Enabled);
+                dtm["&&private_Fdt&&Locked"] = true;
+                dtm["&&private_Fdt&&Locked"] = false;
+                Assert.False(Dtm.Field<Button>(view, "btnRstDevice").Enabled);
+                Assert.False(Dtm.Field<Button>(view, "button1").Enabled);
+            }
+        }
+
+        [Fact]
         public void PrintAndHelpReachTheFrame()
         {
             using (Dtm dtm = new Dtm())

@@ -204,7 +204,6 @@ namespace QUAVARO
             dtgHeaderBar1.VisibleButtonOptions = false;
             dtgHeaderBar1.PrintButtonClick += new EventHandler(dtgHeaderBar1_PrintButtonClick);
             dtgHeaderBar1.PrintToolStripMenuItem.Click += new EventHandler(dtgHeaderBar1_PrintButtonClick);
-            dtgHeaderBar1.PrintToolStripMenuItem.Click += new EventHandler(dtgHeaderBar1_PrintButtonClick);
             dtgHeaderBar1.CloseToolStripMenuItem.Click += new EventHandler(CloseToolStripMenuItem_Click);
             dtgHeaderBar1.NewToolStripMenuItem.Visible = false;
             dtgHeaderBar1.ImpFileToolStripMenuItem.Visible = false;
@@ -501,8 +500,8 @@ namespace QUAVARO
         {
             try
             {
-                // CommunicationActive is raised before the prompt. A Cancel leaves it set, because
-                // only the failure paths and the last step of the chain clear it.
+                // CommunicationActive is raised before the prompt. A Cancel clears it again, as do
+                // the failure paths and the last step of the chain.
                 if (svItems != null)
                     svItems.PutItemValue("&&private&&CommunicationActive", true);
                 if (objDlg.DTGMessageBox(objAlwaysView.LoadResString("DTM_EXT_RST_DEV_CONF_PROMPT"), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, (MessageBoxOptions)0, objAlwaysView.LoadResString("DTM_EXT_RST_DEV_CONF"), "", 0) == DialogResult.OK)
@@ -511,6 +510,10 @@ namespace QUAVARO
                      // because the sequence writes the item's current value.
                      svItems.PutItemValue("servicePassword", "6000");
                     ExecuteRstConfgDefSequence("WriteServicePassword");
+                }
+                else if (svItems != null)
+                {
+                    svItems.PutItemValue("&&private&&CommunicationActive", false);
                 }
             }
             #region Exception Handling
@@ -1246,6 +1249,7 @@ namespace QUAVARO
                 label3.Enabled = true;
                 button2.Enabled = true;
                 groupBox1.Enabled = true;
+                ApplyUserAccess();
             }
         }
 
@@ -1702,7 +1706,8 @@ namespace QUAVARO
                 // shows nothing new.
                 if (string.Equals(e.Node.Text, objAlwaysView.LoadResString("DTM_RESET")))
                 {
-                    lastSelectedNode.Selected = true;
+                    if (lastSelectedNode != null)
+                        lastSelectedNode.Selected = true;
                     return;
                 }
                 else if (object.Equals(e.Node, lastSelectedNode) || e.Node.GetParentByDepth(e.Node.Level - 1) == lastSelectedNode)
