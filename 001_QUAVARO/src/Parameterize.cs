@@ -210,7 +210,6 @@ namespace QUAVARO
 			dtgHeaderBar1.HelpButtonClick += HelpDTMToolStripMenuItem_Click;
 			splitContainer1.Panel1Collapsed = true;
 
-			dtgHeaderBar1.PrintButtonClick += dtgHeaderBar1_PrintButtonClick;
 			dtgHeaderBar1.PrintToolStripMenuItem.Click += dtgHeaderBar1_PrintButtonClick;
 
             dtgHeaderBar1.CloseToolStripMenuItem.Click += CloseToolStripMenuItem_Click;
@@ -1294,6 +1293,7 @@ namespace QUAVARO
 												if (result == DialogResult.No)
 												{
 													general1.MakeProtectionOff();
+													blnUpdateLimits = false;
 													return;
 												}
 											}
@@ -1321,6 +1321,7 @@ namespace QUAVARO
 										if (result == DialogResult.No)
 										{
 											general1.MakeProtectionOff();
+											blnUpdateLimits = false;
 											return;
 										}
 									}
