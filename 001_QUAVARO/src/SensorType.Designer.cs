@@ -26,6 +26,7 @@ namespace QUAVARO
 		private bool bCurrStateActive = false;
 		private bool bReadSequence = false;
 		private bool bWriteSequence = false; // ST#24
+		private bool blnConRecogRunning = false;
 
 		/// <summary>
 		/// Initializes a new instance of the SensorType class.
@@ -230,7 +231,6 @@ namespace QUAVARO
 					return ViewResult.viewOk;
 				}
 				object objValue = dtgItems.GetItemCurrentValue(dtgItem);
-				bool blnConRecogRunning = false;
 
 				#region "Setting Sequences for Values on Items"
 				//Sequences will be used in upload adjust.
@@ -1032,7 +1032,9 @@ namespace QUAVARO
 		{
 			//Revision1.7 - Temp Unit - Updating F to C values
 			int dblTmp = System.Convert.ToInt32(dtgItems.GetItemCurrentValue("temperatureUnit"), objCultureInfo.NumberFormat);
-			double dtempValue = Convert.ToDouble(dtgLabelTextUnit_ManualTempSetPt.Text, objCultureInfo.NumberFormat);
+			double dtempValue;
+			if (!double.TryParse(dtgLabelTextUnit_ManualTempSetPt.Text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, objCultureInfo.NumberFormat, out dtempValue))
+				return;
 
 			//Register the write and read access variables
 			if (dtgItems.Register(DataTypeId.svdtFloat, "manualTemp_value", false, DTGSVItemType.SVItemEvents) == null)
