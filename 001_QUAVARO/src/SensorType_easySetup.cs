@@ -42,6 +42,8 @@ namespace QUAVARO
 
         private int intOldTempUnit;
 
+        private bool bDoAdjust = false;
+
         private System.ComponentModel.IContainer components = null;
         private TableLayoutPanel tableLayoutPanel1;
         private Panel panel1;
@@ -345,7 +347,6 @@ namespace QUAVARO
             {
                 DTGSVItem dtgItem = dtgItems.GetItemByHandle(lAppletItemHandle);
                 object objValue = dtgItems.GetItemCurrentValue(dtgItem);
-                bool bDoAdjust = false;
                 //This part of code is there to recalculate the temperature degrees, whenever temperature unit is changed
                 if ((lStateInfo & (int)StateInfo.Defaulting) == 0)
                 {
@@ -1246,9 +1247,13 @@ namespace QUAVARO
             double dblVal = Convert.ToDouble(this.dtgItems.GetItemCurrentValue("manualTemp_value"), objCultureInfo.NumberFormat);
             double dblTmp = Convert.ToDouble(this.dtgItems.GetItemCurrentValue("manualTemp_value",true), objCultureInfo.NumberFormat);
 
-            // The typed text is parsed with the page culture. Text that does not parse throws
-            // here, and this handler has no catch.
-            double dblTemp = Convert.ToDouble(dtgLabelTextUnit_ManualTempSetPt.Text, objCultureInfo.NumberFormat);
+            // The typed text is parsed with the page culture. Text that does not parse counts
+            // as differing from the stored value.
+            double dblTemp;
+            if (!double.TryParse(dtgLabelTextUnit_ManualTempSetPt.Text, NumberStyles.Float | NumberStyles.AllowThousands, objCultureInfo.NumberFormat, out dblTemp))
+            {
+                dblTemp = double.NaN;
+            }
 
             if (!dblTemp.Equals(dblTmp))
             {
