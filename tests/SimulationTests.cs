@@ -34,6 +34,20 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
+        public void OkWritesTheTypedCurrentAndThenClosesTheView()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                Control view = dtm.Open("Simulation");
+                dtm.Click(Dtm.Field<CheckBox>(view, "chkSimulationMode"));
+                dtm.Type(Dtm.Field<DTGLabelTextUnit>(view, "txtCurrentOutput1"), "9.5");
+                dtm.Press(Dtm.Field<DTGButtonControl>(view, "dtgButtonControl1"), 1);
+                Assert.Contains(dtm.Device.Log, l => l.Key == "fixed_Output_value_Write" && 9.5.Equals(l.Value["fixedOutputValue"]));
+                Assert.True(view.IsDisposed);
+            }
+        }
+
+        [Fact]
         public void AnAbortedWriteRollsTheValueBack()
         {
             using (Dtm dtm = new Dtm())

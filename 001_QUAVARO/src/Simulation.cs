@@ -1412,7 +1412,13 @@ namespace QUAVARO
 			blnSeqCompApply = false;
 			blnCloseAsked = true;
 			blnCloseFromFrame = false;
-            CloseGUI();
+			DataState status = this.dtgCtrlItemHandler1.ControlDataModifiedStatus();
+			SaveChanges();
+			// A started write sequence closes the view on completion.
+			if (status != DataState.Changed || !objAlwaysView.IsConnected)
+			{
+				CloseGUI();
+			}
 		}
 		#endregion
 

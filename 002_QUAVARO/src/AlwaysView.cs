@@ -387,6 +387,11 @@ namespace QUAVARO
                                         break;
 
                                     currentSequence.RaiseEvent(objSVItem.ItemName, objVal, lStateInfo, bShadowValue);
+                                    // Views that start a sequence here hear of its end through SeqComplete.
+                                    if (objVal != null && Convert.ToInt32(objVal) == (int)Sequence.COMPLETE)
+                                    {
+                                        OnSeqComplete(objSVItem.ItemName);
+                                    }
                                     break;
                                 }
                             case DTGSVItemType.SV_DTGRECORD:// Updates if svdObject type is Record
