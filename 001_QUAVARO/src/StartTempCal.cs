@@ -505,6 +505,7 @@ namespace QUAVARO
                             bCurrStateActive = false;
                             if (bWriteSequence)
                             {
+                                bWriteSequence = false;
                                 sequenceManager.UnRegisterSequence(seqCurrSequence.Identifier);
                             }
                             else if(bReadSequence)
