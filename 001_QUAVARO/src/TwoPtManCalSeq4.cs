@@ -324,6 +324,7 @@ namespace QUAVARO
             // and the status write never starts from this click.
             if (lRetCode != GeneralCodes.OK)
             {
+                performActive = false;
                 if (lRetCode == GeneralCodes.SEQUENCE_NOT_CHANGED)
                 {
                     objDlg.DTGErrorMsg(strComponentName, SeverityLevel.ErrorClassMinor, "There is no change in the values, Sequence is no needed!");
