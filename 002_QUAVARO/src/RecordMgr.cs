@@ -197,6 +197,7 @@ namespace QUAVARO
             recMgr.RegisterRecord(RECORD_NAME_6);
             recMgr.RegisterRecord(RECORD_NAME_11);
             recMgr.RegisterRecord(RECORD_NAME_12);
+            recMgr.RegisterRecord(RECORD_NAME_13);
             recMgr.RegisterRecord(RECORD_NAME_14);
             recMgr.RegisterRecord(RECORD_NAME_15);
             recMgr.RegisterRecord(RECORD_NAME_16);
