@@ -47,6 +47,10 @@ namespace QUAVARO
 
                 foreach (XmlNode nodeResponse in nlResponse)
                 {
+                    if (nodeResponse.Attributes["command"] == null)
+                    {
+                        continue;
+                    }
                     string strCommand = nodeResponse.Attributes["command"].Value;
                     if (nodeResponse.ChildNodes.Count > 0)
                     {
@@ -55,6 +59,11 @@ namespace QUAVARO
                         htResCodValDesc = new Hashtable();
                         foreach (XmlNode nodeValue in nodeResponse.ChildNodes)
                         {
+                            if (nodeValue.Attributes == null || nodeValue.Attributes["value"] == null ||
+                                nodeValue.Attributes["Description"] == null)
+                            {
+                                continue;
+                            }
                             htResCodValDesc.Add(nodeValue.Attributes["value"].Value,
                                                      nodeValue.Attributes["Description"].Value);
                         }
