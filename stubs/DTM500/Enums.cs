@@ -1,6 +1,6 @@
 // Stand-in for the missing DTM500 framework library (DRAVEVIO.DTM500.Library; the files that used
 // the other spelling of the namespace meant it too). It was written only from the project's own
-// calls (001_QUAVARO/src, 002_QUAVARO/src); no published source of the library was used.
+// calls (QUAVARO/); no published source of the library was used.
 //
 // This file holds every library enum the project uses, plus the const holders DTGConstants and
 // DTGSVItemNames. The project spells enum members very differently from file to file, so each enum
