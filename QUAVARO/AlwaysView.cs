@@ -309,15 +309,15 @@ namespace QUAVARO
                         {
                             double dbSeqState = Convert.ToDouble(objVal, objCurrentCulture.NumberFormat);
 
-                            // Two-step handshake on the upload state item. ADJUSTED arms blnRead,
-                            // and only a later COMPLETE while armed starts the upload adjust. A
-                            // COMPLETE without a prior ADJUSTED does nothing. blnRead is static,
+                            // Two-step handshake on the upload state item. READ_ACTIVE arms blnRead,
+                            // and only a later IDLE while armed starts the upload adjust. A
+                            // IDLE without a prior READ_ACTIVE does nothing. blnRead is static,
                             // so the armed state is shared by every instance.
-                            if ((int)dbSeqState == (int)Sequence.ADJUSTED)
+                            if ((int)dbSeqState == (int)Sequence.READ_ACTIVE)
                             {
                                 blnRead = true;
                             }
-                            else if (((int)dbSeqState == (int)Sequence.COMPLETE) && blnRead)
+                            else if (((int)dbSeqState == (int)Sequence.IDLE) && blnRead)
                             {
                                 blnRead = false;
                                 GeneralCodes gRet = dtgItems.StartAdjust("UPLOAD");
@@ -379,7 +379,7 @@ namespace QUAVARO
 
                                     Helper.CurrentSequenceName = objTempSequence.Identifier;
                                     // The sequence is looked up a second time and stored in
-                                    // currentSequence. The COMPLETE handlers call Adjust and STOP
+                                    // currentSequence. The IDLE handlers call Adjust and STOP
                                     // on this field, so they act on whichever sequence was raised
                                     // last.
                                     currentSequence = objSequenceManager.GetSequenceByIdentifier(objSVItem.ItemName);
@@ -388,7 +388,7 @@ namespace QUAVARO
 
                                     currentSequence.RaiseEvent(objSVItem.ItemName, objVal, lStateInfo, bShadowValue);
                                     // Views that start a sequence here hear of its end through SeqComplete.
-                                    if (objVal != null && Convert.ToInt32(objVal) == (int)Sequence.COMPLETE)
+                                    if (objVal != null && Convert.ToInt32(objVal) == (int)Sequence.IDLE)
                                     {
                                         OnSeqComplete(objSVItem.ItemName);
                                     }
@@ -1382,22 +1382,22 @@ namespace QUAVARO
             try
             {
                 // A write in progress marks communication busy and turns on limit updates. The
-                // sequence is then stopped, as it is for every state other than COMPLETE.
-                if (e.SeqState == Sequence.WRITE_IN_ACTIVE)
+                // sequence is then stopped, as it is for every state other than IDLE.
+                if (e.SeqState == Sequence.WRITE_ACTIVE)
                 {
                     blnWriteEasySetup = true;
                     SetCommunicationActive(true);
                     blnUpdateLimits = true;
                     seqEasySetupDownload.DOAction(Sequence.STOP);
                 }
-                if (e.SeqState != Sequence.COMPLETE)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     seqEasySetupDownload.DOAction(Sequence.STOP);
                 }
-                else if (e.SeqState == Sequence.COMPLETE)
+                else if (e.SeqState == Sequence.IDLE)
                 {
                     // The follow-up uploads run only if this instance saw the write phase first. A
-                    // COMPLETE without a prior write does nothing.
+                    // IDLE without a prior write does nothing.
                     if (blnWriteEasySetup)
                     {
                         blnWriteEasySetup = false;
@@ -1417,7 +1417,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.COMPLETE)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqEasySetupDownload != null)
                         seqEasySetupDownload.DOAction(Sequence.STOP);
@@ -1431,14 +1431,14 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.ADJUSTED:
+                    case Sequence.READ_ACTIVE:
                         blnReadActiveCalUpload = true;
                         break;
 
-                    case Sequence.COMPLETE:
+                    case Sequence.IDLE:
                         {
-                            // The adjust runs once per ADJUSTED/COMPLETE pair. Both flags are
-                            // reset afterwards, so the next COMPLETE without a new ADJUSTED is
+                            // The adjust runs once per READ_ACTIVE/IDLE pair. Both flags are
+                            // reset afterwards, so the next IDLE without a new READ_ACTIVE is
                             // ignored.
                             if (blnReadActiveCalUpload && !blnAdjustInReadActiveCalUpload)
                             {
@@ -1460,16 +1460,16 @@ namespace QUAVARO
                         break;
                 }
 
-                // Every state except COMPLETE stops currentSequence, even if currentSequence is
+                // Every state except IDLE stops currentSequence, even if currentSequence is
                 // not the sequence that raised the event.
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
@@ -3087,8 +3087,8 @@ namespace QUAVARO
             }
         }
         /// <summary>
-        /// Shared by UPLOAD and UploadUserCurve. ADJUSTED arms the read and enables limit updates.
-        /// The following COMPLETE runs one adjust, clears the busy flag and limit updates, and
+        /// Shared by UPLOAD and UploadUserCurve. READ_ACTIVE arms the read and enables limit updates.
+        /// The following IDLE runs one adjust, clears the busy flag and limit updates, and
         /// raises OnUploadCompleted with the current country code.
         /// </summary>
         private void seqMainUpload_SequenceStateChanged(object sender, SequenceStateEventArgs e)
@@ -3097,12 +3097,12 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.ADJUSTED:
+                    case Sequence.READ_ACTIVE:
                         blnUpdateLimits = true;
                         blnReadActiveMainUpload = true;
                         break;
 
-                    case Sequence.COMPLETE:
+                    case Sequence.IDLE:
                         {
                             if (blnReadActiveMainUpload && !blnDoAdjustMainUpload)
                             {
@@ -3140,14 +3140,14 @@ namespace QUAVARO
                         break;
                 }
 
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
@@ -3160,13 +3160,13 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.ADJUSTED:
+                    case Sequence.READ_ACTIVE:
                         blnReadActiveParUpload = true;
                         break;
 
                     // Like the main upload, the parameter upload raises OnUploadCompleted after
                     // the adjust. It does not clear CommunicationActive.
-                    case Sequence.COMPLETE:
+                    case Sequence.IDLE:
                         {
                             if (blnReadActiveParUpload && !blnAdjustInReadActiveParUpload)
                             {
@@ -3196,14 +3196,14 @@ namespace QUAVARO
                         break;
                 }
 
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
@@ -3216,13 +3216,13 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.ADJUSTED:
+                    case Sequence.READ_ACTIVE:
                         blnReadActiveReadback = true;
                         break;
 
                     // The readback adjust raises no completion event. It only clears limit
                     // updates.
-                    case Sequence.COMPLETE:
+                    case Sequence.IDLE:
                         {
                             if (blnReadActiveReadback && !blnAdjustInReadActiveReadback)
                             {
@@ -3246,14 +3246,14 @@ namespace QUAVARO
                         break;
                 }
 
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
@@ -3270,7 +3270,7 @@ namespace QUAVARO
                 {
                     // A download write phase turns on limit updates, which are not cleared again
                     // in this handler.
-                    case Sequence.WRITE_IN_ACTIVE:
+                    case Sequence.WRITE_ACTIVE:
                         {
                             blnUpdateLimits = true;
                             blnDownloadWriteActive = true;
@@ -3278,7 +3278,7 @@ namespace QUAVARO
                         break;
 
 
-                    case Sequence.COMPLETE:
+                    case Sequence.IDLE:
                         {
                             if (blnDownloadWriteActive)
                             {
@@ -3298,9 +3298,9 @@ namespace QUAVARO
                         break;
                 }
 
-                // Every state except COMPLETE stops objDownloadSeq, which refers to
+                // Every state except IDLE stops objDownloadSeq, which refers to
                 // Download_ManualTempSetPt.
-                if (e.SeqState != Sequence.COMPLETE && objDownloadSeq != null)
+                if (e.SeqState != Sequence.IDLE && objDownloadSeq != null)
                 {
                     objDownloadSeq.DOAction(Sequence.STOP);
                 }
@@ -3308,7 +3308,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.COMPLETE && objDownloadSeq != null)
+                if (e.SeqState != Sequence.IDLE && objDownloadSeq != null)
                 {
                     objDownloadSeq.DOAction(Sequence.STOP);
                 }
@@ -3321,12 +3321,12 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.ADJUSTED:
+                    case Sequence.READ_ACTIVE:
                         blnReadActiveEasySetupUpload = true;
                         blnUpdateLimits = true;
                         break;
 
-                    case Sequence.COMPLETE:
+                    case Sequence.IDLE:
                         {
                             if (blnReadActiveEasySetupUpload && !blnDoAdjustEasySetupUpload)
                             {
@@ -3355,14 +3355,14 @@ namespace QUAVARO
                         break;
                 }
 
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
@@ -3375,11 +3375,11 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.ADJUSTED:
+                    case Sequence.READ_ACTIVE:
                         blnReadActiveIdentifyUpload = true;
                         break;
 
-                    case Sequence.COMPLETE:
+                    case Sequence.IDLE:
                         {
                             if (blnReadActiveIdentifyUpload && !blnDoAdjustIdentifyUpload)
                             {
@@ -3401,14 +3401,14 @@ namespace QUAVARO
                         break;
                 }
 
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.COMPLETE && currentSequence != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
                     currentSequence.DOAction(Sequence.STOP);
                 }

@@ -167,10 +167,10 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Read:
+                    case Sequence.READ_ACTIVE:
                         bCurrStateActive = true;
                         break;
-                    case Sequence.Undef:
+                    case Sequence.IDLE:
                         if (bCurrStateActive)
                         {
                             bCurrStateActive = false;
@@ -179,14 +179,14 @@ namespace QUAVARO
                         }
                         break;
                 }
-                if (e.SeqState != Sequence.Undef && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.Reset);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.Undef && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.Reset);
                 }

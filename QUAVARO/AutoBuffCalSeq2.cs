@@ -179,10 +179,10 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Write:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrWriteStateActive = true;
                         break;
-                    case Sequence.Undef:
+                    case Sequence.IDLE:
                         if (bCurrWriteStateActive)
                         {
                             bCurrWriteStateActive = false;
@@ -194,14 +194,14 @@ namespace QUAVARO
                         }
                         break;
                 }
-                if (e.SeqState != Sequence.Undef && seqCurrWriteSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrWriteSequence != null)
                 {
                     seqCurrWriteSequence.DOAction(Sequence.Reset);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.Undef && seqCurrWriteSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrWriteSequence != null)
                 {
                     seqCurrWriteSequence.DOAction(Sequence.Reset);
                 }

@@ -480,11 +480,11 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.DTG_SEQSTATUS_WRITING:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrWriteStateActive = true;
                         break;
 
-                    case Sequence.DTG_SEQSTATUS_IDLE:
+                    case Sequence.IDLE:
                         if (bCurrWriteStateActive)
                         {
                             bCurrWriteStateActive = false;
@@ -525,21 +525,21 @@ namespace QUAVARO
                         }
                         break;
 
-                    case Sequence.DTG_SEQSTATUS_READING:
+                    case Sequence.READ_ACTIVE:
                         break;
                 }
 
                 // Every state except idle is confirmed with an active action, presumably so the
                 // sequence keeps moving. The same is repeated in the catch so an exception in a
                 // handler cannot stall the sequence.
-                if (e.SeqState != Sequence.DTG_SEQSTATUS_IDLE && seqCurrWriteSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrWriteSequence != null)
                 {
                     seqCurrWriteSequence.DOAction(Sequence.DTG_SEQSTATUS_ACTIVE);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.DTG_SEQSTATUS_IDLE && seqCurrWriteSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrWriteSequence != null)
                 {
                     seqCurrWriteSequence.DOAction(Sequence.DTG_SEQSTATUS_ACTIVE);
                 }
@@ -592,7 +592,7 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.DTG_SEQSTATUS_IDLE:
+                    case Sequence.IDLE:
                         // bCurrReadStateActive makes sure that only an idle state that follows a
                         // reading state finishes the sequence. An idle state reported before
                         // reading has started is ignored.
@@ -617,19 +617,19 @@ namespace QUAVARO
                         }
                         break;
 
-                    case Sequence.DTG_SEQSTATUS_READING:
+                    case Sequence.READ_ACTIVE:
                         bCurrReadStateActive = true;
                         break;
                 }
 
-                if (e.SeqState != Sequence.DTG_SEQSTATUS_IDLE && seqCurrReadSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrReadSequence != null)
                 {
                     seqCurrReadSequence.DOAction(Sequence.DTG_SEQSTATUS_ACTIVE);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.DTG_SEQSTATUS_IDLE && seqCurrReadSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrReadSequence != null)
                 {
                     seqCurrReadSequence.DOAction(Sequence.DTG_SEQSTATUS_ACTIVE);
                 }
@@ -671,7 +671,7 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.DTG_SEQSTATUS_IDLE:
+                    case Sequence.IDLE:
                         if (bCurrReadCalProgStateActive)
                         {
                             bCurrReadCalProgStateActive = false;
@@ -730,19 +730,19 @@ namespace QUAVARO
                         }
                         break;
 
-                    case Sequence.DTG_SEQSTATUS_READING:
+                    case Sequence.READ_ACTIVE:
                         bCurrReadCalProgStateActive = true;
                         break;
                 }
 
-                if (e.SeqState != Sequence.DTG_SEQSTATUS_IDLE && seqCurrReadCalProgSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrReadCalProgSequence != null)
                 {
                     seqCurrReadCalProgSequence.DOAction(Sequence.DTG_SEQSTATUS_ACTIVE);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.DTG_SEQSTATUS_IDLE && seqCurrReadCalProgSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrReadCalProgSequence != null)
                 {
                     seqCurrReadCalProgSequence.DOAction(Sequence.DTG_SEQSTATUS_ACTIVE);
                 }
@@ -879,18 +879,18 @@ namespace QUAVARO
                 switch (e.SeqState)
                 {
 
-                    case Sequence.DTG_SEQSTATUS_WRITING:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrStateActive = true;
                         bWriteSequence = true;
                         
                         break;
                     
-                    case Sequence.DTG_SEQSTATUS_READING:
+                    case Sequence.READ_ACTIVE:
                         bCurrStateActive = true;
                         bReadSequence = true;
                         break;
 
-                    case Sequence.DTG_SEQSTATUS_IDLE:
+                    case Sequence.IDLE:
                         if (bCurrStateActive)
                         {
                             bCurrStateActive = false;
@@ -941,14 +941,14 @@ namespace QUAVARO
                         break;
                 }
 
-                if (e.SeqState != Sequence.DTG_SEQSTATUS_IDLE && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.DTG_SEQSTATUS_ACTIVE);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.DTG_SEQSTATUS_IDLE && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.DTG_SEQSTATUS_ACTIVE);
                 }

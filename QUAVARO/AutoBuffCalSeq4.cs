@@ -421,18 +421,18 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Write:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrStateActive = true;
                         bWriteSequence = true;
                         break;
-                    case Sequence.Read:
+                    case Sequence.READ_ACTIVE:
                         bCurrStateActive = true;
                         bReadSequence = true;
                         break;
-                    // Undef does something only after a Read or Write has set bCurrStateActive, so
-                    // an Undef that arrives before the sequence starts is ignored. Write is tested
-                    // before Read, and each flag is cleared before the sequence is unregistered.
-                    case Sequence.Undef://when the sequence finishes
+                    // IDLE does something only after a READ_ACTIVE or WRITE_ACTIVE has set bCurrStateActive, so
+                    // an IDLE that arrives before the sequence starts is ignored. WRITE_ACTIVE is tested
+                    // before READ_ACTIVE, and each flag is cleared before the sequence is unregistered.
+                    case Sequence.IDLE://when the sequence finishes
                         if (bCurrStateActive == true)
                         {
                             bCurrStateActive = false;
@@ -470,16 +470,16 @@ namespace QUAVARO
                         break;
                 }
 
-                // A Reset follows each Write or Read notification but never an Undef. The closing
-                // Undef is therefore handled only once, by the finish branch above.
-                if (e.SeqState != Sequence.Undef && seqCurrSequence != null)
+                // A Reset follows each WRITE_ACTIVE or READ_ACTIVE notification but never an IDLE. The closing
+                // IDLE is therefore handled only once, by the finish branch above.
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.Reset);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.Undef && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.Reset);
                 }
@@ -551,12 +551,12 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Write:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrWriteStateActive = true;
                         break;
                     // Only after the reset has been written is the host asked to show
                     // DTM_PERFORM_AUTO_BUFF_CAL, which leaves this step.
-                    case Sequence.Undef://when the sequence finishes
+                    case Sequence.IDLE://when the sequence finishes
                         if (bCurrWriteStateActive == true)
                         {
                             bCurrWriteStateActive = false;
@@ -586,14 +586,14 @@ namespace QUAVARO
                         break;
                 }
 
-                if (e.SeqState != Sequence.Undef && seqCurrWriteSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrWriteSequence != null)
                 {
                     seqCurrWriteSequence.DOAction(Sequence.Reset);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.Undef && seqCurrWriteSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrWriteSequence != null)
                 {
                     seqCurrWriteSequence.DOAction(Sequence.Reset);
                 }

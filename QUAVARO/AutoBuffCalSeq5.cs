@@ -54,11 +54,11 @@ namespace QUAVARO
         private IAppletItemManager objAppManager;
         /// <summary>
         /// Makes the cyclic items register only once per ReadCalProgressAndError run, even if the
-        /// handler sees DOAction again.
+        /// handler sees IDLE again.
         /// </summary>
         private bool blnTestVar;
         /// <summary>
-        /// The bCurr...Active flags pair a start state with the following DOAction, so a DOAction
+        /// The bCurr...Active flags pair a start state with the following IDLE, so an IDLE
         /// that arrives without its start state is ignored.
         /// </summary>
         private bool bCurrWriteStateActive;
@@ -480,11 +480,11 @@ namespace QUAVARO
 
                 switch (eState)
                 {
-                    case Sequence.Force:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrWriteStateActive = true;
                         break;
 
-                    case Sequence.DOAction: // 0             
+                    case Sequence.IDLE: // 0             
                         if (bCurrWriteStateActive)
                         {
                             bCurrWriteStateActive = false;
@@ -522,18 +522,18 @@ namespace QUAVARO
                         break;
                     case Sequence.ReleaseForce:
                         break;
-                    case Sequence.ErrorInForce:
+                    case Sequence.READ_ACTIVE:
                         break;
 
                 }
 
                 //Adjust the Sequence
-                if (eState != Sequence.DOAction && seqCurrWriteSequence != null)
+                if (eState != Sequence.IDLE && seqCurrWriteSequence != null)
                     seqCurrWriteSequence.DOAction(Sequence.Recover);
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.DOAction && seqCurrWriteSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrWriteSequence != null)
                     seqCurrWriteSequence.DOAction(Sequence.Recover);
             }
         }
@@ -577,12 +577,12 @@ namespace QUAVARO
 
                 switch (eState)
                 {
-                    // For this read sequence the cycle starts at ErrorInForce rather than Force,
-                    // and DOAction only acts after it.
-                    case Sequence.ErrorInForce:
+                    // For this read sequence the cycle starts at READ_ACTIVE rather than WRITE_ACTIVE,
+                    // and IDLE only acts after it.
+                    case Sequence.READ_ACTIVE:
                         bCurrReadCalProgStateActive = true;
                         break;
-                    case Sequence.DOAction: // 0             
+                    case Sequence.IDLE: // 0             
                         if (bCurrReadCalProgStateActive)
                         {
                             bCurrReadCalProgStateActive = false;
@@ -630,18 +630,18 @@ namespace QUAVARO
 
                     case Sequence.Recover:
                         break;
-                    case Sequence.Force:
+                    case Sequence.WRITE_ACTIVE:
                         break;
 
                 }
 
                 //Adjust the Sequence
-                if (eState != Sequence.DOAction && seqCurrReadCalProgSequence != null)
+                if (eState != Sequence.IDLE && seqCurrReadCalProgSequence != null)
                     seqCurrReadCalProgSequence.DOAction(Sequence.Recover);
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.DOAction && seqCurrReadCalProgSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrReadCalProgSequence != null)
                     seqCurrReadCalProgSequence.DOAction(Sequence.Recover);
             }
         }
@@ -677,11 +677,11 @@ namespace QUAVARO
 
                 switch (eState)
                 {
-                    case Sequence.ErrorInForce:
+                    case Sequence.READ_ACTIVE:
                         bReadActive = true;
                         break;
 
-                    case Sequence.DOAction:        // 0                         
+                    case Sequence.IDLE:        // 0                         
                         if (bReadActive)
                         {
                             bReadActive = false;
@@ -699,18 +699,18 @@ namespace QUAVARO
 
                     case Sequence.Recover:
                         break;
-                    case Sequence.Force:
+                    case Sequence.WRITE_ACTIVE:
                         break;
 
                 }
 
                 //Adjust the Sequence
-                if (eState != Sequence.DOAction && seqReadCalMdStatus != null)
+                if (eState != Sequence.IDLE && seqReadCalMdStatus != null)
                     seqReadCalMdStatus.DOAction(Sequence.Recover);
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.DOAction && seqReadCalMdStatus != null)
+                if (e.SeqState != Sequence.IDLE && seqReadCalMdStatus != null)
                     seqReadCalMdStatus.DOAction(Sequence.Recover);
             }
         }
@@ -814,8 +814,8 @@ namespace QUAVARO
 
         /// <summary>
         /// This handler is shared by the first WriteCalModeStatus and the ReadCalModeStatus that
-        /// follows it. Force marks the write and ErrorInForce marks the read, which decides what
-        /// DOAction does.
+        /// follows it. WRITE_ACTIVE marks the write and READ_ACTIVE marks the read, which decides what
+        /// IDLE does.
         /// </summary>
         private void seqCurrSequence_SequenceStateChanged(object sender, SequenceStateEventArgs e)
         {
@@ -825,17 +825,17 @@ namespace QUAVARO
 
                 switch (eState)
                 {
-                    case Sequence.Force:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrStateActive = true;
                         bWriteSequence = true;
                         break;
 
-                    case Sequence.ErrorInForce:
+                    case Sequence.READ_ACTIVE:
                         bCurrStateActive = true;
                         bReadSequence = true;
                         break;
 
-                    case Sequence.DOAction: // 0             
+                    case Sequence.IDLE: // 0             
                         if (bCurrStateActive)
                         {
                             bCurrStateActive = false;
@@ -873,12 +873,12 @@ namespace QUAVARO
                 }
 
                 //Adjust the Sequence
-                if (eState != Sequence.DOAction && seqCurrSequence != null)
+                if (eState != Sequence.IDLE && seqCurrSequence != null)
                     seqCurrSequence.DOAction(Sequence.Recover);
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.DOAction && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                     seqCurrSequence.DOAction(Sequence.Recover);
             }
         }

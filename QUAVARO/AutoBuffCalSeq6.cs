@@ -193,10 +193,10 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Begin:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrWriteCalStateActive = true;
                         break;
-                    case Sequence.End:
+                    case Sequence.IDLE:
                         if (bCurrWriteCalStateActive)
                         {
                             bCurrWriteCalStateActive = false;
@@ -204,14 +204,14 @@ namespace QUAVARO
                         }
                         break;
                 }
-                if ((e.SeqState != Sequence.End) && (seqCurrWriteCalModeStatus != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqCurrWriteCalModeStatus != null))
                 {
                     seqCurrWriteCalModeStatus.DOAction(Sequence.Action);
                 }
             }
             catch (Exception)
             {
-                if ((e.SeqState != Sequence.End) && (seqCurrWriteCalModeStatus != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqCurrWriteCalModeStatus != null))
                 {
                     seqCurrWriteCalModeStatus.DOAction(Sequence.Action);
                 }

@@ -389,14 +389,14 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Started:
+                    case Sequence.WRITE_ACTIVE:
                         {
                             break;
                         }
-                    case Sequence.Completed:
+                    case Sequence.IDLE:
                         {
-                            // Completed is acted on only after a Faulted state has set
-                            // bReadErrActive; a Completed with no earlier fault leaves the label
+                            // IDLE is acted on only after a READ_ACTIVE state has set
+                            // bReadErrActive; an IDLE with no earlier fault leaves the label
                             // unchanged.
                             if (bReadErrActive)
                             {
@@ -421,16 +421,16 @@ namespace QUAVARO
 
                             break;
                         }
-                    case Sequence.Faulted:
+                    case Sequence.READ_ACTIVE:
                         {
                             bReadErrActive = true;
                             break;
                         }
                 }
 
-                // Every state except Completed, including Started, aborts the read sequence; the
+                // Every state except IDLE, including WRITE_ACTIVE, aborts the read sequence; the
                 // catch block does the same so an exception here never leaves it running.
-                if (e.SeqState != Sequence.Completed)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqReadCalErr != null)
                     { 
@@ -440,7 +440,7 @@ namespace QUAVARO
             }
             catch
             {
-                if (e.SeqState != Sequence.Completed)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqReadCalErr != null)
                     { 
@@ -639,15 +639,15 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Started:
+                    case Sequence.WRITE_ACTIVE:
                         {
                             bCurrWriteStateActive = true;
                             break;
                         }
-                    case Sequence.Completed:
+                    case Sequence.IDLE:
                         {
-                            // Navigation happens only after a Started state has been seen. The
-                            // flag is cleared before use, so a repeated Completed event does not
+                            // Navigation happens only after a WRITE_ACTIVE state has been seen. The
+                            // flag is cleared before use, so a repeated IDLE event does not
                             // raise OnShowGUI twice.
                             if (bCurrWriteStateActive)
                             {
@@ -695,14 +695,14 @@ namespace QUAVARO
                             }
                             break;
                         }
-                    case Sequence.Faulted:
+                    case Sequence.READ_ACTIVE:
                         {
                             break;
                         }
                 }
-                // Unlike the read handler, this one also aborts on Started. The write sequence is
-                // still reported as Completed afterwards, because navigation depends on it.
-                if (e.SeqState != Sequence.Completed)
+                // Unlike the read handler, this one also aborts on WRITE_ACTIVE. The write sequence is
+                // still reported as IDLE afterwards, because navigation depends on it.
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqCurrWriteSequence != null) 
                     { 
@@ -712,7 +712,7 @@ namespace QUAVARO
             }
             catch
             {
-                if (e.SeqState != Sequence.Completed)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqCurrWriteSequence != null) 
                     { 

@@ -451,7 +451,7 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.SEQ_STATE_GO_A_0: // Sequence end state.
+                    case Sequence.IDLE: // Sequence end state.
                         {
                             // The flag makes sure the adjust and unregister steps run once per
                             // run, and only after the sequence really passed through its
@@ -469,12 +469,12 @@ namespace QUAVARO
                             break;
                         }
 
-                    case Sequence.SEQ_STATE_WriteFAC_32: // Sequence initialize state.
+                    case Sequence.WRITE_ACTIVE: // Sequence initialize state.
                         {
                             break;
                         }
 
-                    case Sequence.SEQ_STATE_WriteUNC_64: // Sequence write and read state.
+                    case Sequence.READ_ACTIVE: // Sequence write and read state.
                         {
                             bRdCurrStateActive = true;
                             break;
@@ -482,7 +482,7 @@ namespace QUAVARO
                 }
                 // Every state other than the end state needs a continue action, or the sequence
                 // waits.
-                if (Sequence.SEQ_STATE_GO_A_0 != e.SeqState)
+                if (Sequence.IDLE != e.SeqState)
                 {
                     if (seqRdBuffParamSequence != null)
                         seqRdBuffParamSequence.DOAction((Sequence)DTGSequenceResult.USER_ACTION_CONTINUE);
@@ -492,7 +492,7 @@ namespace QUAVARO
             {
                 // The continue action is sent again on any exception so a failure in this handler
                 // does not leave the sequence stalled.
-                if (Sequence.SEQ_STATE_GO_A_0 != e.SeqState)
+                if (Sequence.IDLE != e.SeqState)
                 {
                     if (seqRdBuffParamSequence != null)
                         seqRdBuffParamSequence.DOAction((Sequence)DTGSequenceResult.USER_ACTION_CONTINUE);
@@ -1363,21 +1363,21 @@ namespace QUAVARO
                 uint typeCDU;
                 switch (e.SeqState)
                 {
-                    case Sequence.SEQ_STATE_WriteFAC_32: // Execution State
+                    case Sequence.WRITE_ACTIVE: // Execution State
                         {
                             bCurrStateActive = true;
                             bWriteSequence = true;
                             break;
                         }
 
-                    case Sequence.SEQ_STATE_WriteUNC_64: // Execution State
+                    case Sequence.READ_ACTIVE: // Execution State
                         {
                             bCurrStateActive = true;
                             bReadSequence = true;
                             break;
                         }
 
-                    case Sequence.SEQ_STATE_GO_A_0: // End State.
+                    case Sequence.IDLE: // End State.
                         {
                             // The end state is acted on only if an execution state was seen first,
                             // so the end of a run that never started does nothing.
@@ -1440,7 +1440,7 @@ namespace QUAVARO
                 }
                 // Every non-end state gets a continue action so the sequence keeps running without
                 // user input.
-                if (Sequence.SEQ_STATE_GO_A_0 != e.SeqState)
+                if (Sequence.IDLE != e.SeqState)
                 {
                     if (seqCurrSequence != null)
                         seqCurrSequence.DOAction((Sequence)DTGSequenceResult.USER_ACTION_CONTINUE);
@@ -1448,7 +1448,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (Sequence.SEQ_STATE_GO_A_0 != e.SeqState)
+                if (Sequence.IDLE != e.SeqState)
                 {
                     if (seqCurrSequence != null)
                         seqCurrSequence.DOAction((Sequence)DTGSequenceResult.USER_ACTION_CONTINUE);
@@ -1496,13 +1496,13 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.SEQ_STATE_WriteFAC_32:
+                    case Sequence.WRITE_ACTIVE:
                         {
                             this.bCurrWriteStateActive = true;
                             break;
                         }
 
-                    case Sequence.SEQ_STATE_GO_A_0:
+                    case Sequence.IDLE:
                         {
                             if (this.bCurrWriteStateActive)
                             {
@@ -1518,13 +1518,13 @@ namespace QUAVARO
                             break;
                         }
 
-                    case Sequence.SEQ_STATE_WriteUNC_64: // Execution State
+                    case Sequence.READ_ACTIVE: // Execution State
                         {
                             break;
                         }
                 }
 
-                if (Sequence.SEQ_STATE_GO_A_0 != e.SeqState)
+                if (Sequence.IDLE != e.SeqState)
                 {
                     if (seqCurrWriteSequence != null)
                         seqCurrWriteSequence.DOAction((Sequence)DTGSequenceResult.USER_ACTION_CONTINUE);
@@ -1532,7 +1532,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (Sequence.SEQ_STATE_GO_A_0 != e.SeqState)
+                if (Sequence.IDLE != e.SeqState)
                 {
                     if (seqCurrWriteSequence != null)
                         seqCurrWriteSequence.DOAction((Sequence)DTGSequenceResult.USER_ACTION_CONTINUE);

@@ -203,10 +203,10 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.BEGIN_MSG:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrStateActive = true;
                         break;
-                    case Sequence.DONE:
+                    case Sequence.IDLE:
                         if (bCurrStateActive)
                         {
                             bCurrStateActive = false;
@@ -218,14 +218,14 @@ namespace QUAVARO
                         }
                         break;
                 }
-                if (e.SeqState != Sequence.DONE && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.ABORT);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.DONE && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.ABORT);
                 }

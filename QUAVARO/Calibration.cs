@@ -1856,20 +1856,20 @@ namespace QUAVARO
                 switch (e.SeqState)
                 {
 
-                    case Sequence.eWriteStart:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrStateActive = true;
                         bWriteSequence = true;
                         break;
 
                     //if sequence active is Read (depends on what instant of sequence and so on) set it to true
-                    case Sequence.eReadStart:
+                    case Sequence.READ_ACTIVE:
                         bCurrStateActive = true;
                         bReadSequence = true;
                         break;
 
                     // The idle state matters only after a start state was seen. An initial idle
                     // does not unregister anything.
-                    case Sequence.eSeqIdle:
+                    case Sequence.IDLE:
                         if (bCurrStateActive)
                         {
                             bCurrStateActive = false;
@@ -1906,9 +1906,9 @@ namespace QUAVARO
                         break;
                 }
 
-                // Any state other than eSeqIdle, including the two start states handled above,
+                // Any state other than IDLE, including the two start states handled above,
                 // leads to eSeqAbort on the current sequence.
-                if ((e.SeqState != Sequence.eSeqIdle) && (seqCurrSequence != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqCurrSequence != null))
                 {
                     seqCurrSequence.DOAction(Sequence.eSeqAbort);
                 }
@@ -1916,7 +1916,7 @@ namespace QUAVARO
             catch (System.Exception)
             {
                 // The same abort rule applies when handling the state throws.
-                if ((e.SeqState != Sequence.eSeqIdle) && (seqCurrSequence != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqCurrSequence != null))
                 {
                     seqCurrSequence.DOAction(Sequence.eSeqAbort);
                 }

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using DTGSequenceState = DRAVEVIO.DTM500.Library.Sequence;
 
 namespace QUAVARO
 {
@@ -477,9 +476,9 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case DTGSequenceState.IDLE:
-                        // The flag is set only on ACTIVE, so the sequence is unregistered on an
-                        // IDLE that follows a run. An IDLE without a prior ACTIVE leaves it
+                    case Sequence.IDLE:
+                        // The flag is set only on WRITE_ACTIVE, so the sequence is unregistered on an
+                        // IDLE that follows a run. An IDLE without a prior WRITE_ACTIVE leaves it
                         // registered.
                         if (trimLoopCurrZerowriteActive == true)
                         {
@@ -487,21 +486,21 @@ namespace QUAVARO
                             sequenceManager.UnRegisterSequence(seqTrimLoopCurrentZero.Identifier);
                         }
                         break;
-                    case DTGSequenceState.ACTIVE:
+                    case Sequence.WRITE_ACTIVE:
                         this.trimLoopCurrZerowriteActive = true;
                         break;
                 }
 
-                // Every non-IDLE state, including ACTIVE, asks the sequence to end. The catch
+                // Every non-IDLE state, including WRITE_ACTIVE, asks the sequence to end. The catch
                 // block repeats this so the request is still sent when the switch throws.
-                if ((e.SeqState != DTGSequenceState.IDLE) && (seqTrimLoopCurrentZero != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqTrimLoopCurrentZero != null))
                 {
                     seqTrimLoopCurrentZero.DOAction(DTGSeqAction.END);
                 }
             }
             catch (Exception)
             {
-                if ((e.SeqState != DTGSequenceState.IDLE) && (seqTrimLoopCurrentZero != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqTrimLoopCurrentZero != null))
                 {
                     seqTrimLoopCurrentZero.DOAction(DTGSeqAction.END);
                 }
@@ -519,8 +518,8 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case DTGSequenceState.IDLE:
-                        // Same ACTIVE-then-IDLE rule as the 4 mA trim: the gain sequence is
+                    case Sequence.IDLE:
+                        // Same WRITE_ACTIVE-then-IDLE rule as the 4 mA trim: the gain sequence is
                         // unregistered only after it has run.
                         if (trimLoopCurrGainWriteActive == true)
                         {
@@ -528,20 +527,20 @@ namespace QUAVARO
                             sequenceManager.UnRegisterSequence(seqTrimLoopCurrentGain.Identifier);
                         }
                         break;
-                    case DTGSequenceState.ACTIVE:
+                    case Sequence.WRITE_ACTIVE:
                         this.trimLoopCurrGainWriteActive = true;
                         break;
                 }
 
                 // Every non-IDLE state asks the gain sequence to end, also from the catch block.
-                if ((e.SeqState != DTGSequenceState.IDLE) && (seqTrimLoopCurrentGain != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqTrimLoopCurrentGain != null))
                 {
                     seqTrimLoopCurrentGain.DOAction(DTGSeqAction.END);
                 }
             }
             catch (Exception)
             {
-                if ((e.SeqState != DTGSequenceState.IDLE) && (seqTrimLoopCurrentGain != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqTrimLoopCurrentGain != null))
                 {
                     seqTrimLoopCurrentGain.DOAction(DTGSeqAction.END);
                 }
@@ -557,16 +556,16 @@ namespace QUAVARO
         {
             try
             {
-                switch((DTGSequenceState)e.SeqState)
+                switch (e.SeqState)
                 {
-                    case DTGSequenceState.ACTIVE:
+                    case Sequence.WRITE_ACTIVE:
                         this.writeActive = true;
-                        // ACTIVE returns immediately, so unlike the trim handlers no END action is
+                        // WRITE_ACTIVE returns immediately, so unlike the trim handlers no END action is
                         // sent for that state.
                         return;
                     
-                    case DTGSequenceState.IDLE:
-                        // The download is unregistered only when an ACTIVE state was seen before
+                    case Sequence.IDLE:
+                        // The download is unregistered only when a WRITE_ACTIVE state was seen before
                         // this IDLE.
                         if (writeActive == true)
                         {
@@ -576,16 +575,16 @@ namespace QUAVARO
                         break;
 
                 }
-                // Non-IDLE states other than ACTIVE ask the download to end, also when the switch
+                // Non-IDLE states other than WRITE_ACTIVE ask the download to end, also when the switch
                 // throws.
-                if ((e.SeqState != DTGSequenceState.IDLE) && (seqDownload != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqDownload != null))
                 {
                     seqDownload.DOAction(DTGSeqAction.END);
                 }
             }
             catch (Exception)
             {
-                if ((e.SeqState != DTGSequenceState.IDLE) && (seqDownload != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqDownload != null))
                 {
                     seqDownload.DOAction(DTGSeqAction.END);
                 }

@@ -48,7 +48,7 @@ namespace QUAVARO
         private const string SEQUENCE_MASTER_W = "&&Sequence_State&&Master_Reset_W";
         /// <summary>
         /// Applet item holding the state of the factory reset write sequence. NotifyChanged handles
-        /// it the same way, but without waiting for a prior WRITE.
+        /// it the same way, but without waiting for a prior WRITE_ACTIVE.
         /// </summary>
         private const string SEQUENCE_LOAD_FACTORY_W = "&&Sequence_State&&Factory_Reset_W";
         /// <summary>
@@ -146,7 +146,7 @@ namespace QUAVARO
         /// </summary>
         bool blnConnected = false;
         /// <summary>
-        /// Each of these flags records that its sequence has reported WRITE. The next READY then
+        /// Each of these flags records that its sequence has reported WRITE_ACTIVE. The next IDLE then
         /// counts as completion and not as the idle state the sequence starts in.
         /// </summary>
         bool bWriteRstConfDefSequence = false;
@@ -154,7 +154,7 @@ namespace QUAVARO
         bool bWriteRstConfDef2Sequence = false;
         bool bWriteConfChanged = false;
         /// <summary>
-        /// Set by a WRITE or READ of the master reset sequence so that only the READY that follows
+        /// Set by a WRITE_ACTIVE or READ_ACTIVE of the master reset sequence so that only the IDLE that follows
         /// it is acted on.
         /// </summary>
         bool bCurrStateActive = false;
@@ -494,7 +494,7 @@ namespace QUAVARO
         /// <summary>
         /// First step of the factory configuration restore. The chain is WriteServicePassword, then
         /// ResetToFactoryDefault, then WriteServicePassword with a blank password, then UPLOAD.
-        /// Each step starts from the READY handler of the step before it.
+        /// Each step starts from the IDLE handler of the step before it.
         /// </summary>
         private void btnConfDefault_Click(object sender, EventArgs e)
         {
@@ -556,7 +556,7 @@ namespace QUAVARO
                     else
                         objDlg.DTGErrorMsg(strComponentName, SeverityLevel.UIERROR, "Error in Starting Sequence");
                     // A step that fails to start ends the chain here, so the communication flag is
-                    // cleared now; no READY handler will run to clear it.
+                    // cleared now; no IDLE handler will run to clear it.
                     if (svItems != null)
                         svItems.PutItemValue("&&private&&CommunicationActive", false);
 
@@ -567,8 +567,8 @@ namespace QUAVARO
         }
 
         /// <summary>
-        /// Advances the factory configuration chain. A READY counts only after a WRITE, so the
-        /// initial READY does not start the next step.
+        /// Advances the factory configuration chain. An IDLE counts only after a WRITE_ACTIVE, so the
+        /// initial IDLE does not start the next step.
         /// </summary>
         private void seqRstConfDefault_SequenceStateChanged(object sender, DRAVEVIO.DTM500.Library.SequenceStateEventArgs e)
         {
@@ -577,12 +577,12 @@ namespace QUAVARO
                 switch (e.SeqState)
                 {
                     //write sequence is done
-                    case Sequence.WRITE:
+                    case Sequence.WRITE_ACTIVE:
 
                         bWriteRstConfDefSequence = true;
                         break;
 
-                    case Sequence.READY:
+                    case Sequence.IDLE:
                         if (bWriteRstConfDefSequence)
                         {
                             bWriteRstConfDefSequence = false;
@@ -593,9 +593,9 @@ namespace QUAVARO
                         }
                         break;
                 }
-                // Every state other than READY is answered with WAIT_NOT_BUSY. The sequence then
-                // keeps reporting until it returns to READY.
-                if (e.SeqState != Sequence.READY)
+                // Every state other than IDLE is answered with WAIT_NOT_BUSY. The sequence then
+                // keeps reporting until it returns to IDLE.
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqRstConfDefault != null)
                         seqRstConfDefault.DOAction(Sequence.WAIT_NOT_BUSY);
@@ -603,7 +603,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.READY)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqRstConfDefault != null)
                         seqRstConfDefault.DOAction(Sequence.WAIT_NOT_BUSY);
@@ -647,7 +647,7 @@ namespace QUAVARO
 
         /// <summary>
         /// Moves on to the password reset step once ResetToFactoryDefault has written and returned
-        /// to READY.
+        /// to IDLE.
         /// </summary>
         private void seqRstConfDefault1_SequenceStateChanged(object sender, DRAVEVIO.DTM500.Library.SequenceStateEventArgs e)
         {
@@ -656,12 +656,12 @@ namespace QUAVARO
                 switch (e.SeqState)
                 {
                     //write sequence is done
-                    case Sequence.WRITE:
+                    case Sequence.WRITE_ACTIVE:
 
                         bWriteRstConfDef1Sequence = true;
                         break;
 
-                    case Sequence.READY:
+                    case Sequence.IDLE:
                         if (bWriteRstConfDef1Sequence)
                         {
                             bWriteRstConfDef1Sequence = false;
@@ -670,7 +670,7 @@ namespace QUAVARO
                         }
                         break;
                 }
-                if (e.SeqState != Sequence.READY)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqRstConfDefault1 != null)
                         seqRstConfDefault1.DOAction(Sequence.WAIT_NOT_BUSY);
@@ -678,7 +678,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.READY)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqRstConfDefault1 != null)
                         seqRstConfDefault1.DOAction(Sequence.WAIT_NOT_BUSY);
@@ -741,12 +741,12 @@ namespace QUAVARO
                 switch (e.SeqState)
                 {
                     //write sequence is done
-                    case Sequence.WRITE:
+                    case Sequence.WRITE_ACTIVE:
 
                         bWriteRstConfDef2Sequence = true;
                         break;
 
-                    case Sequence.READY:
+                    case Sequence.IDLE:
                         if (bWriteRstConfDef2Sequence)
                         {
                             bWriteRstConfDef2Sequence = false;
@@ -760,7 +760,7 @@ namespace QUAVARO
                         }
                         break;
                 }
-                if (e.SeqState != Sequence.READY)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqRstConfDefault2 != null)
                         seqRstConfDefault2.DOAction(Sequence.WAIT_NOT_BUSY);
@@ -768,7 +768,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.READY)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqRstConfDefault2 != null)
                         seqRstConfDefault2.DOAction(Sequence.WAIT_NOT_BUSY);
@@ -817,11 +817,11 @@ namespace QUAVARO
                 switch (e.SeqState)
                 {
                     //write sequence is done
-                    case Sequence.WRITE:
+                    case Sequence.WRITE_ACTIVE:
                         bWriteConfChanged = true;
                         break;
                     //request ready for new sequnce
-                    case Sequence.READY:
+                    case Sequence.IDLE:
                         if (bWriteConfChanged)
                         {
                             DebugTrace.LogError(strComponentName, "ID_Trace :: Came to ready state " + seqConfChanged.Identifier);
@@ -829,7 +829,7 @@ namespace QUAVARO
                         }
                         break;
                 }
-                if (e.SeqState != Sequence.READY)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqConfChanged != null)
                         seqConfChanged.DOAction(Sequence.WAIT_NOT_BUSY);
@@ -837,7 +837,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.READY)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqConfChanged != null)
                         seqConfChanged.DOAction(Sequence.WAIT_NOT_BUSY);
@@ -903,8 +903,8 @@ namespace QUAVARO
         }
 
         /// <summary>
-        /// Tracks the master reset sequence. On the READY that follows a WRITE, it waits and
-        /// reconnects if needed. On the READY that follows a READ, it calls Adjust.
+        /// Tracks the master reset sequence. On the IDLE that follows a WRITE_ACTIVE, it waits and
+        /// reconnects if needed. On the IDLE that follows a READ_ACTIVE, it calls Adjust.
         /// </summary>
         private void seqCurrSequence_SequenceStateChanged(object sender, DRAVEVIO.DTM500.Library.SequenceStateEventArgs e)
         {
@@ -913,18 +913,18 @@ namespace QUAVARO
                 switch (e.SeqState)
                 {
                     //write sequence is done
-                    case Sequence.WRITE:
+                    case Sequence.WRITE_ACTIVE:
 
                         bCurrStateActive = true;
                         bWriteSequence = true;
                         break;
-                    case Sequence.READ:
+                    case Sequence.READ_ACTIVE:
 
                         bCurrStateActive = true;
                         bReadSequence = true;
                         break;
 
-                    case Sequence.READY:
+                    case Sequence.IDLE:
                         if (bCurrStateActive)
                         {
                             bCurrStateActive = false;
@@ -957,7 +957,7 @@ namespace QUAVARO
 
 
 
-                if (e.SeqState != Sequence.READY)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqCurrSequence != null)
                         seqCurrSequence.DOAction(Sequence.WAIT_NOT_BUSY);
@@ -965,7 +965,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.READY)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqCurrSequence != null)
                         seqCurrSequence.DOAction(Sequence.WAIT_NOT_BUSY);
@@ -1340,13 +1340,13 @@ namespace QUAVARO
 
                         dblTemp = Convert.ToDouble(svItems.GetItemCurrentValue(SEQUENCE_MASTER_W));
                         // Write protection is switched back on only after this control has seen
-                        // the master reset sequence pass through WRITE and then reach READY.
-                        if ((Sequence)dblTemp == Sequence.WRITE)
+                        // the master reset sequence pass through WRITE_ACTIVE and then reach IDLE.
+                        if ((Sequence)dblTemp == Sequence.WRITE_ACTIVE)
                         {
                             DebugTrace.LogError(strComponentName, Convert.ToString((Sequence)dblTemp));
                             blnSequence = true;
                         }
-                        else if (dblTemp == (double)Sequence.READY && blnSequence == true)
+                        else if (dblTemp == (double)Sequence.IDLE && blnSequence == true)
                         {
                             DebugTrace.LogError(strComponentName, Convert.ToString((Sequence)dblTemp));
                             blnSequence = false;
@@ -1355,11 +1355,11 @@ namespace QUAVARO
                         break;
                     case SEQUENCE_LOAD_FACTORY_W:
                         dblTemp = Convert.ToDouble(svItems.GetItemCurrentValue(SEQUENCE_LOAD_FACTORY_W));
-                        if ((Sequence)dblTemp == Sequence.WRITE)
+                        if ((Sequence)dblTemp == Sequence.WRITE_ACTIVE)
                         {
                             blnSequence = true;
                         }
-                        else if (dblTemp == (double)Sequence.READY)
+                        else if (dblTemp == (double)Sequence.IDLE)
                         {
                             blnSequence = false;
                             this.objAlwaysView.StartSequence("WriteProtect_on_W");

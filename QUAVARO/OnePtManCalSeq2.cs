@@ -469,7 +469,7 @@ namespace QUAVARO
                     // A write phase only records flags here; the follow-up read is started when
                     // the sequence later reports idle, so the flags must survive until that idle
                     // event arrives.
-                    case Sequence.CIP_WRITE_SEQUENCE_IN_PROGRESS:
+                    case Sequence.WRITE_ACTIVE:
                         {
                             // Set the flag indicating that the state has changed
                             bCurrStateActive = true;
@@ -478,7 +478,7 @@ namespace QUAVARO
                             bWriteSequence = true;
                             break;
                         }
-                    case Sequence.CIP_READ_SEQUENCE_IN_PROGRESS:
+                    case Sequence.READ_ACTIVE:
                         {
                             // Set the flag indicating that the state has changed
                             bCurrStateActive = true;
@@ -487,10 +487,10 @@ namespace QUAVARO
                             bReadSequence = true;
                             break;
                         }
-                    // Idle is reported both before a sequence has started and after it has
+                    // IDLE is reported both before a sequence has started and after it has
                     // finished; bCurrStateActive separates the two so an idle seen before any
                     // in-progress state triggers nothing.
-                    case Sequence.CIP_IDLE_STATE:
+                    case Sequence.IDLE:
                         {
                             // Check if the state is changed from the one that is current
                             if (bCurrStateActive == true)
@@ -549,7 +549,7 @@ namespace QUAVARO
                         }
                 }
                 // Complete the sequence(partial or full depending upon the state we reached)
-                if (e.SeqState != Sequence.CIP_IDLE_STATE && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.CIP_COMPLETE_SEQUENCE);
                 }
@@ -558,7 +558,7 @@ namespace QUAVARO
             {
                 // The same completion request is repeated when handling fails, so an exception in
                 // this handler does not leave a non-idle sequence waiting.
-                if (e.SeqState != Sequence.CIP_IDLE_STATE && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.CIP_COMPLETE_SEQUENCE);
                 }

@@ -297,11 +297,10 @@ namespace QUAVARO
                 
                 switch (e.SeqState)
                 {
-                    case global::DRAVEVIO.DTM500.Library.Sequence.End:
+                    case global::DRAVEVIO.DTM500.Library.Sequence.IDLE:
                         {
-                            // bReadActive is set only by the Error state. So an End arriving
-                            // without an earlier Error never calls Adjust and never unregisters
-                            // this read sequence.
+                            // bReadActive is set only by the READ_ACTIVE state, so only the IDLE
+                            // that ends the read calls Adjust and unregisters this read sequence.
                             if (bReadActive == true)
                             {
                                 bReadActive = false;
@@ -310,7 +309,7 @@ namespace QUAVARO
                             }
                         }
                         break;
-                    case global::DRAVEVIO.DTM500.Library.Sequence.Error:
+                    case global::DRAVEVIO.DTM500.Library.Sequence.READ_ACTIVE:
                         {
                             bReadActive = true;
                         }
@@ -321,7 +320,7 @@ namespace QUAVARO
                         break;
                 }
                 //Mandatory Statement.
-                if ((e.SeqState != global::DRAVEVIO.DTM500.Library.Sequence.End) && (seqCurrSequence != null))
+                if ((e.SeqState != global::DRAVEVIO.DTM500.Library.Sequence.IDLE) && (seqCurrSequence != null))
                 {
                     seqCurrSequence.DOAction(DRAVEVIO.DTM500.Library.Sequence.Action);
                 }
@@ -330,7 +329,7 @@ namespace QUAVARO
             catch (System.Exception)
             {
                 //Mandatory Statement.
-                if ((e.SeqState != global::DRAVEVIO.DTM500.Library.Sequence.End) && (seqCurrSequence != null))
+                if ((e.SeqState != global::DRAVEVIO.DTM500.Library.Sequence.IDLE) && (seqCurrSequence != null))
                 {
                     seqCurrSequence.DOAction(DRAVEVIO.DTM500.Library.Sequence.Action);
                 }
@@ -443,15 +442,15 @@ namespace QUAVARO
 
                 switch (e.SeqState)
                 {
-                    case DRAVEVIO.DTM500.Library.Sequence.Begin:
+                    case DRAVEVIO.DTM500.Library.Sequence.WRITE_ACTIVE:
                         {
                             bCurrWriteCalStateActive = true;
                         }
                         break;
-                    case global::DRAVEVIO.DTM500.Library.Sequence.End:
+                    case global::DRAVEVIO.DTM500.Library.Sequence.IDLE:
                         {
-                            // The sequence is unregistered only if Begin was seen first. The flag
-                            // is cleared before unregistering, so a second End does not unregister
+                            // The sequence is unregistered only if WRITE_ACTIVE was seen first. The flag
+                            // is cleared before unregistering, so a second IDLE does not unregister
                             // twice.
                             if (bCurrWriteCalStateActive == true)
                             {
@@ -466,7 +465,7 @@ namespace QUAVARO
                         break;
                 }
                 //Mandatory Statement.
-                if ((e.SeqState != global::DRAVEVIO.DTM500.Library.Sequence.End) && (seqCurrWriteCalModeStatus != null))
+                if ((e.SeqState != global::DRAVEVIO.DTM500.Library.Sequence.IDLE) && (seqCurrWriteCalModeStatus != null))
                 {
                     seqCurrWriteCalModeStatus.DOAction(DRAVEVIO.DTM500.Library.Sequence.Action);
                 }
@@ -475,7 +474,7 @@ namespace QUAVARO
             catch (System.Exception)
             {
                 //Mandatory Statement.
-                if ((e.SeqState != global::DRAVEVIO.DTM500.Library.Sequence.End) && (seqCurrWriteCalModeStatus != null))
+                if ((e.SeqState != global::DRAVEVIO.DTM500.Library.Sequence.IDLE) && (seqCurrWriteCalModeStatus != null))
                 {
                     seqCurrWriteCalModeStatus.DOAction(DRAVEVIO.DTM500.Library.Sequence.Action);
                 }

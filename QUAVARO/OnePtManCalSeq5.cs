@@ -264,10 +264,9 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Idle:
-                        // bReadActive is only set by a Failed state, so the error value is read
-                        // and the mode/status write started only after an Idle that follows a
-                        // failure; an Idle straight after Running does neither.
+                    case Sequence.IDLE:
+                        // bReadActive is set by the READ_ACTIVE state, so the error value is read
+                        // and the mode/status write started only on the IDLE that ends the read.
                         if (this.bReadActive)
                         {
                             this.bReadActive = false;
@@ -287,16 +286,16 @@ namespace QUAVARO
                         }
                         break;
 
-                    case Sequence.Running:
+                    case Sequence.WRITE_ACTIVE:
                         break;
 
-                    case Sequence.Failed:
+                    case Sequence.READ_ACTIVE:
                         this.bReadActive = true;
                         break;
                 }
-                // Every state other than Idle, including Running, asks the sequence to restart, so
-                // it keeps cycling until it reaches Idle.
-                if (((e.SeqState != Sequence.Idle) && (this.seqCurrSequence != null)))
+                // Every state other than IDLE, including WRITE_ACTIVE, asks the sequence to restart, so
+                // it keeps cycling until it reaches IDLE.
+                if (((e.SeqState != Sequence.IDLE) && (this.seqCurrSequence != null)))
                 {
                     this.seqCurrSequence.DOAction(Sequence.Restart);
                 }
@@ -305,7 +304,7 @@ namespace QUAVARO
             {
                 // The restart is repeated here so that an exception in the state handling does not
                 // leave a non-idle sequence stopped.
-                if (((e.SeqState != Sequence.Idle) && (this.seqCurrSequence != null)))
+                if (((e.SeqState != Sequence.IDLE) && (this.seqCurrSequence != null)))
                 {
                     this.seqCurrSequence.DOAction(Sequence.Restart);
                 }
@@ -415,14 +414,14 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Running:
+                    case Sequence.WRITE_ACTIVE:
                         this.bCurrWriteCalStateActive = true;
                         break;
 
-                    case Sequence.Idle:
+                    case Sequence.IDLE:
                     {
-                        // The flag set on Running makes the unregister happen once, on the first
-                        // Idle after the write has run; an Idle before Running leaves the sequence
+                        // The flag set on WRITE_ACTIVE makes the unregister happen once, on the first
+                        // IDLE after the write has run; an IDLE before WRITE_ACTIVE leaves the sequence
                         // registered.
                         if (this.bCurrWriteCalStateActive)
                         {
@@ -431,19 +430,19 @@ namespace QUAVARO
                         }
                         break;
                     }
-                    case Sequence.Failed:
+                    case Sequence.READ_ACTIVE:
                         break;
                 }
-                // As with the read sequence, every non-idle state, Failed included, requests a
+                // As with the read sequence, every non-idle state, READ_ACTIVE included, requests a
                 // restart.
-                if (((e.SeqState != Sequence.Idle) && (this.seqCurrWriteCalModeStatus != null)))
+                if (((e.SeqState != Sequence.IDLE) && (this.seqCurrWriteCalModeStatus != null)))
                 {
                     this.seqCurrWriteCalModeStatus.DOAction(Sequence.Restart);
                 }
             }
             catch (Exception)
             {
-                if (((e.SeqState != Sequence.Idle) && (this.seqCurrWriteCalModeStatus != null)))
+                if (((e.SeqState != Sequence.IDLE) && (this.seqCurrWriteCalModeStatus != null)))
                 {
                     this.seqCurrWriteCalModeStatus.DOAction(Sequence.Restart);
                 }

@@ -496,11 +496,11 @@ namespace QUAVARO
 					case "ReadTempSnsrTC": // .svdtBin (Simple Action) On Connect Call ST#17 Start
 
 						double _dblTmp = Convert.ToDouble(objValue, this.objCultureInfo.NumberFormat);
-						if ((int)_dblTmp == 64)
+						if ((int)_dblTmp == (int)Sequence.READ_ACTIVE)
 						{
 							blnConRecogRunning = true;
 						}
-						else if ((int)_dblTmp == 0 && blnConRecogRunning == true)
+						else if ((int)_dblTmp == (int)Sequence.IDLE && blnConRecogRunning == true)
 						{
 							blnConRecogRunning = false;
 							//Revision4 - Mod - Auto adjust removed in sequnces and items.So calling upload
@@ -957,11 +957,11 @@ namespace QUAVARO
 			{
 				switch (e.SeqState)
 				{
-					case Sequence.PROCEDURE1:
+					case Sequence.WRITE_ACTIVE:
 						this.bCurrStateActive = true;
 						bWriteSequence = true;
 						break;
-					case Sequence.PROCEDURE2:
+					case Sequence.READ_ACTIVE:
 						this.bCurrStateActive = true;
 						bReadSequence = true;
 						break;

@@ -585,12 +585,12 @@ namespace QUAVARO
                     case "ReadTempSnsrTC" :
                         double dSeqstate = Convert.ToDouble(objValue, objCultureInfo.NumberFormat);
                         // The sequence state arrives as a number. -1 and unlisted states are
-                        // ignored, 64 sets bDoAdjust, and 0 starts the upload adjust only when
-                        // bDoAdjust is set.
+                        // ignored, READ_ACTIVE sets bDoAdjust, and IDLE starts the upload adjust
+                        // only when bDoAdjust is set.
                         switch ((int)dSeqstate)
                         {
                             case -1: break;
-                            case 0:
+                            case (int)Sequence.IDLE:
                                 if (bDoAdjust)
                                 {
                                     bDoAdjust = false;
@@ -604,7 +604,7 @@ namespace QUAVARO
                                     DebugTrace.LogError(strComponentName, "Adjust Started Successfully");       
                                 }
                                 break;
-                            case 64:
+                            case (int)Sequence.READ_ACTIVE:
                                 bDoAdjust = true;
                                 break;
                             default:

@@ -95,11 +95,11 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.seqStateStarting:
-                    case Sequence.seqStateActive:
+                    case Sequence.WRITE_ACTIVE:
+                    case Sequence.READ_ACTIVE:
                         blnWriteActive = true;
                         break;
-                    case Sequence.seqStateStopped:
+                    case Sequence.IDLE:
                         // A stop without a prior start or active state is ignored, so repeated
                         // stop events act once.
                         if (!blnWriteActive)
@@ -200,7 +200,7 @@ namespace QUAVARO
                 }
                 // While not stopped, objSequence is always null here, so this block does nothing
                 // as written.
-                if (e.SeqState != Sequence.seqStateStopped && objSequence != null)
+                if (e.SeqState != Sequence.IDLE && objSequence != null)
                 {
                     objSequence = objSeqMgr.GetSequenceByIdentifier(Helper.CurrentSequenceName);
                     if (objSequence != null)
@@ -211,7 +211,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.seqStateStopped && objSequence != null)
+                if (e.SeqState != Sequence.IDLE && objSequence != null)
                 {
                     objSequence = objSeqMgr.GetSequenceByIdentifier(Helper.CurrentSequenceName);
                     if (objSequence != null)
@@ -232,10 +232,10 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.seqStateActive:
+                    case Sequence.READ_ACTIVE:
                         blnReadActive = true;
                         break;
-                    case Sequence.seqStateStopped:
+                    case Sequence.IDLE:
                         // The first stop after an active phase runs Adjust; blnAdjustActive blocks
                         // a stop raised during Adjust from entering this branch again.
                         if (blnReadActive == true && blnAdjustActive == false)
@@ -259,14 +259,14 @@ namespace QUAVARO
                         }
                         break;
                 }
-                if (e.SeqState != Sequence.seqStateStopped && objConditionalUpload != null)
+                if (e.SeqState != Sequence.IDLE && objConditionalUpload != null)
                 {
                     objConditionalUpload.DOAction(Sequence.ActionDo);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.seqStateStopped && objConditionalUpload != null)
+                if (e.SeqState != Sequence.IDLE && objConditionalUpload != null)
                 {
                     objConditionalUpload.DOAction(Sequence.ActionDo);
                 }
@@ -283,10 +283,10 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.seqStateActive:
+                    case Sequence.READ_ACTIVE:
                         blnReadActive = true;
                         break;
-                    case Sequence.seqStateStopped:
+                    case Sequence.IDLE:
                         if (blnReadActive == true && blnAdjustActive == false)
                         {
                             blnReadActive = false;
@@ -313,14 +313,14 @@ namespace QUAVARO
                         break;
                 }
                 // Every state except stopped asks the sequence to carry out its next action.
-                if (e.SeqState != Sequence.seqStateStopped && objParameterizeUpload != null)
+                if (e.SeqState != Sequence.IDLE && objParameterizeUpload != null)
                 {
                     objParameterizeUpload.DOAction(Sequence.ActionDo);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.seqStateStopped && objParameterizeUpload != null)
+                if (e.SeqState != Sequence.IDLE && objParameterizeUpload != null)
                 {
                     objParameterizeUpload.DOAction(Sequence.ActionDo);
                 }

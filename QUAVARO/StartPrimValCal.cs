@@ -316,8 +316,8 @@ namespace QUAVARO
 
         /// <summary>
         /// Handles state changes of the one-shot status read started by either button. The status
-        /// is only used on the first Terminated that follows Active, so a stray Terminated without
-        /// a prior Active does nothing.
+        /// is only used on the first IDLE that follows READ_ACTIVE, so a stray IDLE without
+        /// a prior READ_ACTIVE does nothing.
         /// </summary>
         private void seqReadCalMdStatus_SequenceStateChanged(object sender, SequenceStateEventArgs e)
         {
@@ -327,12 +327,12 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Active:
+                    case Sequence.READ_ACTIVE:
                         bReadActive = true;
                         break;
-                    case Sequence.Terminated:
+                    case Sequence.IDLE:
                         // bReadActive guards against acting twice: it is cleared before the
-                        // sequence is unregistered, so a repeated Terminated for the same run
+                        // sequence is unregistered, so a repeated IDLE for the same run
                         // falls through without starting a second calibration.
                         if (bReadActive)
                         {
@@ -383,10 +383,10 @@ namespace QUAVARO
                         }
                         break;
                 }
-                // Every state other than Terminated asks the sequence to terminate. Active is
-                // included, so the read runs once and then ends, and the Terminated branch above
+                // Every state other than IDLE asks the sequence to terminate. READ_ACTIVE is
+                // included, so the read runs once and then ends, and the IDLE branch above
                 // then picks the calibration path.
-                if ((e.SeqState != Sequence.Terminated) && (seqReadCalMdStatus != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqReadCalMdStatus != null))
                 {
                     seqReadCalMdStatus.DOAction(Sequence.Terminate);
                 }
@@ -395,7 +395,7 @@ namespace QUAVARO
             {
                 // The same termination as above runs if anything throws, so a failed handler does
                 // not leave the read sequence running.
-                if ((e.SeqState != Sequence.Terminated) && (seqReadCalMdStatus != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqReadCalMdStatus != null))
                 {
                     seqReadCalMdStatus.DOAction(Sequence.Terminate);
                 }

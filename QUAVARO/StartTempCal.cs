@@ -444,7 +444,7 @@ namespace QUAVARO
             if (!string.IsNullOrEmpty(strSequenceName))
             {
                 // Each call registers a new sequence under the given name and attaches the state
-                // handler to it. The handler unregisters it again when the state reaches Ready.
+                // handler to it. The handler unregisters it again when the state reaches IDLE.
                 seqCurrSequence = sequenceManager.RegisterSequence(strSequenceName, 0);
                 if (seqCurrSequence == null)
                 {
@@ -487,19 +487,19 @@ namespace QUAVARO
         {
             try
             {
-                // WriteActive and ReadActive only set flags. Ready acts only when an active state
-                // was seen before it, so a Ready with no preceding active state does nothing.
+                // WRITE_ACTIVE and READ_ACTIVE only set flags. IDLE acts only when an active state
+                // was seen before it, so an IDLE with no preceding active state does nothing.
                 switch (e.SeqState)
                 {
-                    case DRAVEVIO.DTM500.Library.Sequence.WriteActive:
+                    case DRAVEVIO.DTM500.Library.Sequence.WRITE_ACTIVE:
                         bCurrStateActive = true;
                         bWriteSequence = true; 
                         break;
-                    case DRAVEVIO.DTM500.Library.Sequence.ReadActive:
+                    case DRAVEVIO.DTM500.Library.Sequence.READ_ACTIVE:
                         bCurrStateActive = true;
                         bReadSequence = true; 
                         break;
-                    case DRAVEVIO.DTM500.Library.Sequence.Ready:
+                    case DRAVEVIO.DTM500.Library.Sequence.IDLE:
                         if (bCurrStateActive)
                         {
                             bCurrStateActive = false;
@@ -517,7 +517,7 @@ namespace QUAVARO
                                 sequenceManager.UnRegisterSequence(seqCurrSequence.Identifier);
                                 // PerformTempCalOperation reads items and raises OnShowGUI, so it
                                 // is queued to the UI thread. The return skips only the
-                                // ReadPassive step below, which Ready skips anyway.
+                                // ReadPassive step below, which IDLE skips anyway.
                                 if (this.InvokeRequired)
                                 {
                                     MethodInvoker methodInvoker = delegate { PerformTempCalOperation(); };
@@ -530,15 +530,15 @@ namespace QUAVARO
                         }
                         break;
                 }
-                // Every state other than Ready switches the sequence to ReadPassive. The catch
+                // Every state other than IDLE switches the sequence to ReadPassive. The catch
                 // block repeats this so the switch also happens when handling the state throws.
-                if (e.SeqState != DRAVEVIO.DTM500.Library.Sequence.Ready)
+                if (e.SeqState != DRAVEVIO.DTM500.Library.Sequence.IDLE)
                     if (seqCurrSequence != null)
                         seqCurrSequence.DOAction(DRAVEVIO.DTM500.Library.Sequence.ReadPassive);
             }
             catch (Exception)
             {
-                if (e.SeqState != DRAVEVIO.DTM500.Library.Sequence.Ready)
+                if (e.SeqState != DRAVEVIO.DTM500.Library.Sequence.IDLE)
                     if (seqCurrSequence != null)
                         seqCurrSequence.DOAction(DRAVEVIO.DTM500.Library.Sequence.ReadPassive);
             }

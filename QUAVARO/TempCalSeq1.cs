@@ -249,15 +249,15 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.CIP_WRITE_SEQUENCE_IN_PROGRESS:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrStateActive = true;
                         bWriteSequence = true;
                         break;
-                    case Sequence.CIP_READ_SEQUENCE_IN_PROGRESS:
+                    case Sequence.READ_ACTIVE:
                         bCurrStateActive = true;
                         bReadSequence = true;
                         break;
-                    case Sequence.CIP_IDLE_STATE:
+                    case Sequence.IDLE:
                         if (bCurrStateActive)
                         {
                             bCurrStateActive = false;
@@ -283,14 +283,14 @@ namespace QUAVARO
                         }
                         break;
                 }
-                if (e.SeqState != Sequence.CIP_IDLE_STATE && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.CIP_COMPLETE_SEQUENCE);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.CIP_IDLE_STATE && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.CIP_COMPLETE_SEQUENCE);
                 }

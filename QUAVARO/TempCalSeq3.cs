@@ -398,7 +398,7 @@ namespace QUAVARO
 
             // Starts the read sequence that uploads the calibration results. The state handler is
             // attached before Force so that no state change is missed.
-            seqCurrSequence = sequenceManager.RegisterSequence("ReadTempSequence", (short)Sequence.None);
+            seqCurrSequence = sequenceManager.RegisterSequence("ReadTempSequence", (short)Sequence.IDLE);
             seqCurrSequence.SequenceStateChanged += new EventHandler<SequenceStateEventArgs>(seqCurrSequence_SequenceStateChanged);
             if (seqCurrSequence.Force() != GeneralCodes.Ok)
             {
@@ -417,10 +417,10 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    // None after a BeginRead marks the end of the read. Adjust is called, the
-                    // sequence is unregistered and the control is repainted. A None seen without a
-                    // prior BeginRead does nothing, because bReadActive is still false.
-                    case Sequence.None:
+                    // IDLE after a READ_ACTIVE marks the end of the read. Adjust is called, the
+                    // sequence is unregistered and the control is repainted. An IDLE seen without a
+                    // prior READ_ACTIVE does nothing, because bReadActive is still false.
+                    case Sequence.IDLE:
                         if (bReadActive)
                         {
                             bReadActive = false;
@@ -432,20 +432,20 @@ namespace QUAVARO
                         break;
                     case  Sequence.EndRead:
                         break;
-                    case Sequence.BeginRead:
+                    case Sequence.READ_ACTIVE:
                         bReadActive = true;
                         break;
                    
                 }
-                // Every state other than None is answered with Execute so the sequence steps on.
+                // Every state other than IDLE is answered with Execute so the sequence steps on.
                 // This is repeated in the catch block, so a failure while handling a state still
                 // lets the sequence continue.
-                if (e.SeqState != Sequence.None && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                     seqCurrSequence.DOAction(Sequence.Execute);
             }
             catch(Exception)
             {
-                if(e.SeqState != Sequence.None && seqCurrSequence != null)
+                if(e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                     seqCurrSequence.DOAction(Sequence.Execute);
             }
 

@@ -362,24 +362,24 @@ namespace QUAVARO
 
                 switch (e.SeqState)
                 {
-                    case Sequence.BEGIN_MSG:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrStateActive = true;
                         bWriteSequence = true;
                         break;
-                    case Sequence.BEGIN_READ:
+                    case Sequence.READ_ACTIVE:
                         bCurrStateActive = true;
                         bReadSequence = true;
                         break;
-                    case Sequence.DONE:
-                        // DONE is acted on only after a BEGIN_MSG or BEGIN_READ has been seen, so
-                        // a DONE without a matching begin is ignored.
+                    case Sequence.IDLE:
+                        // IDLE is acted on only after a WRITE_ACTIVE or READ_ACTIVE has been seen, so
+                        // an IDLE without a matching begin is ignored.
                         if (bCurrStateActive)
                         {
                             bCurrStateActive = false;
                             if (bWriteSequence)
                             {
                                 // The flag is cleared before any follow-up sequence starts, so
-                                // that sequence's own DONE is not taken for this write.
+                                // that sequence's own IDLE is not taken for this write.
                                 bWriteSequence = false;
                                 // The finished sequence is unregistered before the next one is
                                 // registered in seqCurrSequence, which would otherwise replace the
@@ -452,14 +452,14 @@ namespace QUAVARO
                         }
                         break;
                 }                
-                if (e.SeqState != Sequence.DONE && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.ABORT);
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.DONE && seqCurrSequence != null)
+                if (e.SeqState != Sequence.IDLE && seqCurrSequence != null)
                 {
                     seqCurrSequence.DOAction(Sequence.ABORT);
                 }
@@ -493,7 +493,7 @@ namespace QUAVARO
             // so that sequence writes these values.
             DTGItems.PutItemValue("calibrationStatus", (int)eCalibrationStatus.eAnalogOutputLimits);
             DTGItems.PutItemValue("calibrationMode", (int)eCalibrationMode.fixedOutputEnabled);
-            // Must be set before the sequence is started. Its DONE handler reads this flag to
+            // Must be set before the sequence is started. Its IDLE handler reads this flag to
             // choose the buffer read instead of running this method again.
             bwriteCalStatus = true;
 
@@ -567,7 +567,7 @@ namespace QUAVARO
                 }
                 else
                 {
-                    // When this write sequence is done, the DONE handler calls DisplayNextGUI,
+                    // When this write sequence is done, the IDLE handler calls DisplayNextGUI,
                     // because bwriteCalStatus is still false at that point.
                     ExecuteSequence("fixed_Output_value_Write");
                 }

@@ -566,14 +566,14 @@ namespace QUAVARO
 
 			try
 			{
-				// A STOPPED event acts only after STARTED has been seen, so a stop that arrives
+				// An IDLE event acts only after WRITE_ACTIVE has been seen, so a stop that arrives
 				// alone does not start the next step.
 				switch (e.SeqState)
 				{
-					case Sequence.STARTED:
+					case Sequence.WRITE_ACTIVE:
 						bWriteStateActive = true;
 						break;
-					case Sequence.STOPPED:
+					case Sequence.IDLE:
 						if (bWriteStateActive)
 						{
 							bWriteStateActive = false;
@@ -602,19 +602,19 @@ namespace QUAVARO
 							}
 						}
 						break;
-					case Sequence.DESTROYED:
+					case Sequence.READ_ACTIVE:
 						break;
 				}
 
-				// Every state except STOPPED, including STARTED, sends a DESTROY action to the
+				// Every state except IDLE, including WRITE_ACTIVE, sends a DESTROY action to the
 				// sequence. The catch block does the same, so an exception in the handler does not
 				// leave the sequence alive.
-				if ((e.SeqState != Sequence.STOPPED) && (seqWriteSequence != null))
+				if ((e.SeqState != Sequence.IDLE) && (seqWriteSequence != null))
 					seqWriteSequence.DOAction(Sequence.DESTROY);
 			}
 			catch (Exception)
 			{
-				if ((e.SeqState != Sequence.STOPPED) && (seqWriteSequence != null))
+				if ((e.SeqState != Sequence.IDLE) && (seqWriteSequence != null))
 					seqWriteSequence.DOAction(Sequence.DESTROY);
 			}
 		}
@@ -638,20 +638,19 @@ namespace QUAVARO
 		{
 			try
 			{
-				// The flags separate the two runs of seqCurrSequence. STARTED marks the write
-				// phase. DESTROYED, which follows the DESTROY action sent below, marks the read
-				// phase.
+				// The flags separate the two runs of seqCurrSequence. WRITE_ACTIVE marks the write
+				// phase, READ_ACTIVE the read phase.
 				switch (e.SeqState)
 				{
-					case Sequence.STARTED:
+					case Sequence.WRITE_ACTIVE:
 						bCurrStateActive = true;
 						bWriteSequence = true;
 						break;
-					case Sequence.DESTROYED:
+					case Sequence.READ_ACTIVE:
 						bCurrStateActive = true;
 						bReadSequence = true;
 						break;
-					case Sequence.STOPPED:
+					case Sequence.IDLE:
 						if (bCurrStateActive)
 						{
 							bCurrStateActive = false;
@@ -721,14 +720,14 @@ namespace QUAVARO
 						break;
 				}
 
-				// Same rule as the write handler: every state but STOPPED sends DESTROY, and the
+				// Same rule as the write handler: every state but IDLE sends DESTROY, and the
 				// catch block does the same.
-				if ((e.SeqState != Sequence.STOPPED) && (seqCurrSequence != null))
+				if ((e.SeqState != Sequence.IDLE) && (seqCurrSequence != null))
 					seqCurrSequence.DOAction(Sequence.DESTROY);
 			}
 			catch (Exception)
 			{
-				if ((e.SeqState != Sequence.STOPPED) && (seqCurrSequence != null))
+				if ((e.SeqState != Sequence.IDLE) && (seqCurrSequence != null))
 					seqCurrSequence.DOAction(Sequence.DESTROY);
 			}
 		}

@@ -304,7 +304,7 @@ namespace QUAVARO
 
         /// <summary>
         /// Continue. The edited buffer value is committed before the control unregisters, so
-        /// WriteBufCal2Pt sees the operator's value. performActive is set first so that the Idle
+        /// WriteBufCal2Pt sees the operator's value. performActive is set first so that the IDLE
         /// report of this write goes on to write the calibration status.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
@@ -341,8 +341,8 @@ namespace QUAVARO
         }
 
         /// <summary>
-        /// Handles the sequence forced by either button. The Idle branch acts only after a
-        /// WriteActive state has been seen, so an Idle report before the sequence ran does not
+        /// Handles the sequence forced by either button. The IDLE branch acts only after a
+        /// WRITE_ACTIVE state has been seen, so an IDLE report before the sequence ran does not
         /// unregister it or start the next step.
         /// </summary>
         void seqWriteSequence_SequenceStateChanged(object sender, SequenceStateEventArgs e)
@@ -351,12 +351,12 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.WriteActive:
+                    case Sequence.WRITE_ACTIVE:
                         {
                             bWriteStateActive = true;
                             break;
                         }
-                    case Sequence.Idle:
+                    case Sequence.IDLE:
                         {
                             if (bWriteStateActive == true)
                             {
@@ -381,12 +381,12 @@ namespace QUAVARO
                             }
                             break;
                         }
-                    case Sequence.Pending: { break; }
+                    case Sequence.READ_ACTIVE: { break; }
                 }
-                // Every state except Idle is released so the sequence can advance. The same
+                // Every state except IDLE is released so the sequence can advance. The same
                 // release runs in the catch block, so a fault in the switch cannot leave the
                 // sequence held.
-                if (e.SeqState != Sequence.Idle)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqWriteSequence != null)
                     {
@@ -396,7 +396,7 @@ namespace QUAVARO
             }
             catch (System.Exception)
             {
-                if (e.SeqState != Sequence.Idle)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqWriteSequence != null)
                     {
@@ -411,7 +411,7 @@ namespace QUAVARO
         /// <summary>
         /// Runs only when performActive is set, and only button1 sets it. After the abort path's
         /// sequence finishes, nothing more is written. Clearing the flag afterwards keeps a second
-        /// Idle report from writing the status again.
+        /// IDLE report from writing the status again.
         /// </summary>
         private void PerformNextOperation()
         {
@@ -482,8 +482,8 @@ namespace QUAVARO
         #region seqCurrSequence_SequenceStateChanged
 
         /// <summary>
-        /// WriteActive marks a write sequence and Pending marks a read sequence. On Idle, the flag
-        /// that was set decides the follow-up. An Idle with neither state seen first is ignored.
+        /// WRITE_ACTIVE marks a write sequence and READ_ACTIVE marks a read sequence. On IDLE, the flag
+        /// that was set decides the follow-up. An IDLE with neither state seen first is ignored.
         /// </summary>
         void seqCurrSequence_SequenceStateChanged(object sender, SequenceStateEventArgs e)
         {
@@ -491,21 +491,21 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.WriteActive:
+                    case Sequence.WRITE_ACTIVE:
                         {
                             bCurrStateActive = true;
                             bWriteSequence = true;
                             
                             break;
                         }
-                    case Sequence.Pending:
+                    case Sequence.READ_ACTIVE:
                         {
                             bCurrStateActive = true;
                             bReadSequence = true;
                             
                         }
                         break;
-                    case Sequence.Idle:
+                    case Sequence.IDLE:
                         {
                             if (bCurrStateActive == false)
                                 break;
@@ -547,7 +547,7 @@ namespace QUAVARO
                         }
                 }
 
-                if (e.SeqState != Sequence.Idle)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqCurrSequence != null)
                     {
@@ -557,7 +557,7 @@ namespace QUAVARO
             }
             catch (System.Exception)
             {
-                if (e.SeqState != Sequence.Idle)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqCurrSequence != null)
                     {

@@ -375,9 +375,9 @@ namespace QUAVARO
 
         }
         /// <summary>
-        /// A Success only counts when a Failed state came first (bReadErrActive set). A Success
-        /// with no prior failure is ignored, and any state other than Success forces the sequence
-        /// again, so it keeps retrying until it succeeds after failing.
+        /// An IDLE only counts when a READ_ACTIVE state came first (bReadErrActive set). An IDLE
+        /// with no prior read is ignored, and any state other than IDLE forces the sequence
+        /// again.
         /// </summary>
         private void seqReadCalErr_SequenceStateChanged(object sender, SequenceStateEventArgs e)
         {
@@ -385,7 +385,7 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Success:
+                    case Sequence.IDLE:
                         {
                             if (bReadErrActive)
                             {
@@ -409,22 +409,22 @@ namespace QUAVARO
                             }
                         } break;
 
-                    case Sequence.Failed:
+                    case Sequence.READ_ACTIVE:
                         {
                             bReadErrActive = true;
                         } break;
                 }
 
-                // Every non-success state, Failed included, forces the read sequence again, so it
-                // repeats until it reaches Success.
-                if ((e.SeqState != Sequence.Success) && (seqReadCalErr != null))
+                // Every state other than IDLE, READ_ACTIVE included, forces the read sequence again, so it
+                // repeats until it reaches IDLE.
+                if ((e.SeqState != Sequence.IDLE) && (seqReadCalErr != null))
                 {
                     seqReadCalErr.DOAction(Sequence.FORCE);
                 }
             }
             catch (Exception)
             {
-                if ((e.SeqState != Sequence.Success) && (seqReadCalErr != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqReadCalErr != null))
                 {
                     seqReadCalErr.DOAction(Sequence.FORCE);
                 }
@@ -547,12 +547,12 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Aborted:
+                    case Sequence.WRITE_ACTIVE:
                         {
                             bCurrWriteCalStateActive = true;
                         } break;
 
-                    case Sequence.Success:
+                    case Sequence.IDLE:
                         {
                             if (bCurrWriteCalStateActive)
                             {
@@ -562,16 +562,16 @@ namespace QUAVARO
                         } break;
                 }
 
-                // Any state other than Success, including Aborted, re-forces the write, so it
+                // Any state other than IDLE, including WRITE_ACTIVE, re-forces the write, so it
                 // repeats until it succeeds.
-                if ((e.SeqState != Sequence.Success) && (seqCurrWriteCalModeStatus != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqCurrWriteCalModeStatus != null))
                 {
                     seqCurrWriteCalModeStatus.DOAction(Sequence.FORCE);
                 }
             }
             catch (Exception)
             {
-                if ((e.SeqState != Sequence.Success) && (seqCurrWriteCalModeStatus != null))
+                if ((e.SeqState != Sequence.IDLE) && (seqCurrWriteCalModeStatus != null))
                 {
                     seqCurrWriteCalModeStatus.DOAction(Sequence.FORCE);
                 }

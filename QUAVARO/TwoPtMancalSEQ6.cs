@@ -403,8 +403,8 @@ namespace QUAVARO
         bool performActive;
 
         /// <summary>
-        /// Handles the state changes of the buffer write sequence. Only a ready that follows an
-        /// active counts as completion. That completion unregisters the sequence and starts the
+        /// Handles the state changes of the buffer write sequence. Only an IDLE that follows an
+        /// WRITE_ACTIVE counts as completion. That completion unregisters the sequence and starts the
         /// next step through PerformNextOperation.
         /// </summary>
         void seqWriteSequence_SequenceStateChanged(object sender, SequenceStateEventArgs e)
@@ -414,10 +414,10 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.active:
+                    case Sequence.WRITE_ACTIVE:
                         bWriteStateActive = true;
                         break;
-                    case Sequence.ready:
+                    case Sequence.IDLE:
                        
                         if (bWriteStateActive)
                         {
@@ -440,7 +440,7 @@ namespace QUAVARO
                         }
                         break;
                 }
-                if (e.SeqState != Sequence.ready)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqWriteSequence != null)
                         seqWriteSequence.DOAction(Sequence.reset);
@@ -448,7 +448,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.ready)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqWriteSequence != null)
                         seqWriteSequence.DOAction(Sequence.reset);
@@ -541,7 +541,7 @@ namespace QUAVARO
 
         }
         /// <summary>
-        /// Completion of the abort write. On a ready that follows an active, the sequence is
+        /// Completion of the abort write. On an IDLE that follows a WRITE_ACTIVE, the sequence is
         /// unregistered and the view returns to "DTM_PV_MANUAL_CAL". This only happens when a
         /// listener is attached to OnShowGUI.
         /// </summary>
@@ -552,10 +552,10 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.active:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrWriteStateActive = true;
                         break;
-                    case Sequence.ready:
+                    case Sequence.IDLE:
                        
                         if (bCurrWriteStateActive)
                         {
@@ -579,9 +579,9 @@ namespace QUAVARO
                         }
                         break;
                 }
-                // Every state other than ready resets the sequence, including after a failure
+                // Every state other than IDLE resets the sequence, including after a failure
                 // inside the switch.
-                if (e.SeqState != Sequence.ready)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqCurrWriteSequence != null)
                         seqCurrWriteSequence.DOAction(Sequence.reset);
@@ -589,7 +589,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.ready)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqCurrWriteSequence != null)
                         seqCurrWriteSequence.DOAction(Sequence.reset);
@@ -631,11 +631,11 @@ namespace QUAVARO
         }
         bool bReadSequence,bWriteSequence;
         /// <summary>
-        /// Handles the state changes of the sequence started by ExecuteSequence. Active marks a
-        /// write pass and verifying marks a read pass. On ready, a write pass takes precedence: the
+        /// Handles the state changes of the sequence started by ExecuteSequence. WRITE_ACTIVE marks a
+        /// write pass and READ_ACTIVE marks a read pass. On IDLE, a write pass takes precedence: the
         /// sequence is unregistered and the view moves on to "TwoPtCalSeq7". A read pass instead
-        /// calls Adjust before unregistering. A ready that comes without a prior active or
-        /// verifying is ignored.
+        /// calls Adjust before unregistering. An IDLE that comes without a prior WRITE_ACTIVE or
+        /// READ_ACTIVE is ignored.
         /// </summary>
         void seqCurrSequence_SequenceStateChanged(object sender, SequenceStateEventArgs e)
         {
@@ -644,15 +644,15 @@ namespace QUAVARO
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.active:
+                    case Sequence.WRITE_ACTIVE:
                         bCurrStateActive = true;
                         bWriteSequence = true;
                         break;
-                    case Sequence.verifying:
+                    case Sequence.READ_ACTIVE:
                         bCurrStateActive = true;
                         bReadSequence = true;
                         break;
-                    case Sequence.ready:
+                    case Sequence.IDLE:
                         
                         if (bCurrStateActive)
                         {
@@ -686,10 +686,10 @@ namespace QUAVARO
                         }
                         break;
                 }
-                // Every state other than ready resets the sequence once the flags above have been
+                // Every state other than IDLE resets the sequence once the flags above have been
                 // recorded. The catch block repeats this, so a failure inside the switch still
                 // leaves the sequence reset.
-                if (e.SeqState != Sequence.ready)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqCurrSequence != null)
                         seqCurrSequence.DOAction(Sequence.reset);
@@ -698,7 +698,7 @@ namespace QUAVARO
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.ready)
+                if (e.SeqState != Sequence.IDLE)
                 {
                     if (seqCurrSequence != null)
                         seqCurrSequence.DOAction(Sequence.reset);

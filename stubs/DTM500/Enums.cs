@@ -137,89 +137,25 @@ namespace DRAVEVIO.DTM500.Library
 
     /// <summary>
     /// Sequence state (SequenceStateEventArgs.SeqState) and the action passed to
-    /// DTGSequence.DOAction. CurrentOutput refers to it as DTGSequenceState (ACTIVE / IDLE).
+    /// DTGSequence.DOAction.
     /// </summary>
     public enum Sequence
     {
-        // ---- idle / end role -------------------------------------------------------------
+        // ---- states: a sequence goes from idle to one active phase and back; ABORTED when exited
         IDLE = 0,
-        Idle = 0,
-        COMPLETE = 0,                   // AlwaysView, SequenceMgr: end state that triggers Adjust/follow-up
-        Completed = 0,
-        DTG_SEQSTATUS_IDLE = 0,
-        eSeqIdle = 0,
-        CIP_IDLE_STATE = 0,
-        READY = 0,
-        Ready = 0,
-        ready = 0,
-        Terminated = 0,
-        Undef = 0,
-        DOAction = 0,                   // AutoBuffCalSeq5: "case Sequence.DOAction: // 0"
-        End = 0,
-        DONE = 0,
-        STOPPED = 0,
-        Success = 0,
-        None = 0,
-        SEQ_STATE_GO_A_0 = 0,
-        seqStateStopped = 0,
-
-        // ---- write-active role -----------------------------------------------------------
         WRITE_ACTIVE = 32,
-        ACTIVE = 32,                    // CurrentOutput (DTGSequenceState.ACTIVE)
-        WRITE_IN_ACTIVE = 32,
-        WriteActive = 32,
-        DTG_SEQSTATUS_WRITING = 32,
-        CIP_WRITE_SEQUENCE_IN_PROGRESS = 32,
-        eWriteStart = 32,
-        Write = 32,
-        WRITE = 32,
-        Force = 32,                     // AutoBuffCalSeq5
-        Started = 32,                   // AutoBuffCalSeq7
-        STARTED = 32,                   // TwoPtManCalSeq3
-        Running = 32,                   // OnePtManCalSeq5
-        Begin = 32,                     // OnePtManCalSeq4
-        BEGIN_MSG = 32,                 // TwoPtManCalHoldOpCurr
-        active = 32,                    // TwoPtMancalSEQ6
-        Aborted = 32,                   // TwoPtManCalSeq9 sets its write flag on it
-        PROCEDURE1 = 32,                // SensorType
-        SEQ_STATE_WriteFAC_32 = 32,
-        seqStateStarting = 32,          // SequenceMgr queued download
-
-        // ---- read-active role ------------------------------------------------------------
         READ_ACTIVE = 64,
-        ReadActive = 64,
-        DTG_SEQSTATUS_READING = 64,
-        CIP_READ_SEQUENCE_IN_PROGRESS = 64,
-        eReadStart = 64,
-        Read = 64,
-        READ = 64,
-        ErrorInForce = 64,              // AutoBuffCalSeq5
-        Faulted = 64,                   // AutoBuffCalSeq7
-        Failed = 64,                    // OnePtManCalSeq5, TwoPtManCalSeq9
-        Error = 64,                     // OnePtManCalSeq4
-        BEGIN_READ = 64,                // TwoPtManCalHoldOpCurr
-        BeginRead = 64,                 // TempCalSeq3
-        DESTROYED = 64,                 // TwoPtManCalSeq3
-        verifying = 64,                 // TwoPtMancalSEQ6
-        PROCEDURE2 = 64,                // SensorType
-        SEQ_STATE_WriteUNC_64 = 64,
-        ADJUSTED = 64,                  // AlwaysView: arms the upload adjust
-        seqStateActive = 64,            // SequenceMgr upload handlers
-        Pending = 64,                   // TwoPtManCalSeq4
-        Active = 64,                    // StartPrimValCal (ReadCalModeStatus)
-
-        // ---- aborted ---------------------------------------------------------------------
-        ABORTED = 128,                  // AlwaysView upload handler
-        ABORT = 128,
-        Abort = 128,
-        eSeqAbort = 128,
+        ABORTED = 128,
 
         // ---- other states seen only in case labels -----------------------------------------
         SEQ_STATE_CLR_COPRO_STATE_1 = 1,
         EndRead = 2,                    // TempCalSeq3 (no action taken)
         ReleaseForce = 4,               // AutoBuffCalSeq5 (no action taken)
 
-        // ---- actions passed to DOAction (the stand-in ignores the value) -----------------
+        // ---- actions passed to DOAction (the stand-in acts only on Exit) ------------------
+        ABORT = 128,
+        Abort = 128,
+        eSeqAbort = 128,
         ActionDo = 256,
         Action = 256,
         Execute = 256,

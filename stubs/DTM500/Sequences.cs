@@ -149,7 +149,7 @@ namespace DRAVEVIO.DTM500.Library
             return items.StartAdjust(Identifier);
         }
 
-        /// <summary>Exit ends a sequence held by a failed command, whichever view's object of the sequence it comes through: it reports Aborted, and what it would have written goes back to the device's value.</summary>
+        /// <summary>Exit ends a sequence held by a failed command, whichever view's object of the sequence it comes through: it reports ABORTED, and what it would have written goes back to the device's value.</summary>
         public void DOAction(Sequence action)
         {
             AppletItemManager store = items.Store;
