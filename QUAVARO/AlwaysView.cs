@@ -2093,14 +2093,14 @@ namespace QUAVARO
                     // The allowed manual temperature depends on the unit code. Code 32 allows -20
                     // to 150 and code 33 allows -4 to 302. Any other unit code skips the check.
                     double dtTemp = (Convert.ToInt32(dtgItems.GetItemCurrentValue("temperatureUnit"), objCurrentCulture));
-                    if (dtTemp == 32)
+                    if (dtTemp == Constants.TEMPERATURE_DEGC)
                     {
                         if (!(dValue >= -20 && dValue <= 150))
                         {
                             bStatus = false;
                         }
                     }
-                    else if (dtTemp == 33)
+                    else if (dtTemp == Constants.TEMPERATURE_DEGF)
                     {
                         if (!(dValue >= -4 && dValue <= 302))
                         {

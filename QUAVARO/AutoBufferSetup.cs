@@ -63,7 +63,7 @@ namespace QUAVARO
         bool bUserCrv1Enabled;
         bool bUserCrv2Enabled;
         CultureInfo objCurrentCultureInfo;
-        int nOldTempVal = 32;
+        int nOldTempVal = Constants.TEMPERATURE_DEGC;
         int dblTmp;
         bool bRdCurrStateActive = false;
         bool bCurrStateActive = false;
@@ -175,7 +175,7 @@ namespace QUAVARO
                             // paired with the °C text and the range -20 to 150, 33 with the °F
                             // text and the range -4 to 302, which is the same span converted (150
                             // °C = 302 °F, -20 °C = -4 °F).
-                            if (this.dblTmp == 32)
+                            if (this.dblTmp == Constants.TEMPERATURE_DEGC)
                             {
                                 // An out-of-range temperature is replaced by the text the cell
                                 // held when editing began, so the device keeps its old value.
@@ -192,7 +192,7 @@ namespace QUAVARO
                                     arrGrdView[intIndex][e.ColumnIndex, e.RowIndex].Value = strCellValue;
                                 }
                             }
-                            else if (this.dblTmp == 33)
+                            else if (this.dblTmp == Constants.TEMPERATURE_DEGF)
                             {
                                 if (dbl >= -4.00 && dbl <= 302.00)
                                 {
@@ -368,11 +368,11 @@ namespace QUAVARO
             // first call.
             ntemp = Convert.ToInt32(DTGItems.GetItemCurrentValue("temperatureUnit", true), objCurrentCultureInfo.NumberFormat);
 
-            if (ntemp == 32)
+            if (ntemp == Constants.TEMPERATURE_DEGC)
             {
                 this.strTempUnit = objAlwaysView.LoadResString("ENUM_UNIT_DEG_C");
             }
-            else if (ntemp == 33)
+            else if (ntemp == Constants.TEMPERATURE_DEGF)
             {
                 this.strTempUnit = objAlwaysView.LoadResString("ENUM_UNIT_DEG_F");
             }
@@ -573,7 +573,7 @@ namespace QUAVARO
                             // Only the unit codes 32 and 33 are accepted; any other value leaves
                             // both dblTmp's old role and nOldTempVal unchanged apart from the
                             // assignment above.
-                            if (dblTmp == 32 || dblTmp == 33)
+                            if (dblTmp == Constants.TEMPERATURE_DEGC || dblTmp == Constants.TEMPERATURE_DEGF)
                             {
                                 // The tables are converted only on a real change between the two
                                 // units; nOldTempVal starts at 32, so a first notify of 33
@@ -691,11 +691,11 @@ namespace QUAVARO
 
             ntemp = Convert.ToInt32(DTGItems.GetItemCurrentValue("temperatureUnit", true), objCurrentCultureInfo.NumberFormat);
 
-            if (ntemp == 32)
+            if (ntemp == Constants.TEMPERATURE_DEGC)
             {
                 this.strTempUnit = objAlwaysView.LoadResString("ENUM_UNIT_DEG_C");
             }
-            else if (ntemp == 33)
+            else if (ntemp == Constants.TEMPERATURE_DEGF)
             {
                 this.strTempUnit = objAlwaysView.LoadResString("ENUM_UNIT_DEG_F");
             }
@@ -716,7 +716,7 @@ namespace QUAVARO
 
                     // The unit code decides the direction: 32 converts °F to °C, 33 converts °C to
                     // °F, and any other code leaves the values as they are.
-                    if (ntemp == 32)
+                    if (ntemp == Constants.TEMPERATURE_DEGC)
                     {
                         double dTemp = ReCalculateDegrees(ntemp, tempVal);
                         // The item is written before the cell so the device value and the display
@@ -724,7 +724,7 @@ namespace QUAVARO
                         objDtgItems.PutItemValue("bufferTable" + j + "Temp[" + i + "]", dTemp);
                         arrGrdView[j][0, i].Value = Convert.ToString(dTemp, objDefaultCultureInfo.NumberFormat);
                     }
-                    else if (ntemp == 33)
+                    else if (ntemp == Constants.TEMPERATURE_DEGF)
                     {
                         double dTemp = ReCalculateDegrees(ntemp, tempVal);
                         objDtgItems.PutItemValue("bufferTable" + j + "Temp[" + i + "]", dTemp);

@@ -229,7 +229,7 @@ namespace QUAVARO
 
                             // Only codes 32 and 33 are copied to dispTemperatureUnit. Any other
                             // code leaves the previous display unit unchanged.
-                            if (intTempUnit == 32 || intTempUnit == 33)//32 for celsius 33 for fahrenheit
+                            if (intTempUnit == Constants.TEMPERATURE_DEGC || intTempUnit == Constants.TEMPERATURE_DEGF)//32 for celsius 33 for fahrenheit
                             {
                                 svItems.PutItemValue("dispTemperatureUnit", intTempUnit);
                             }

@@ -357,7 +357,7 @@ namespace QUAVARO
 								else
 									intOldTempUnit = dblTmp;
 								//REV1.07 - Cont Degs and Farhn value dispalying in wrong range value
-								if (dblTmp == 32) //degC
+								if (dblTmp == Constants.TEMPERATURE_DEGC) //degC
 								{
 									dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 150.0);
 									dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -20.0);
@@ -365,7 +365,7 @@ namespace QUAVARO
 									dtgItems.PutItemValue("manualTemp_value", dblConVal);
 
 								}
-								else if (dblTmp == 33) //degF
+								else if (dblTmp == Constants.TEMPERATURE_DEGF) //degF
 								{
 									dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 302.0);
 									dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -4.0);
@@ -591,11 +591,11 @@ namespace QUAVARO
 		private double ReCalculateDegrees(int unitCode, double degrees)
 		{
 			double output = 0;
-			if (unitCode == 32) //degC
+			if (unitCode == Constants.TEMPERATURE_DEGC) //degC
 			{
 				output = ((degrees - 32.0) * 5 / 9);
 			}
-			else if (unitCode == 33) //degF
+			else if (unitCode == Constants.TEMPERATURE_DEGF) //degF
 			{
 				output = ((degrees * 1.8) + 32.0);
 			}
@@ -775,7 +775,7 @@ namespace QUAVARO
 					//Register the limits for writing into the device
 					RegisterTempLimits();
 
-					if (dblTmp == 32) //degC
+					if (dblTmp == Constants.TEMPERATURE_DEGC) //degC
 					{
 						dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 150.0);
 						dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -20.0);
@@ -783,7 +783,7 @@ namespace QUAVARO
 						dtgItems.PutItemValue("manualTemp_value", dblConVal);
 
 					}
-					else if (dblTmp == 33) //degF
+					else if (dblTmp == Constants.TEMPERATURE_DEGF) //degF
 					{
 						dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 302.0);
 						dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -4.0);
@@ -1060,7 +1060,7 @@ namespace QUAVARO
 			//Register the limits for writing into the device
 			RegisterTempLimits();
 
-			if (dblTmp == 32) //degC
+			if (dblTmp == Constants.TEMPERATURE_DEGC) //degC
 			{
 				dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 150.0);
 				dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -20.0);
@@ -1071,7 +1071,7 @@ namespace QUAVARO
 					dtgItems.PutItemValue("manualTemp_value", dblTmp1);
 				}
 			}
-			else if (dblTmp == 33) //degF
+			else if (dblTmp == Constants.TEMPERATURE_DEGF) //degF
 			{
 				dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 302.0);
 				dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -4.0);

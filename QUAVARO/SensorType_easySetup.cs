@@ -453,14 +453,14 @@ namespace QUAVARO
                                         intOldTempUnit = dblTmp;
                                         switch (dblTmp)
                                         {
-                                            case 32://Celsius
+                                            case Constants.TEMPERATURE_DEGC://Celsius
                                                 //Set Temp Range to 150 | -20
                                                 this.dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 150.0);
                                                 this.dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -20.0);
                                                 double dblDegrees = ReCalculateDegrees(dblTmp, dblval);
                                                 this.dtgItems.PutItemValue("manualTemp_value", dblDegrees);
                                                 break;
-                                            case 33://Fahrenheit
+                                            case Constants.TEMPERATURE_DEGF://Fahrenheit
                                                 //Set Temp Range to 302 | -4
                                                 this.dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 302.0);
                                                 this.dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -4.0);
@@ -804,13 +804,13 @@ namespace QUAVARO
             double tempDegrees = 0;
             // Any unit code other than 32 or 33 falls through and returns 0, so callers only use
             // this inside their own 32/33 cases.
-            if (unitCode == 32)
+            if (unitCode == Constants.TEMPERATURE_DEGC)
             {
                 // Unit code 32 is the Celsius target, so this converts a Fahrenheit value to
                 // Celsius. For example, 212 °F gives 180 × 5 / 9 = 100 °C.
                 tempDegrees = (degrees - 32) * 5 / 9;
             }
-            else if (unitCode == 33)
+            else if (unitCode == Constants.TEMPERATURE_DEGF)
             {
                 // Unit code 33 is the Fahrenheit target, so this converts Celsius to Fahrenheit.
                 // For example, 100 °C gives 100 × 1.8 + 32 = 212 °F.
@@ -1075,13 +1075,13 @@ namespace QUAVARO
                     RegisterTempLimits();
                     switch (dblTmp)
                     {
-                        case 32://Celsius
+                        case Constants.TEMPERATURE_DEGC://Celsius
                             this.dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 150.0);
                             this.dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -20.0);
                             double dblDegrees = ReCalculateDegrees(dblTmp, dblVal);
                             this.dtgItems.PutItemValue("manualTemp_value", dblDegrees);
                             break;
-                        case 33://Fahrenheit
+                        case Constants.TEMPERATURE_DEGF://Fahrenheit
                             this.dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 302.0);
                             this.dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -4.0);
                             double dblDgrees = ReCalculateDegrees(dblTmp, dblVal);
@@ -1268,7 +1268,7 @@ namespace QUAVARO
             RegisterTempLimits();
             switch (intTempUnit)
             {
-                case 32://Celsius
+                case Constants.TEMPERATURE_DEGC://Celsius
                     this.dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 150.0);
                     this.dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -20.0);
                     // The value is written back only if it lies in the unit's range: −20..150 °C
@@ -1278,7 +1278,7 @@ namespace QUAVARO
                         this.dtgItems.PutItemValue("manualTemp_value", dblVal);
                     }
                     break;
-                case 33://Fahrenheit
+                case Constants.TEMPERATURE_DEGF://Fahrenheit
                     this.dtgItems.PutItemValue("&&CurrentLimitMax&&manualTemp_value", 302.0);
                     this.dtgItems.PutItemValue("&&CurrentLimitMin&&manualTemp_value", -4.0);
                     if (dblVal >= -4 && dblVal <= 302)
