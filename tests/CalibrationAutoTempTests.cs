@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J5 automatic two-buffer calibration and J6 temperature calibration in the Calibration view.</summary>
+    /// <summary>Automatic two-buffer calibration and temperature calibration in the Calibration view.</summary>
     public class CalibrationAutoTempTests
     {
         private static string Value(Control box)

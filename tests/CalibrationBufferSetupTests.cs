@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J4: setting up the automatic buffer calibration.</summary>
+    /// <summary>Setting up the automatic buffer calibration.</summary>
     public class CalibrationBufferSetupTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J8: the calibration data pages of the Calibration view.</summary>
+    /// <summary>The calibration data pages of the Calibration view.</summary>
     public class CalibrationDataTests
     {
         private static Control Show(Dtm dtm, Control view, string key, string page)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J2 manual one-point and J3 manual two-point PV calibration in the Calibration view.</summary>
+    /// <summary>Manual one-point and manual two-point PV calibration in the Calibration view.</summary>
     public class CalibrationManualTests
     {
         private static T Page<T>(Control view, string page, string field)

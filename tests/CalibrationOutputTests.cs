@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J7: the analog output page of the Calibration view.</summary>
+    /// <summary>The analog output page of the Calibration view.</summary>
     public class CalibrationOutputTests
     {
         [Fact]

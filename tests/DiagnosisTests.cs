@@ -8,7 +8,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J16: the diagnosis configuration. J17: device status, data-set verify and HART errors for the frame.</summary>
+    /// <summary>The diagnosis configuration; device status, data-set verify and HART errors for the frame.</summary>
     public class DiagnosisTests
     {
         private static RadTreeNode[] Conditions(Control view)

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J14: the resets of the Extras view.</summary>
+    /// <summary>The resets of the Extras view.</summary>
     public class ExtrasTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J9-J12: the Parameterize view; J15: the easy-setup page for sensor and temperature.</summary>
+    /// <summary>The Parameterize view and the easy-setup page for sensor and temperature.</summary>
     public class ParameterizeTests
     {
         /// <summary>Types into a data-bound text box and moves the focus out of the control.</summary>

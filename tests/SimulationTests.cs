@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J13: simulating the output current.</summary>
+    /// <summary>Simulating the output current.</summary>
     public class SimulationTests
     {
         private static void SimulateOn(Dtm dtm, Control view, string current)

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace QUAVARO.Tests
 {
-    /// <summary>J1: the DTM comes up, its menus follow the connection, tag and descriptor stay in step.</summary>
+    /// <summary>The DTM comes up, its menus follow the connection, tag and descriptor stay in step.</summary>
     public class StartTests
     {
         [Fact]
