@@ -124,9 +124,8 @@ namespace QUAVARO
             object objValue;
             try
             {
-                // Changes the device itself reports are dropped here; only changes coming from the
-                // applet side are handled.
-                if ((lStateInfo & (int)EventInitiator.dei_ByDevice) != 0)
+                // ignore any watch entries that are in error state
+                if ((lStateInfo & DTGConstants.DTG_WATCHERROE) != 0)
                     return ViewResult.vr_Ok;
 
                 if (objDtgItems == null)

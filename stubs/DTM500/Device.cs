@@ -101,12 +101,12 @@ namespace DRAVEVIO.DTM500.Library
             store.Set("&&private&&Connect", (int)ConnectState.COMM_NOT_ESTABLISHED, true);
         }
 
-        /// <summary>Changes a value the device measures or computes, and lets the DTM see it as a cyclic read would.</summary>
+        /// <summary>Changes a value the device measures or computes, and lets the DTM see it as a cyclic read would: a change reported by the device.</summary>
         public void Publish(string name, object value)
         {
             Values[name] = value;
             if (link != null && Connected)
-                link.Set(name, value, true);
+                link.Set(name, value, true, 1 | (int)EventInitiator.dei_ByDevice);
         }
 
         /// <summary>Takes what a write sequence carried and acts on it.</summary>

@@ -658,7 +658,8 @@ namespace DRAVEVIO.DTM500.Library
 
     // ---- lStateInfo masks --------------------------------------------------------------------
     // Every view drops a notification whose lStateInfo has the flag set (or, for ViewChanged,
-    // equals it). None of them uses bit 0x1, which the stand-in sends for ordinary value changes.
+    // equals it). None of them uses bit 0x1, which the stand-in sends for ordinary value changes;
+    // a value the device reports itself (SimulatedDevice.Publish) also carries dei_ByDevice.
 
     public enum StateInfo
     {

@@ -139,8 +139,8 @@ namespace DRAVEVIO.DTM500.Library
             return oldValues.TryGetValue(name, out v) ? v : Get(name);
         }
 
-        /// <summary>Stores a value; a change is reported to the views watching the item.</summary>
-        public void Set(string name, object value, bool byDevice = false)
+        /// <summary>Stores a value; a change is reported to the views watching the item, with this lStateInfo.</summary>
+        public void Set(string name, object value, bool byDevice = false, int stateInfo = 1)
         {
             object old = Get(name), kept = Device[name];
             if (!byDevice && ItemBinding.IsNumber(value) && ItemBinding.IsNumber(kept))
@@ -158,7 +158,7 @@ namespace DRAVEVIO.DTM500.Library
             values[name] = value;
             if (!byDevice && Device.Holds(name))
                 Dirty.Add(name);
-            Notify(name);
+            Notify(name, false, stateInfo);
         }
 
         /// <summary>Stores a state and reports it even when it is the same as before.</summary>
@@ -184,7 +184,7 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>With shadow true, tells the views that watch the device's value of the item.</summary>
-        private void Notify(string name, bool shadow)
+        private void Notify(string name, bool shadow, int stateInfo = 1)
         {
             HashSet<int> set;
             if (!(shadow ? shadowWatchers : watchers).TryGetValue(Handle(name), out set))
@@ -196,7 +196,7 @@ namespace DRAVEVIO.DTM500.Library
                 {
                     IView view;
                     if (set.Contains(viewHandle) && views.TryGetValue(viewHandle, out view))
-                        view.NotifyChanged(handle, shadow, 1, 0);
+                        view.NotifyChanged(handle, shadow, stateInfo, 0);
                 });
             }
         }
