@@ -353,7 +353,7 @@ namespace QUAVARO
                                 objCurrentCulture = new System.Globalization.CultureInfo(intCountrycode);
                                 if (OnCultureChanged != null)
                                 {
-                                    OnCultureChanged += new EventHandler<CultureArgs>(this.CultureChanged);
+                                    OnCultureChanged(this, new CultureArgs(intCountrycode));
                                 }
                             }
                         }
@@ -3519,12 +3519,12 @@ namespace QUAVARO
         {
             add
             {
-                OnCultureChanged += new EventHandler<CultureArgs>(this.CultureChanged);
+                OnCultureChanged += value;
             }
 
             remove
             {
-                OnCultureChanged -= new EventHandler<CultureArgs>(this.CultureChanged);
+                OnCultureChanged -= value;
             }
         }
 

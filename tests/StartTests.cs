@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using Xunit;
@@ -38,6 +39,27 @@ namespace QUAVARO.Tests
                 Assert.Equal("LOOP12-A", dtm["tag"]);
                 dtm["descriptor"] = "Boiler feed";
                 Assert.Equal("Boiler feed", dtm["&&private_PM&&Descriptor"]);
+            }
+        }
+
+        [Fact]
+        public void AViewFollowsTheLanguageTheFrameSets()
+        {
+            string file = Path.Combine(Path.GetDirectoryName(typeof(Dlg).Assembly.Location), "DRAVEVIO DTM APA592PH HARTResources.de-DE.resx");
+            File.WriteAllText(file, "<root><data name=\"DTM_RESET\"><value>Rücksetzen</value></data></root>");
+            try
+            {
+                using (Dtm dtm = new Dtm())
+                {
+                    Control view = dtm.Open("Extras");
+                    Assert.Equal("Resets", Dtm.Field<Label>(view, "label1").Text);
+                    dtm["&&private&&CountryCode"] = 1031;
+                    Assert.Equal("Rücksetzen", Dtm.Field<Label>(view, "label1").Text);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
     }
