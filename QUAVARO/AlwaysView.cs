@@ -1153,7 +1153,7 @@ namespace QUAVARO
                 return false;
             }
 
-            for (int i = 0; i < arrCmp.Length - 1; i++)
+            for (int i = 0; i < arrCmp.Length; i++)
             {
                 if (arrCmp[i] != arrBase[i])
                 {

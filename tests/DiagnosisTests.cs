@@ -116,6 +116,23 @@ namespace QUAVARO.Tests
         }
 
         [Fact]
+        public void CompareFindsAnInstallDateThatDiffersOnlyInItsYear()
+        {
+            using (Dtm dtm = new Dtm())
+            {
+                IDTMStartAlwaysCallback frame = dtm.AlwaysView;
+                DatasetComparisonStatusFlag status = DatasetComparisonStatusFlag.NO_MATCH;
+                StatusInformation[] mismatches = null;
+                frame.CompareOnlineDiagnosisDataset(ref status, ref mismatches);
+                Assert.Equal(DatasetComparisonStatusFlag.DATASET_MATCH, status);
+                dtm["deviceInstallDate"] = new[] { 17, 12, 125 };
+                frame.CompareOnlineDiagnosisDataset(ref status, ref mismatches);
+                Assert.Equal(DatasetComparisonStatusFlag.NO_MATCH, status);
+                Assert.Equal("deviceInstallDate", mismatches[0].name);
+            }
+        }
+
+        [Fact]
         public void VerifyRejectsAnOutOfRangeValue()
         {
             using (Dtm dtm = new Dtm())

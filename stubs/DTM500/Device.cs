@@ -41,7 +41,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             Values = new Dictionary<string, object>
             {
-                { "tag", "PH-1" }, { "descriptor", "ANALYSER" }, { "mfrId", 26 }, { "mfrDeviceType", 5 },
+                { "tag", "PH-1" }, { "descriptor", "ANALYSER" }, { "deviceInstallDate", new[] { 17, 12, 126 } }, { "mfrId", 26 }, { "mfrDeviceType", 5 },
                 { "pollAddr", 0 }, { "numberRespPream", 5 }, { "burstModeSelectCode", 0 }, { "burstCmdNumber", 1 },
                 { "analyzerType", 111 }, { "pHSensor", 0 }, { "primaryValueUnit", 59 }, { "dispPrimaryValueUnit", 59 },
                 { "pvRange_loLim", 0.0 }, { "pvRange_hiLim", 14.0 }, { "pvRange_unit", 59 }, { "damping", 1.0 },

@@ -336,7 +336,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public void fncGetHartDate(int itemHandle, ref int[] value, bool shadow)
         {
-            value = Get(Name(itemHandle)) as int[] ?? new int[3];
+            value = (shadow ? GetShadow(Name(itemHandle)) : Get(Name(itemHandle))) as int[] ?? new int[3];
         }
 
         public GeneralCodes fncGetUInt(int itemHandle, ref double value, bool shadow)
