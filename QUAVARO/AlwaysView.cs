@@ -1388,11 +1388,11 @@ namespace QUAVARO
                     blnWriteEasySetup = true;
                     SetCommunicationActive(true);
                     blnUpdateLimits = true;
-                    seqEasySetupDownload.DOAction(Sequence.STOP);
+                    currentSequence.DOAction(Sequence.STOP);
                 }
                 if (e.SeqState != Sequence.IDLE)
                 {
-                    seqEasySetupDownload.DOAction(Sequence.STOP);
+                    currentSequence.DOAction(Sequence.STOP);
                 }
                 else if (e.SeqState == Sequence.IDLE)
                 {
@@ -1419,8 +1419,8 @@ namespace QUAVARO
             {
                 if (e.SeqState != Sequence.IDLE)
                 {
-                    if (seqEasySetupDownload != null)
-                        seqEasySetupDownload.DOAction(Sequence.STOP);
+                    if (currentSequence != null)
+                        currentSequence.DOAction(Sequence.STOP);
                 }
             }
         }
@@ -3298,19 +3298,18 @@ namespace QUAVARO
                         break;
                 }
 
-                // Every state except IDLE stops objDownloadSeq, which refers to
-                // Download_ManualTempSetPt.
-                if (e.SeqState != Sequence.IDLE && objDownloadSeq != null)
+                // Every state except IDLE stops the download that raised it.
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
-                    objDownloadSeq.DOAction(Sequence.STOP);
+                    currentSequence.DOAction(Sequence.STOP);
                 }
 
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.IDLE && objDownloadSeq != null)
+                if (e.SeqState != Sequence.IDLE && currentSequence != null)
                 {
-                    objDownloadSeq.DOAction(Sequence.STOP);
+                    currentSequence.DOAction(Sequence.STOP);
                 }
             }
         }
